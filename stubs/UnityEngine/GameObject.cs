@@ -16,7 +16,7 @@ namespace UnityEngine
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
         public bool isStatic { get; set; }
-        public Transform transform { get; }
+        public Transform transform { get; private set; }
 
         public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, (Transform)null) { }
@@ -61,6 +61,16 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
         public Component AddComponent(Type t)
         {
+            if (typeof(Transform).IsAssignableFrom(t))
+            {
+                if (t.IsInstanceOfType(transform)) return transform;
+                var nuevo = (Transform)Activator.CreateInstance(t, true);
+                nuevo.gameObject = this; nuevo.name = name;
+                nuevo.Reemplazar(transform);
+                componentes[componentes.IndexOf(transform)] = nuevo;
+                transform = nuevo;
+                return nuevo;
+            }
             var c = (Component)Activator.CreateInstance(t, true);
             c.name = name;
             Agregar(c, true);

@@ -38,6 +38,15 @@ namespace UnityEngine
 
         internal void PonerPadre(Transform p) { padre = p; p.hijos.Add(this); }
 
+        /// <summary>Takes the place of another Transform of the same object (a RectTransform added to a UI object).</summary>
+        internal void Reemplazar(Transform viejo)
+        {
+            padre = viejo.padre; posLocal = viejo.posLocal; rotLocal = viejo.rotLocal; escalaLocal = viejo.escalaLocal;
+            if (padre != null) padre.hijos[padre.hijos.IndexOf(viejo)] = this;
+            foreach (var h in viejo.hijos) { h.padre = this; hijos.Add(h); }
+            viejo.hijos.Clear();
+        }
+
         public void SetParent(Transform p) => SetParent(p, true);
         public void SetParent(Transform p, bool worldPositionStays)
         {
