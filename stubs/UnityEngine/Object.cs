@@ -97,7 +97,7 @@ namespace UnityEngine
             {
                 copia = CopiarObjeto(g, null, mapa);
                 foreach (var par in mapa.ToList())
-                    if (par.Key is Component c) CopiarCampos(c, par.Value, mapa);
+                    if (par.Key is Component c && c.GetType() != typeof(Transform)) CopiarCampos(c, par.Value, mapa);
                 copia.name = g.name + "(Clone)";
                 var t = copia.transform;
                 if (parent != null) t.SetParent(parent, false);
@@ -113,6 +113,7 @@ namespace UnityEngine
             var c = new GameObject(g.name, padre);
             mapa[g] = c;
             c.tag = g.tag; c.layer = g.layer; c.activoPropio = g.activeSelf;
+            if (g.transform.GetType() != typeof(Transform)) c.AddComponent(g.transform.GetType());
             var t = c.transform;
             t.localPosition = g.transform.localPosition; t.localRotation = g.transform.localRotation; t.localScale = g.transform.localScale;
             mapa[g.transform] = t;
@@ -137,7 +138,7 @@ namespace UnityEngine
 
         internal static IEnumerable<FieldInfo> Campos(Type t)
         {
-            for (; t != null && t != typeof(object) && t != typeof(Object) && t != typeof(Component) && t != typeof(Behaviour) && t != typeof(MonoBehaviour); t = t.BaseType)
+            for (; t != null && t != typeof(object) && t != typeof(Object) && t != typeof(Component) && t != typeof(Transform) && t != typeof(Behaviour) && t != typeof(MonoBehaviour); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     if (Serializado(f) || (f.DeclaringType.Assembly == typeof(Object).Assembly && !f.IsStatic && !f.IsInitOnly && !f.IsDefined(typeof(NonSerializedAttribute)))) yield return f;
         }
