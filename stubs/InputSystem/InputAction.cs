@@ -116,7 +116,8 @@ namespace UnityEngine.InputSystem
             }
         }
 
-        object Normalizar(object v)
+        /// <summary>A host value as a float, a Vector2 or null: strings "x y", arrays, numbers, bools, Vector3.</summary>
+        internal static object Leer(object v)
         {
             if (v is string s)
             {
@@ -127,13 +128,19 @@ namespace UnityEngine.InputSystem
             }
             switch (v)
             {
-                case float[] f: v = f.Length >= 2 ? new Vector2(f[0], f[1]) : f.Length == 1 ? (object)f[0] : null; break;
-                case double[] d: v = d.Length >= 2 ? new Vector2((float)d[0], (float)d[1]) : d.Length == 1 ? (object)(float)d[0] : null; break;
-                case Vector3 v3: v = new Vector2(v3.x, v3.y); break;
-                case bool b: v = b ? 1f : 0f; break;
-                case double d1: v = (float)d1; break;
-                case int i: v = (float)i; break;
+                case float[] f: return f.Length >= 2 ? new Vector2(f[0], f[1]) : f.Length == 1 ? (object)f[0] : null;
+                case double[] d: return d.Length >= 2 ? new Vector2((float)d[0], (float)d[1]) : d.Length == 1 ? (object)(float)d[0] : null;
+                case Vector3 v3: return new Vector2(v3.x, v3.y);
+                case bool b: return b ? 1f : 0f;
+                case double d1: return (float)d1;
+                case int i: return (float)i;
+                default: return v;
             }
+        }
+
+        object Normalizar(object v)
+        {
+            v = Leer(v);
             if (EsVector)
             {
                 var r = v is Vector2 w ? w : v is float x ? new Vector2(x, 0f) : Vector2.zero;

@@ -163,7 +163,9 @@ namespace UnityEngine.InputSystem
         /// enabled action with that name, as one physical control reaches every asset. Returns how many.</summary>
         public static int Pulsar(string mapaAccion, object valor = null)
         {
-            sostenidos[mapaAccion] = valor;
+            var v = InputAction.Leer(valor);
+            if (v != null && InputAction.Magnitud(v) <= 0f) return Soltar(mapaAccion);   // a control back at rest
+            sostenidos[mapaAccion] = v;
             int n = 0;
             foreach (var a in Todas(mapaAccion)) if (a.Simular(valor)) n++;
             return n;
