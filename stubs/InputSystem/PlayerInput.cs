@@ -25,8 +25,9 @@ namespace UnityEngine.InputSystem
         [SerializeField] ControlsChangedEvent m_ControlsChangedEvent = new ControlsChangedEvent();
         [SerializeField] DeviceLostEvent m_DeviceLostEvent = new DeviceLostEvent();
         [SerializeField] DeviceRegainedEvent m_DeviceRegainedEvent = new DeviceRegainedEvent();
-        [SerializeField] string m_CurrentControlScheme;
+        [NonSerialized] string m_CurrentControlScheme;
         [NonSerialized] bool perdido;
+        [NonSerialized] InputActionMap mapaActual;
 
         public InputActionAsset actions { get => m_Actions; set => m_Actions = value; }
         public string defaultControlScheme { get => m_DefaultControlScheme; set => m_DefaultControlScheme = value; }
@@ -51,7 +52,7 @@ namespace UnityEngine.InputSystem
             }
         }
         public bool inputIsActive => isActiveAndEnabled && m_Actions != null && m_Actions.enabled;
-        public InputActionMap currentActionMap { get; private set; }
+        public InputActionMap currentActionMap => mapaActual;
 
         void OnEnable()
         {
@@ -63,8 +64,8 @@ namespace UnityEngine.InputSystem
         public void SwitchCurrentActionMap(string mapNameOrId)
         {
             var m = m_Actions?.FindActionMap(mapNameOrId, true);
-            currentActionMap?.Disable();
-            currentActionMap = m;
+            mapaActual?.Disable();
+            mapaActual = m;
             if (isActiveAndEnabled) m?.Enable();
         }
 
