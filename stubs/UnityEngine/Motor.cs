@@ -51,6 +51,7 @@ namespace UnityEngine
             Time.Reiniciar();
             SceneManagement.SceneManager.Reiniciar();
             Physics.Reiniciar();
+            InputSystem.InputActionAsset.Reiniciar();
         }
 
         // ---------- messages ----------
