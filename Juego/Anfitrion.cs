@@ -1,0 +1,127 @@
+// The host: plays the Unity player's part. It registers the scenes (its build settings), loads "Inicio",
+// steps the player loop at a fixed dt and turns typed commands into input, clicks and animation events.
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using UnityEngine.SceneManagement;
+
+namespace Juego
+{
+    public static class Anfitrion
+    {
+        static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+
+        /// <summary>A new start of the player: the engine reset, the scenes registered, "Inicio" loaded.</summary>
+        public static void Iniciar()
+        {
+            Motor.Reiniciar();
+            Escenas.Registrar();
+            SceneManager.LoadScene("Inicio");
+            Motor.Paso();
+        }
+
+        public static int Main(string[] args)
+        {
+            Iniciar();
+            string linea;
+            while (!Application.Salio && (linea = Console.ReadLine()) != null)
+            {
+                try { if (!Ejecutar(linea)) break; }
+                catch (Exception ex) { Console.WriteLine("Error: " + ex.Message); }
+            }
+            return 0;
+        }
+
+        /// <summary>Runs one typed command; false when the host should end.</summary>
+        public static bool Ejecutar(string linea)
+        {
+            var p = linea.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            if (p.Length == 0 || p[0].StartsWith("#")) return true;
+            switch (p[0])
+            {
+                case "esperar":
+                    Motor.Avanzar(p.Length > 1 ? float.Parse(p[1], Inv) : Motor.dt);
+                    break;
+                case "accion":
+                    object valor = p.Length > 3 ? new Vector2(float.Parse(p[2], Inv), float.Parse(p[3], Inv)) : null;
+                    if (!InputActionAsset.Pulsar(p[1], valor)) Console.WriteLine("Sin accion activa: " + p[1]);
+                    Motor.Paso();
+                    break;
+                case "soltar":
+                    InputActionAsset.Soltar(p[1]);
+                    Motor.Paso();
+                    break;
+                case "clic":
+                    var boton = Buscar(p[1])?.GetComponent<UnityEngine.UI.Button>();
+                    if (boton == null) Console.WriteLine("Sin boton: " + p[1]);
+                    else boton.Clic();
+                    Motor.Paso();
+                    break;
+                case "evento":
+                    var go = Buscar(p[1]);
+                    if (go == null) { Console.WriteLine("Sin objeto: " + p[1]); break; }
+                    if (p.Length > 3) go.SendMessage(p[2], Argumento(p[3]));
+                    else go.SendMessage(p[2]);
+                    Motor.Paso();
+                    break;
+                case "poner":
+                    var obj = Buscar(p[1]);
+                    if (obj == null) { Console.WriteLine("Sin objeto: " + p[1]); break; }
+                    obj.transform.position = new Vector3(float.Parse(p[2], Inv), float.Parse(p[3], Inv), float.Parse(p[4], Inv));
+                    Motor.Paso();
+                    break;
+                case "ver":
+                    Console.WriteLine(p.Length > 1 ? Ver(p[1]) : VerEscena());
+                    break;
+                case "salir":
+                    return false;
+                default:
+                    Console.WriteLine("Orden desconocida: " + p[0]);
+                    break;
+            }
+            return !Application.Salio;
+        }
+
+        static object Argumento(string s)
+        {
+            if (int.TryParse(s, NumberStyles.Integer, Inv, out int i)) return i;
+            if (float.TryParse(s, NumberStyles.Float, Inv, out float f)) return f;
+            return s;
+        }
+
+        /// <summary>A loaded object by name, active ones first.</summary>
+        public static GameObject Buscar(string nombre) =>
+            Motor.Todos(false).FirstOrDefault(g => g.name == nombre) ?? Motor.Todos(true).FirstOrDefault(g => g.name == nombre);
+
+        public static string VerEscena()
+        {
+            var escenas = string.Join(", ", Enumerable.Range(0, SceneManager.sceneCount).Select(i => SceneManager.GetSceneAt(i).name));
+            return "Escenas: " + escenas + "\n" + string.Join("\n", Motor.Todos(false).Select(g => new string(' ', Profundidad(g.transform) * 2) + g.name));
+        }
+
+        static int Profundidad(Transform t) { int n = 0; for (; t.parent != null; t = t.parent) n++; return n; }
+
+        public static string Ver(string nombre)
+        {
+            var g = Buscar(nombre);
+            if (g == null) return "Sin objeto: " + nombre;
+            var t = g.transform;
+            var s = $"{g.name} activo={g.activeInHierarchy} pos={t.position} rot={t.eulerAngles}";
+            foreach (var c in g.GetComponents<Component>())
+            {
+                if (c is Transform) continue;
+                if (c is Behaviour b && !b.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
+                s += "\n  " + c.GetType().Name;
+                foreach (var nom in new[] { "text", "value", "isOn", "isPlaying", "interactable" })
+                {
+                    var pr = c.GetType().GetProperty(nom, BindingFlags.Public | BindingFlags.Instance);
+                    if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";
+                }
+            }
+            return s;
+        }
+    }
+}
