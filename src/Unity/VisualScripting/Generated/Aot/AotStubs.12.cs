@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// survive the build even though nothing in this file calls them.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method carries its own Preserve so it is kept whether or not the class-level

@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// fail at runtime on the device, even though it works in the editor, where code is compiled
     /// just in time.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Truth test for pezgenerico scripts. Each scene type gets three stubs: truth test,

@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// for them. The class-level Preserve attribute stops the linker from removing the class even
     /// though nothing in the project references it.
     /// </summary>
-    [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method-level Preserve attribute keeps this body from being stripped. Without it, the
