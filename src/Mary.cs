@@ -23,7 +23,7 @@ public class Mary : MonoBehaviour, I_flotar_agua, I_cabeza, I_Movilizarse, I_sub
     [SerializeField]
     protected Ia_moverse Moverse_X_IA;
     [SerializeField]
-    protected Flotar flotar;
+    protected mecanicas.Flotar flotar;
     [SerializeField]
     protected Seguir_fisico Mira;
     [SerializeField]

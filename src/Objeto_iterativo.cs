@@ -14,7 +14,7 @@ public class Objeto_iterativo : MonoBehaviour
     [SerializeField]
     protected control_de_direccion_en_Objetos Gravedad;
     [SerializeField]
-    Flotar Flotar;
+    mecanicas.Flotar Flotar;
     [SerializeField]
     string Funcion_del_objeto;
     [SerializeField]

@@ -75,7 +75,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
             subir_por_suelos_inclinados = 0;
         };
     }
-    public Flotar devolver()
+    public mecanicas.Flotar devolver()
     {
         return flotas;
     }

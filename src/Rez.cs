@@ -34,7 +34,7 @@ public class Rez : MonoBehaviour, I_accion, I_Proteger, IAnimo, I_entrar_punto, 
     private bool Quiere_pelear, tomar_arma;
     private bool Modo_mision = false;
     private bool entro_agua;
-    [SerializeField] protected Flotar flotar;
+    [SerializeField] protected mecanicas.Flotar flotar;
     private sbyte cantidad_pescados;
     [SerializeField] private List<Aderirse> pegarse;
     private bool Conexion;

@@ -50,7 +50,7 @@ public class Yukari : MonoBehaviour,I_jugador_cerca
 
 
     //variables de movimiento
-    [SerializeField]protected Flotar Flotas;
+    [SerializeField]protected mecanicas.Flotar Flotas;
     [SerializeField]protected Seguir_fisico moverse_seguir;
     [SerializeField]protected Girar_personaje Girar;
     [SerializeField]protected Moverse moverse;
