@@ -1,4 +1,3 @@
-using Fungus;
 using Interfaces_NPC;
 using Movimientos_ia;
 using movimientos;
@@ -9,8 +8,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.Playables;
 using UnityEngine.TextCore;
 using UnityEngine.Video;
-using static arma.Arma_generica;
-using static atributos_de_objetos;
+using atributos_de_objetos;
 using static NPC_Vida_base;
 using static Unity.VisualScripting.Metadata;
 

@@ -7,7 +7,6 @@ using atributos_de_objetos;
 using movimientos;
 using Movimientos_ia;
 using UnityEngine.Animations.Rigging;
-using interfaz_accion;
 using Estados_genericos_mary;
 using animaciones_base;
 using UnityEngine.Events;

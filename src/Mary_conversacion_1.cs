@@ -1,5 +1,4 @@
 using Interfaces_NPC;
-using NPCS;
 using UnityEngine;
 
 /// <summary>

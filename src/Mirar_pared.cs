@@ -1,6 +1,6 @@
 using System.Security.Cryptography;
 using UnityEngine;
-using static atributos_de_objetos;
+using atributos_de_objetos;
 
 /// <summary>
 /// Sets the climbing direction and turns the body toward the wall normal the first detector ray

@@ -1,8 +1,8 @@
 using Unity.AI.Navigation;
 using UnityEngine;
 using UnityEngine.AI;
-using static estados_plantilla.NPC_Bases;
-using static atributos_de_objetos;
+using estados_plantilla.NPC_Bases;
+using atributos_de_objetos;
 using static atributos_de_objetos.Estado_de_animo;
 using Interfaces_NPC;
 using Unity.MLAgents.Policies;

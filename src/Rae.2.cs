@@ -4,11 +4,9 @@ using UnityEngine.UI;
 using UnityEngine.InputSystem;
 using UnityEngine.Animations.Rigging;
 using System;
-using static Movimiento;
-using static Interfaces_Objetos.interfaces;
-using static interfaces_usuario;
+using interfaces_usuario;
 using static Control_juego;
-using static Interfaces_NPC;
+using Interfaces_NPC;
 
 public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_lastimarse, I_subir_orilla, I_jugador_cerca
 {

@@ -1,21 +1,11 @@
-using Control_juego;
 using Detectores;
-using Ente_vivo;
 using System;
-using Interfaces_objetivos;
-using Telas_y_cuerdas;
 using UnityEngine;
 using UnityEngine.Animations.Rigging;
 using Interfaces_NPC;
 using interfaces_usuario;
-using static Giroscopio;
-using Sonidos;
-using Movimiento_personaje;
 using UnityEngine.VFX;
-using Controlador_generico;
 using TMPro;
-using Texto;
-using Music_manager;
 using Cinemachine;
 
 public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_lastimarse, I_subir_orilla, I_jugador_cerca

@@ -4,21 +4,16 @@ using System.Collections.Generic;
 using Control_Principal;
 using UnityEngine;
 using Interfaces_NPC;
-using Localizacion;
 using TMPro;
 using UnityEngine.UI;
 using atributos_de_objetos;
 using interfaces_usuario;
-using Control_juego;
 using animaciones_base;
 using Detectores;
 using Sistema_de_vida;
 using mecanicas;
-using Date;
 using movimientos;
-using Interfaz_mision;
 using Random = UnityEngine.Random;
-using stats;
 
 public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_lastimarse ,I_subir_orilla,I_jugador_cerca
 {

@@ -14,7 +14,6 @@ using Button = UnityEngine.UI.Button;
 using static Control_Principal.Control_Rae;
 using Image = UnityEngine.UI.Image;
 using UnityEngine.Animations;
-using static P_Primera.Main_juego;
 using static movimientos.Cambiar_direccion_al_Caminar;
 using Unity.VisualScripting;
 using UnityEngine.AI;

@@ -1,7 +1,7 @@
 using Interfaces_NPC;
 using sucesos_genericos;
 using UnityEngine;
-using static atributos_de_objetos;
+using atributos_de_objetos;
 
 /// <summary>
 /// Hour and mood script for one character: the mood_hour methods run the schedule, Accion answers

@@ -1,6 +1,6 @@
 using Interfaces_NPC;
 using UnityEngine;
-using static atributos_de_objetos;
+using atributos_de_objetos;
 /// <summary>
 /// This satisfies the hourly and event interfaces, but every handler is empty, so the character
 /// never changes behaviour by hour, mood or story event.

@@ -12,8 +12,6 @@ using animaciones_base;
 using movimientos;
 using mecanicas;
 using UnityEngine.UI;
-using Gestion;
-using Gestion.Cargador;
 using Interfaces_NPC;
 
 /// <summary>

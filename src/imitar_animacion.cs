@@ -1,7 +1,6 @@
 using Unity.Mathematics;
 using Unity.VisualScripting;
 using UnityEngine;
-using static Interfaces_NPC;
 
 
 /// <summary>

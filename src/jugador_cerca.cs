@@ -1,6 +1,6 @@
 using Unity.VisualScripting;
 using UnityEngine;
-using static Interfaces_NPC;
+using Interfaces_NPC;
 
     public class jugador_cerca: MonoBehaviour
     {

@@ -1,6 +1,6 @@
 using Interfaces_NPC;
 using UnityEngine;
-using static atributos_de_objetos;
+using atributos_de_objetos;
 
 /// <summary>
 /// Fish behaviour. Only the neutral mood acts, and only from hour 0 to 9, always returning to

@@ -4,7 +4,6 @@ using Sistema_de_vida;
 using Sistema_de_sonido;
 using Guardado;
 using Detectores;
-using Control_Principal_en_juego;
 
 namespace Control_Principal{
     public class Control_Yukari{}

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.Splines;
 using UnityEngine.Events;
 using Unity.Mathematics; 
-using Extensiones; 
 
 namespace Interfaces_NPC
 {

@@ -1,4 +1,3 @@
-using Control_Principal_en_juego;
 using UnityEngine;
 using UnityEngine.UI;
 

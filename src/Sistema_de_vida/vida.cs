@@ -1,4 +1,3 @@
-using Control_Principal_en_juego;
 using UnityEngine.UI;
 using UnityEngine;
 namespace Sistema_de_vida{

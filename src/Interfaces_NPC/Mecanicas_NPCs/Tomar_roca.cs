@@ -1,5 +1,4 @@
 using UnityEngine;
-using Extensiones;
 using Unity.Mathematics;
 using Agentes_atributos; 
 namespace Interfaces_NPC.Mecanicas_NPCs
