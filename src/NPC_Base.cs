@@ -586,7 +586,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
         }
 
         Iniciar_npc();
-        if (rae_controlador.Rae.Ropa_activada)
+        if (Rae.Ropa_activada)
         {
             encender_ropa();
         }
@@ -614,8 +614,8 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                 case tipo_de_npc.vaca:
                     break;
                 case tipo_de_npc.humano:
-                    rae_controlador.Rae.On_Golpear -= Reaccionar;
-                    rae_controlador.Rae.On_seguir_linea -= Cambiar_linea;
+                    Rae.On_Golpear -= Reaccionar;
+                    Rae.On_seguir_linea -= Cambiar_linea;
                     Sistema_de_dia_noche.On_Dar_estado_del_dia -= Acciones_por_hora.Estado;
                     break;
                 case tipo_de_npc.gigente_medio:
@@ -625,8 +625,8 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                     Sistema_de_dia_noche.On_Dar_estado_del_dia -= Acciones_por_hora.Estado;
                     break;
                 case tipo_de_npc.pez:
-                    rae_controlador.Rae.On_Golpear -= Reaccionar;
-                    rae_controlador.Rae.On_seguir_linea -= Cambiar_linea;
+                    Rae.On_Golpear -= Reaccionar;
+                    Rae.On_seguir_linea -= Cambiar_linea;
                     Sistema_de_dia_noche.On_Dar_estado_del_dia -= Acciones_por_hora.Estado;
                     break;
             }
@@ -758,7 +758,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
     }
     public void Te_escucha(object a,EventArgs e)
     {
-        if (rae_controlador.Rae.Rea_escondida && Objetivo_registrado == false)
+        if (Rae.Rea_escondida && Objetivo_registrado == false)
         {
             // The sender must be a boxed int, or the cast throws. This only runs while the player
             // is hidden and no target has been registered yet.
@@ -1091,12 +1091,12 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
         if (a == true)
         {
             print("se suscribio opcion");
-            rae_controlador.Rae.On_Seleccionar += Opciones_jugador;
+            Rae.On_Seleccionar += Opciones_jugador;
         }
         else
         {
             print("se desuscribio opcion");
-            rae_controlador.Rae.On_Seleccionar -= Opciones_jugador;
+            Rae.On_Seleccionar -= Opciones_jugador;
         }
     }
 
@@ -1114,8 +1114,8 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                 Mirar(other);
                 Estado_Mover.Agente.enabled = true;
                 Objetivo_registrado = true;
-                rae_controlador.Rae.On_Golpear += Reaccionar;
-                rae_controlador.Rae.On_seguir_linea += Cambiar_linea;
+                Rae.On_Golpear += Reaccionar;
+                Rae.On_seguir_linea += Cambiar_linea;
             }
             else
             {
@@ -1675,10 +1675,10 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                 // stored by a hit, so climbing keeps its orientation until the next hit.
                 Detectores.N_rayo()[0].desacer_accion = delegate()
                 {
-                    Movimiento.Establecer_direccion(rae_controlador.Rae.movimientos_escalar);
+                    Movimiento.Establecer_direccion(Rae.movimientos_escalar);
                     Movimiento.Movimiento_escalar(Objeto_fisico.propiedad_fisica(), 1,
                         Movimiento.Angulo_fuerza_automatico(
-                            new Vector2(rae_controlador.Rae.movimientos_escalar.x, 0.1f)), angulo);
+                            new Vector2(Rae.movimientos_escalar.x, 0.1f)), angulo);
                     _girar.Girar(Objeto_fisico.propiedad_fisica(), angulo, 0);
                 };
                 
@@ -1719,7 +1719,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                         new Vector2(Estado_Mover.objetivo_Rea.position.x, Estado_Mover.objetivo_Rea.position.y));
                     Movimiento.Movimiento_escalar(Objeto_fisico.propiedad_fisica(), 1,
                         Movimiento.Angulo_fuerza_automatico(
-                            new Vector2(rae_controlador.Rae.movimientos_escalar.x, 0.1f)), angulo);
+                            new Vector2(Rae.movimientos_escalar.x, 0.1f)), angulo);
                     _girar.Girar(Objeto_fisico.propiedad_fisica(), angulo, 0);
                 };
             }
@@ -2114,7 +2114,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
         Estado_Base = Estado_Mover;
         Estado_Mover?.Enter_State(this);
         Telequinesis.On_llamar += Posicion_plataforma;
-        rae_controlador.Rae.On_Golpear += Reaccionar;
+        Rae.On_Golpear += Reaccionar;
     }
 
     public void Golpear()
@@ -2603,7 +2603,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                         {
                             Datos_principales.Activar_vurbuja_dialogo(false);
                         }
-                        else if (rae_controlador.Rae.Rea_escondida)
+                        else if (Rae.Rea_escondida)
                         {
                             Datos_principales.Activar_vurbuja_dialogo(true);
                             Datos_principales.Asignar_texto_burbuja_manual("ahh...");
@@ -2616,7 +2616,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                         // A visible player is attacked at once. A hidden one only gets a puzzled
                         // bubble and makes the NPC listen to bush noises, which Fuera_de_alcance
                         // stops again.
-                        if (Quiere_pelear && !rae_controlador.Rae.Rea_escondida)
+                        if (Quiere_pelear && !Rae.Rea_escondida)
                         {
                             if (Seguir_Rea)
                             {
@@ -2630,7 +2630,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                         else
                         {
                             Datos_principales.Activar_vurbuja_dialogo(true);
-                            if (Quiere_pelear && rae_controlador.Rae.Rea_escondida)
+                            if (Quiere_pelear && Rae.Rea_escondida)
                             {
                                 Datos_principales.Asignar_texto_burbuja_manual("?....");
                                 
@@ -2644,7 +2644,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                         {
                             Datos_principales.Activar_vurbuja_dialogo(false);
                         }
-                        else if (rae_controlador.Rae.Rea_escondida)
+                        else if (Rae.Rea_escondida)
                         {
                             Datos_principales.Activar_vurbuja_dialogo(true);
                             Datos_principales.Asignar_texto_burbuja_manual("ahh...");
@@ -2654,7 +2654,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                             Datos_principales.Activar_vurbuja_dialogo(true);
                         }
 
-                        if (Quiere_pelear && !rae_controlador.Rae.Rea_escondida)
+                        if (Quiere_pelear && !Rae.Rea_escondida)
                         {
                             Disparar_telequinesis();
                             if (Seguir_Rea)
@@ -2669,7 +2669,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                         else
                         {
                             Datos_principales.Activar_vurbuja_dialogo(true);
-                            if (Quiere_pelear && rae_controlador.Rae.Rea_escondida)
+                            if (Quiere_pelear && Rae.Rea_escondida)
                             {
                                 Datos_principales.Asignar_texto_burbuja_manual("?....");
                                 
@@ -2684,7 +2684,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                         {
                             Datos_principales.Activar_vurbuja_dialogo(false);
                         }
-                        else if (rae_controlador.Rae.Rea_escondida)
+                        else if (Rae.Rea_escondida)
                         {
                             Datos_principales.Activar_vurbuja_dialogo(true);
                             Datos_principales.Asignar_texto_burbuja_manual("ahh...");
@@ -2694,7 +2694,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                             Datos_principales.Activar_vurbuja_dialogo(true);
                         }
 
-                        if (Quiere_pelear && !rae_controlador.Rae.Rea_escondida)
+                        if (Quiere_pelear && !Rae.Rea_escondida)
                         {
                             Disparar_telequinesis();
                             if (Seguir_Rea)
@@ -2709,7 +2709,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                         else
                         {
                             Datos_principales.Activar_vurbuja_dialogo(true);
-                            if (Quiere_pelear && rae_controlador.Rae.Rea_escondida)
+                            if (Quiere_pelear && Rae.Rea_escondida)
                             {
                                 Datos_principales.Asignar_texto_burbuja_manual("?....");
                                 
@@ -3414,7 +3414,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
         Quiere_pelear = false;
         Estado_Mover.Agente.gameObject.SetActive(false);
         Estado_Base = Estado_Neutro;
-        rae_controlador.Rae.On_Golpear -= Reaccionar;
+        Rae.On_Golpear -= Reaccionar;
         Mira_acciones.Acvtivar_mira(false);
         
         Estado.Obtenet_estado_interior().enabled = false;
@@ -3456,7 +3456,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
         Datos_principales.Obtener_progresion().concluir_mision(numero_de_mision);
         Datos_principales.Evento_Misiones().Elegir_evento(1, 0);
         Datos_principales.Evento_Misiones().Elegir_evento(0, 0);
-        rae_controlador.Rae.On_Golpear -= Reaccionar;
+        Rae.On_Golpear -= Reaccionar;
         Telequinesis.On_llamar -= Posicion_plataforma;
     }
     public void Atravesarse()

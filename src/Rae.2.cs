@@ -522,7 +522,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
                     On_Golpear?.Invoke(15, EventArgs.Empty);
 				sonidos.asignar_voz(1);
 				sonidos.reproducir_voz();
-				switch (dre)
+				switch (Movimiento.dre)
                 {
                     case "abajo":
                         objeto_fisico.propiedad_fisica().velocity = new Vector3(objeto_fisico.propiedad_fisica().velocity.x, 20 * control.Obtener_fuerza_salto(), objeto_fisico.propiedad_fisica().velocity.z);
@@ -564,7 +564,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
         control.Obtener_control().Rae.Saltar_del_agua.performed += delegate //impulso del agua
         {
             On_Golpear?.Invoke(6, EventArgs.Empty);
-            switch (dre)
+            switch (Movimiento.dre)
             {
                 case "abajo":
                     objeto_fisico.propiedad_fisica().velocity = new Vector3(objeto_fisico.propiedad_fisica().velocity.x, 30 * control.Obtener_fuerza_salto(), objeto_fisico.propiedad_fisica().velocity.z);
@@ -645,7 +645,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
 			control.devolver_adesion()[3].Elegir_adesion("pared");
 			On_Golpear?.Invoke(3, EventArgs.Empty);
             orilla.gameObject.SetActive(false);
-			camaras.angulo_camara_escalar_inmedato(dre, iq);
+			camaras.angulo_camara_escalar_inmedato(Movimiento.dre, iq);
 			estados.Obtener_estado().SetBool("Nadas", true);
 			estados.Obtener_estado().SetInteger("estado", 5);
             control.Obtener_control().Rae.nadar.Disable();
@@ -715,7 +715,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
             {
             aderirse("ambos");
             }
-			Establecer_direccion(Vector2.zero);
+			Movimiento.Establecer_direccion(Vector2.zero);
 			estados.Obtener_estado().SetFloat("movimiento", 0f);
 			estados.Obtener_estado().SetFloat("direccionX", 0f);
 			esta_escalando = true;

@@ -849,7 +849,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
                                         control.Obtener_control().Rae.deslizarse.Enable();
                                         if (!Objeto_Manipulable.ocupado())
                                         {
-                                            Objeto_Manipulable.Asignar_objetivo();
+                                            Objeto_Manipulable.Asignar_objetivo(null);
                                         }
                                     }
                                 }
@@ -890,7 +890,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
                                             control.Obtener_control().Rae.deslizarse.Enable();
                                             if (!Objeto_Manipulable.ocupado())
                                             {
-                                                Objeto_Manipulable.Asignar_objetivo();
+                                                Objeto_Manipulable.Asignar_objetivo(null);
                                             }
                                             Objeto_Manipulable = null;
                                             print("se desactivo telequinesis");

@@ -107,7 +107,7 @@ public class Rez_acciones : MonoBehaviour,I_Acciones_hora, I_accion, I_entrar_pu
                     // Record completion before the mood change, because later hours re-apply the
                     // happy mood from this flag.
                     mision_cumplida = true;
-                    NPC.Cambiar_animo(Estado_de_animo.feliz);
+                    NPC.Cambiar_animo((int)Estado_de_animo.Animo.feliz);
                     NPC.Datos_base().Hablara(false);
                     NPC.Datos_base().Obtener_Eventos_registrados().Elegir_evento(14, 0);
                 }
@@ -396,7 +396,7 @@ public class Rez_acciones : MonoBehaviour,I_Acciones_hora, I_accion, I_entrar_pu
         NPC.Datos_base().Asignar_Dialogo(10);
         if (mision_cumplida)
         {
-            NPC.Cambiar_animo( Estado_de_animo.feliz);
+            NPC.Cambiar_animo( (int)Estado_de_animo.Animo.feliz);
         }
     }
 
@@ -1004,7 +1004,7 @@ public class Rez_acciones : MonoBehaviour,I_Acciones_hora, I_accion, I_entrar_pu
     {
         if (mision_cumplida)
         {
-            NPC.Cambiar_animo(Estado_de_animo.feliz);
+            NPC.Cambiar_animo((int)Estado_de_animo.Animo.feliz);
         }
         
     }
@@ -1055,7 +1055,7 @@ public class Rez_acciones : MonoBehaviour,I_Acciones_hora, I_accion, I_entrar_pu
         NPC.Datos_base().Asignar_Dialogo(10);
         if (mision_cumplida)
         {
-            NPC.Cambiar_animo(Estado_de_animo.feliz);
+            NPC.Cambiar_animo((int)Estado_de_animo.Animo.feliz);
         }
     }
 
