@@ -11,7 +11,7 @@ using UnityEngine.SceneManagement;
 /// Rotates this transform as the sun and drives fog, sky, water, cloud and bush materials from ass,
 /// the angle in degrees.
 /// </summary>
-public class Sistema_de_dia_noche : MonoBehaviour
+public partial class Sistema_de_dia_noche : MonoBehaviour
 {
 
     [SerializeField]
