@@ -7,7 +7,6 @@ using atributos_de_objetos;
 using movimientos;
 using Movimientos_ia;
 using UnityEngine.Animations.Rigging;
-using interfaz_accion;
 using Estados_genericos_mary;
 using animaciones_base;
 using UnityEngine.Events;
@@ -23,7 +22,7 @@ public class Mary : MonoBehaviour, I_flotar_agua, I_cabeza, I_Movilizarse, I_sub
     [SerializeField]
     protected Ia_moverse Moverse_X_IA;
     [SerializeField]
-    protected Flotar flotar;
+    protected mecanicas.Flotar flotar;
     [SerializeField]
     protected Seguir_fisico Mira;
     [SerializeField]

@@ -12,8 +12,6 @@ using animaciones_base;
 using movimientos;
 using mecanicas;
 using UnityEngine.UI;
-using Gestion;
-using Gestion.Cargador;
 using Interfaces_NPC;
 
 /// <summary>
@@ -50,7 +48,7 @@ public class Yukari : MonoBehaviour,I_jugador_cerca
 
 
     //variables de movimiento
-    [SerializeField]protected Flotar Flotas;
+    [SerializeField]protected mecanicas.Flotar Flotas;
     [SerializeField]protected Seguir_fisico moverse_seguir;
     [SerializeField]protected Girar_personaje Girar;
     [SerializeField]protected Moverse moverse;
