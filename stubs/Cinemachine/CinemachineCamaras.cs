@@ -57,8 +57,6 @@ namespace Cinemachine
         public int Priority { get => m_Priority; set => m_Priority = value; }
         public abstract Transform Follow { get; set; }
         public abstract Transform LookAt { get; set; }
-        public string Name => name;
-        public bool IsValid => this;
 
         void OnEnable() => ordenActivacion = ++contadorActivacion;
 
@@ -95,12 +93,7 @@ namespace Cinemachine
     }
 
     /// <summary>Pipeline stage of a virtual camera (body or aim).</summary>
-    public abstract class CinemachineComponentBase : MonoBehaviour
-    {
-        public CinemachineVirtualCameraBase VirtualCamera => GetComponent<CinemachineVirtualCameraBase>();
-        public Transform FollowTarget => VirtualCamera?.Follow;
-        public Transform LookAtTarget => VirtualCamera?.LookAt;
-    }
+    public abstract class CinemachineComponentBase : MonoBehaviour { }
 
     /// <summary>Body that orbits the Follow target: the offset turned about world up by the heading (base + bias + axis).</summary>
     public class CinemachineOrbitalTransposer : CinemachineComponentBase
@@ -144,11 +137,6 @@ namespace Cinemachine
             c = gameObject.AddComponent<T>();
             m_Componentes.Add(c);
             return c;
-        }
-        public void DestroyCinemachineComponent<T>() where T : CinemachineComponentBase
-        {
-            var c = GetCinemachineComponent<T>();
-            if (c != null) { m_Componentes.Remove(c); Destroy(c); }
         }
 
         protected override void Mover(float dt, CinemachineInputProvider entrada)

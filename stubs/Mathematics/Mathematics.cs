@@ -1,4 +1,4 @@
-// Stand-in for the Unity package Unity.Mathematics: float2/3/4, quaternion, math, and the bool types the generated property providers name.
+// Stand-in for the Unity package Unity.Mathematics: float2/3/4, quaternion (with the engine's conversions) and the bool types the generated property providers name.
 using System;
 using UnityEngine;
 
@@ -9,10 +9,6 @@ namespace Unity.Mathematics
     {
         public float x, y;
         public float2(float x, float y) { this.x = x; this.y = y; }
-        public static float2 operator +(float2 a, float2 b) => new float2(a.x + b.x, a.y + b.y);
-        public static float2 operator -(float2 a, float2 b) => new float2(a.x - b.x, a.y - b.y);
-        public static float2 operator *(float2 a, float s) => new float2(a.x * s, a.y * s);
-        public static float2 operator *(float s, float2 a) => new float2(a.x * s, a.y * s);
         public static implicit operator float2(Vector2 v) => new float2(v.x, v.y);
         public static implicit operator Vector2(float2 v) => new Vector2(v.x, v.y);
         public bool Equals(float2 o) => x == o.x && y == o.y;
@@ -67,8 +63,6 @@ namespace Unity.Mathematics
         public static readonly quaternion identity = new quaternion(0f, 0f, 0f, 1f);
         public static quaternion Euler(float3 xyz) => Quaternion.Euler(xyz.x * Mathf.Rad2Deg, xyz.y * Mathf.Rad2Deg, xyz.z * Mathf.Rad2Deg);
         public static quaternion Euler(float x, float y, float z) => Euler(new float3(x, y, z));
-        public static quaternion LookRotation(float3 forward, float3 up) => Quaternion.LookRotation(forward, up);
-        public static quaternion AxisAngle(float3 axis, float angle) => Quaternion.AngleAxis(angle * Mathf.Rad2Deg, axis);
         public static implicit operator quaternion(Quaternion q) => new quaternion(q.x, q.y, q.z, q.w);
         public static implicit operator Quaternion(quaternion q) => new Quaternion(q.value.x, q.value.y, q.value.z, q.value.w);
         public bool Equals(quaternion o) => value.Equals(o.value);
@@ -79,24 +73,4 @@ namespace Unity.Mathematics
 
     [Serializable] public struct bool2 { public bool x, y; public bool2(bool x, bool y) { this.x = x; this.y = y; } }
     [Serializable] public struct bool2x2 { public bool2 c0, c1; public bool2x2(bool2 c0, bool2 c1) { this.c0 = c0; this.c1 = c1; } }
-
-    public static class math
-    {
-        public const float PI = (float)Math.PI;
-        public static float dot(float3 a, float3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
-        public static float3 cross(float3 a, float3 b) => new float3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
-        public static float length(float3 v) => (float)Math.Sqrt(dot(v, v));
-        public static float lengthsq(float3 v) => dot(v, v);
-        public static float distance(float3 a, float3 b) => length(a - b);
-        public static float3 normalize(float3 v) => v / length(v);
-        public static float3 normalizesafe(float3 v) { float l = length(v); return l > 1e-8f ? v / l : float3.zero; }
-        public static float lerp(float a, float b, float t) => a + (b - a) * t;
-        public static float3 lerp(float3 a, float3 b, float t) => a + (b - a) * t;
-        public static float clamp(float v, float a, float b) => Math.Max(a, Math.Min(b, v));
-        public static float frac(float v) => v - (float)Math.Floor(v);
-        public static float3 rotate(quaternion q, float3 v) => (Quaternion)q * (Vector3)v;
-        public static quaternion mul(quaternion a, quaternion b) => (Quaternion)a * (Quaternion)b;
-        public static float3 mul(quaternion q, float3 v) => rotate(q, v);
-        public static quaternion slerp(quaternion a, quaternion b, float t) => Quaternion.SlerpUnclamped(a, b, t);
-    }
 }

@@ -37,8 +37,6 @@ namespace UnityEngine.Splines
         public IEnumerable<BezierKnot> Knots { get => m_Knots; set { m_Knots = new List<BezierKnot>(value); version++; } }
         public BezierKnot this[int i] { get => m_Knots[i]; set { m_Knots[i] = value; version++; } }
         public void Add(BezierKnot k) { m_Knots.Add(k); version++; }
-        public void Insert(int i, BezierKnot k) { m_Knots.Insert(i, k); version++; }
-        public void RemoveAt(int i) { m_Knots.RemoveAt(i); version++; }
         public void Clear() { m_Knots.Clear(); version++; }
         public IEnumerator<BezierKnot> GetEnumerator() => m_Knots.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => m_Knots.GetEnumerator();
@@ -139,12 +137,6 @@ namespace UnityEngine.Splines
             if (spline.Count == 1) return (Quaternion)spline[0].Rotation * Vector3.up;
             spline.Ubicar(t, out int s, out float u);
             return spline.ArribaSegmento(s, u);
-        }
-
-        public static bool Evaluate(this Spline spline, float t, out float3 position, out float3 tangent, out float3 upVector)
-        {
-            position = spline.EvaluatePosition(t); tangent = spline.EvaluateTangent(t); upVector = spline.EvaluateUpVector(t);
-            return spline != null && spline.Count > 0;
         }
 
         public static float CalculateLength(this Spline spline, Matrix4x4 transform)

@@ -17,8 +17,7 @@ namespace UnityEngine.Splines
             get => m_Splines.Count > 0 ? m_Splines[0] : null;
             set { if (m_Splines.Count > 0) m_Splines[0] = value; else m_Splines.Add(value); }
         }
-        public IReadOnlyList<Spline> Splines { get => m_Splines; set => m_Splines = value.ToList(); }
-        public Spline AddSpline() { var s = new Spline(); m_Splines.Add(s); return s; }
+        public IReadOnlyList<Spline> Splines => m_Splines;
 
         public float3 EvaluatePosition(float t) => EvaluatePosition(0, t);
         public float3 EvaluatePosition(int splineIndex, float t) => transform.TransformPoint(m_Splines[splineIndex].EvaluatePosition(t));
@@ -26,11 +25,6 @@ namespace UnityEngine.Splines
         public float3 EvaluateTangent(int splineIndex, float t) => transform.TransformVector(m_Splines[splineIndex].EvaluateTangent(t));
         public float3 EvaluateUpVector(float t) => EvaluateUpVector(0, t);
         public float3 EvaluateUpVector(int splineIndex, float t) => transform.TransformDirection(m_Splines[splineIndex].EvaluateUpVector(t));
-        public bool Evaluate(float t, out float3 position, out float3 tangent, out float3 upVector)
-        {
-            position = EvaluatePosition(t); tangent = EvaluateTangent(t); upVector = EvaluateUpVector(t);
-            return Spline != null && Spline.Count > 0;
-        }
         public float CalculateLength() => CalculateLength(0);
         public float CalculateLength(int splineIndex) => m_Splines[splineIndex].CalculateLength(transform.localToWorldMatrix);
     }
