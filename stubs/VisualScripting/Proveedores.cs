@@ -30,3 +30,9 @@ namespace Unity.VisualScripting.FullSerializer
     // The namespace is imported by the game and the AOT stubs; nothing in it is called.
     public sealed class fsSerializer { }
 }
+
+namespace Unity.VisualScripting
+{
+    // Imported with `using static` by the game; it contributes no members there.
+    public abstract class Metadata { }
+}
