@@ -7,8 +7,8 @@ namespace UnityEngine.AI
     public sealed class NavMeshAgent : Behaviour
     {
         [SerializeField] float m_Speed = 3.5f, m_AngularSpeed = 120f, m_Acceleration = 8f, m_StoppingDistance;
-        public bool updatePosition { get; set; } = true;
-        public bool updateRotation { get; set; } = true;
+        [field: NonSerialized] public bool updatePosition { get; set; } = true;
+        [field: NonSerialized] public bool updateRotation { get; set; } = true;
 
         [NonSerialized] Vector3 destino, simulada, velocidad;
         [NonSerialized] bool conRuta, detenido, conPosicion;

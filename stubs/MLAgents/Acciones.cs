@@ -61,6 +61,7 @@ namespace Unity.MLAgents.Sensors
     {
         readonly List<float> observaciones = new List<float>();
         readonly string nombre;
+        bool avisado;
         public VectorSensor(int observationSize, string name = null) { ObservationSize = observationSize; nombre = name ?? "VectorSensor_size" + observationSize; }
         public int ObservationSize { get; }
         public string GetName() => nombre;
@@ -70,7 +71,11 @@ namespace Unity.MLAgents.Sensors
         void Agregar(float v)
         {
             if (ObservationSize > 0 && observaciones.Count >= ObservationSize)
-            { Debug.LogWarning($"More observations ({observaciones.Count + 1}) made than vector observation size ({ObservationSize}). The observations will be truncated."); return; }
+            {
+                if (!avisado) Debug.LogWarning($"More observations ({observaciones.Count + 1}) made than vector observation size ({ObservationSize}). The observations will be truncated.");
+                avisado = true;
+                return;
+            }
             observaciones.Add(v);
         }
         public void AddObservation(float observation) => Agregar(observation);
