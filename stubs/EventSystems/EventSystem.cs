@@ -1,0 +1,192 @@
+// Stand-in for the Unity package uGUI (com.unity.ugui), UnityEngine.EventSystems: EventSystem, event data, handler interfaces, input modules.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine.Events;
+
+namespace UnityEngine.EventSystems
+{
+    public abstract class UIBehaviour : MonoBehaviour
+    {
+        public virtual bool IsActive() => isActiveAndEnabled;
+        public bool IsDestroyed() => this == null;
+    }
+
+    public enum MoveDirection { Left, Up, Right, Down, None }
+
+    public class AbstractEventData
+    {
+        protected bool m_Used;
+        public virtual void Reset() => m_Used = false;
+        public virtual void Use() => m_Used = true;
+        public virtual bool used => m_Used;
+    }
+
+    public class BaseEventData : AbstractEventData
+    {
+        readonly EventSystem sistema;
+        public BaseEventData(EventSystem eventSystem) { sistema = eventSystem; }
+        public BaseInputModule currentInputModule => sistema != null ? sistema.currentInputModule : null;
+        public GameObject selectedObject { get => sistema?.currentSelectedGameObject; set => sistema?.SetSelectedGameObject(value, this); }
+    }
+
+    public class PointerEventData : BaseEventData
+    {
+        public enum InputButton { Left, Right, Middle }
+        public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
+        public GameObject pointerPress { get; set; }
+        public InputButton button { get; set; }
+        public Vector2 position { get; set; }
+        public int clickCount { get; set; }
+    }
+
+    public class AxisEventData : BaseEventData
+    {
+        public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
+        public Vector2 moveVector { get; set; }
+        public MoveDirection moveDir { get; set; }
+    }
+
+    public interface IEventSystemHandler { }
+    public interface ISelectHandler : IEventSystemHandler { void OnSelect(BaseEventData eventData); }
+    public interface IDeselectHandler : IEventSystemHandler { void OnDeselect(BaseEventData eventData); }
+    public interface ISubmitHandler : IEventSystemHandler { void OnSubmit(BaseEventData eventData); }
+    public interface IMoveHandler : IEventSystemHandler { void OnMove(AxisEventData eventData); }
+    public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
+
+    /// <summary>Sends an event to the handlers on one GameObject, as uGUI does: only to components that are active and enabled.</summary>
+    public static class ExecuteEvents
+    {
+        public delegate void EventFunction<T1>(T1 handler, BaseEventData eventData);
+
+        public static readonly EventFunction<ISelectHandler> selectHandler = (h, e) => h.OnSelect(e);
+        public static readonly EventFunction<IDeselectHandler> deselectHandler = (h, e) => h.OnDeselect(e);
+        public static readonly EventFunction<ISubmitHandler> submitHandler = (h, e) => h.OnSubmit(e);
+        public static readonly EventFunction<IMoveHandler> moveHandler = (h, e) => h.OnMove((AxisEventData)e);
+        public static readonly EventFunction<IPointerClickHandler> pointerClickHandler = (h, e) => h.OnPointerClick((PointerEventData)e);
+
+        static bool Recibe(Component c) => !(c is Behaviour b) || b.isActiveAndEnabled;
+
+        public static bool Execute<T>(GameObject target, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
+        {
+            if (target == null) return false;
+            var receptores = target.componentes.Where(c => !c.destruido && c is T && Recibe(c)).ToList();
+            foreach (var c in receptores)
+            {
+                try { functor((T)(object)c, eventData); }
+                catch (Exception ex) { Motor.Reportar(ex); }
+            }
+            return receptores.Count > 0;
+        }
+
+        public static bool CanHandleEvent<T>(GameObject go) where T : IEventSystemHandler
+            => go != null && go.componentes.Any(c => !c.destruido && c is T && Recibe(c));
+
+        public static GameObject GetEventHandler<T>(GameObject root) where T : IEventSystemHandler
+        {
+            for (var t = root != null ? root.transform : null; t != null; t = t.parent)
+                if (CanHandleEvent<T>(t.gameObject)) return t.gameObject;
+            return null;
+        }
+
+        public static GameObject ExecuteHierarchy<T>(GameObject root, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
+        {
+            var go = GetEventHandler<T>(root);
+            if (go != null) Execute(go, eventData, functor);
+            return go;
+        }
+    }
+
+    public class EventSystem : UIBehaviour
+    {
+        static readonly List<EventSystem> habilitados = new List<EventSystem>();
+
+        [SerializeField] GameObject m_FirstSelected;
+        [SerializeField] bool m_sendNavigationEvents = true;
+        [SerializeField] int m_DragThreshold = 10;
+        [NonSerialized] GameObject seleccionado;
+        [NonSerialized] bool seleccionando;
+        [NonSerialized] bool moduloActivo;
+
+        public static EventSystem current
+        {
+            get => habilitados.Count > 0 ? habilitados[habilitados.Count - 1] : null;
+            set { if (value == null) return; habilitados.Remove(value); habilitados.Add(value); }
+        }
+
+        public GameObject firstSelectedGameObject { get => m_FirstSelected; set => m_FirstSelected = value; }
+        public bool sendNavigationEvents { get => m_sendNavigationEvents; set => m_sendNavigationEvents = value; }
+        public int pixelDragThreshold { get => m_DragThreshold; set => m_DragThreshold = value; }
+        public GameObject currentSelectedGameObject => seleccionado != null ? seleccionado : null;
+        public bool alreadySelecting => seleccionando;
+        public BaseInputModule currentInputModule => GetComponents<BaseInputModule>().FirstOrDefault(m => m.isActiveAndEnabled);
+
+        public void SetSelectedGameObject(GameObject selected) => SetSelectedGameObject(selected, new BaseEventData(this));
+        public void SetSelectedGameObject(GameObject selected, BaseEventData pointer)
+        {
+            if (seleccionando) { Debug.LogError("Attempting to select " + selected + "while already selecting an object."); return; }
+            if (selected == seleccionado) return;
+            seleccionando = true;
+            try
+            {
+                if (seleccionado != null) ExecuteEvents.Execute(seleccionado, pointer, ExecuteEvents.deselectHandler);
+                seleccionado = selected;
+                if (selected != null) ExecuteEvents.Execute(selected, pointer, ExecuteEvents.selectHandler);
+            }
+            finally { seleccionando = false; }
+        }
+
+        // ---- for the host: what a device would do through the input module ----
+        /// <summary>Submit on the selected object (the Submit action / Enter key).</summary>
+        public bool Enviar() => seleccionado != null && ExecuteEvents.Execute(seleccionado, new BaseEventData(this), ExecuteEvents.submitHandler);
+        /// <summary>Navigation move (arrow keys / stick) from the selected object, if navigation events are on.</summary>
+        public bool Mover(MoveDirection dir)
+        {
+            if (!m_sendNavigationEvents || seleccionado == null) return false;
+            var e = new AxisEventData(this) { moveDir = dir };
+            return ExecuteEvents.Execute(seleccionado, e, ExecuteEvents.moveHandler);
+        }
+
+        void OnEnable() { habilitados.Remove(this); habilitados.Add(this); moduloActivo = false; }
+        void OnDisable() { habilitados.Remove(this); }
+        void OnDestroy() { habilitados.Remove(this); }
+
+        void Update()
+        {
+            if (current != this) return;
+            // The input module activates on the first frame and selects the first selected object.
+            if (!moduloActivo)
+            {
+                moduloActivo = true;
+                var m = currentInputModule;
+                if (m != null) m.ActivateModule();
+                else if (seleccionado == null && m_FirstSelected != null) SetSelectedGameObject(m_FirstSelected);
+            }
+            foreach (var m in GetComponents<BaseInputModule>()) if (m.isActiveAndEnabled) m.UpdateModule();
+        }
+
+        public override string ToString() => "<b>Selected:</b>" + currentSelectedGameObject;
+    }
+
+    public abstract class BaseInputModule : UIBehaviour
+    {
+        protected EventSystem eventSystem => GetComponent<EventSystem>();
+        public virtual void ActivateModule()
+        {
+            var es = eventSystem;
+            if (es == null) return;
+            var objetivo = es.currentSelectedGameObject != null ? es.currentSelectedGameObject : es.firstSelectedGameObject;
+            if (objetivo != null) es.SetSelectedGameObject(objetivo, new BaseEventData(es));
+        }
+        public virtual void DeactivateModule() { }
+        public virtual void UpdateModule() { }
+        public virtual void Process() { }
+    }
+
+    public class StandaloneInputModule : BaseInputModule { }
+
+    public class EventTrigger : MonoBehaviour
+    {
+        [Serializable] public class TriggerEvent : UnityEvent<BaseEventData> { }
+    }
+}
