@@ -110,9 +110,17 @@ namespace UnityEngine.EventSystems
 
         public static EventSystem current
         {
-            get => habilitados.Count > 0 ? habilitados[habilitados.Count - 1] : null;
+            get
+            {
+                habilitados.RemoveAll(e => e == null);
+                for (int i = habilitados.Count - 1; i >= 0; i--) if (habilitados[i].isActiveAndEnabled && EnEscena(habilitados[i])) return habilitados[i];
+                return null;
+            }
             set { if (value == null) return; habilitados.Remove(value); habilitados.Add(value); }
         }
+
+        // An object left over from a player reset (its scene no longer loaded) is not current.
+        static bool EnEscena(EventSystem e) { var r = e.transform.root.gameObject; return SceneManagement.SceneManager.Cargadas().Any(s => s.raices.Contains(r)); }
 
         public GameObject firstSelectedGameObject { get => m_FirstSelected; set => m_FirstSelected = value; }
         public bool sendNavigationEvents { get => m_sendNavigationEvents; set => m_sendNavigationEvents = value; }

@@ -23,7 +23,7 @@ namespace UnityEngine
         static readonly FieldInfo campoTransform = typeof(GameObject).GetField("<transform>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic);
 
         /// <summary>Makes r (or a new RectTransform) the transform of g. Idempotent.</summary>
-        internal static RectTransform Instalar(GameObject g, RectTransform r = null)
+        internal static RectTransform Instalar(GameObject g, RectTransform r = null, bool agregando = false)
         {
             if (g.transform is RectTransform ya) return ya;
             r ??= new RectTransform();
@@ -41,8 +41,9 @@ namespace UnityEngine
             }
             foreach (var h in viejo.hijos.ToList()) h.PonerPadre(r);
             viejo.hijos.Clear();
+            // Through AddComponent the new component is about to be appended: just take the old one out.
             int k = g.componentes.IndexOf(viejo);
-            if (g.componentes.Contains(r)) g.componentes.Remove(viejo);
+            if (agregando || g.componentes.Contains(r)) g.componentes.Remove(viejo);
             else g.componentes[k] = r;
             campoTransform.SetValue(g, r);
             viejo.destruido = true;
@@ -60,7 +61,7 @@ namespace UnityEngine
         // moment a RectTransform takes the place of the plain Transform.
         public override string name
         {
-            get { var g = gameObject; if (g != null && !ReferenceEquals(g.transform, this)) Instalar(g, this); return base.name; }
+            get { var g = gameObject; if (g != null && !ReferenceEquals(g.transform, this)) Instalar(g, this, !g.componentes.Contains(this)); return base.name; }
             set => base.name = value;
         }
 
