@@ -20,49 +20,14 @@ namespace UnityEngine
         [SerializeField] Vector2 m_SizeDelta = new Vector2(100f, 100f);
         [SerializeField] Vector2 m_Pivot = new Vector2(0.5f, 0.5f);
 
-        static readonly FieldInfo campoTransform = typeof(GameObject).GetField("<transform>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic);
-
-        /// <summary>Makes r (or a new RectTransform) the transform of g. Idempotent.</summary>
-        internal static RectTransform Instalar(GameObject g, RectTransform r = null, bool agregando = false)
-        {
-            if (g.transform is RectTransform ya) return ya;
-            r ??= new RectTransform();
-            var viejo = g.transform;
-            r.gameObject = g;
-            r.name = g.name;
-            r.localPosition = viejo.localPosition; r.localRotation = viejo.localRotation; r.localScale = viejo.localScale;
-            var padre = viejo.parent;
-            if (padre != null)
-            {
-                int i = padre.hijos.IndexOf(viejo);
-                padre.hijos.Remove(viejo);
-                r.PonerPadre(padre);
-                padre.hijos.Remove(r); padre.hijos.Insert(i, r);
-            }
-            foreach (var h in viejo.hijos.ToList()) h.PonerPadre(r);
-            viejo.hijos.Clear();
-            // Through AddComponent the new component is about to be appended: just take the old one out.
-            int k = g.componentes.IndexOf(viejo);
-            if (agregando || g.componentes.Contains(r)) g.componentes.Remove(viejo);
-            else g.componentes[k] = r;
-            campoTransform.SetValue(g, r);
-            viejo.destruido = true;
-            return r;
-        }
+        /// <summary>Makes a RectTransform the transform of g (the core's AddComponent swaps it in). Idempotent.</summary>
+        internal static RectTransform Instalar(GameObject g) => (RectTransform)g.AddComponent(typeof(RectTransform));
 
         /// <summary>Copies the rect settings of another RectTransform (for clones).</summary>
         internal RectTransform CopiarDe(RectTransform o)
         {
             m_AnchorMin = o.m_AnchorMin; m_AnchorMax = o.m_AnchorMax; m_SizeDelta = o.m_SizeDelta; m_Pivot = o.m_Pivot;
             return this;
-        }
-
-        // GameObject.AddComponent puts the new component on the object and reads its name: that is the
-        // moment a RectTransform takes the place of the plain Transform.
-        public override string name
-        {
-            get { var g = gameObject; if (g != null && !ReferenceEquals(g.transform, this)) Instalar(g, this, !g.componentes.Contains(this)); return base.name; }
-            set => base.name = value;
         }
 
         public Vector2 anchorMin { get => m_AnchorMin; set => m_AnchorMin = value; }

@@ -31,7 +31,7 @@ namespace UnityEngine
             transform = new Transform();
             Agregar(transform, false);
             if (padre != null) transform.PonerPadre(padre);
-            else if (!esPrefab) SceneManagement.SceneManager.EscenaParaNuevos().raices.Add(this);
+            else if (!esPrefab) { escenaRaiz = SceneManagement.SceneManager.EscenaParaNuevos(); escenaRaiz.raices.Add(this); }
         }
 
         public GameObject gameObject => this;

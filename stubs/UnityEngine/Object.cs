@@ -122,6 +122,7 @@ namespace UnityEngine
                 if (comp is Transform) continue;
                 var n = (Component)NuevaInstancia(comp.GetType());
                 n.name = comp.name;
+                if (comp is Behaviour b) ((Behaviour)n).enabled = b.enabled;
                 c.Agregar(n, false);
                 mapa[comp] = n;
             }
