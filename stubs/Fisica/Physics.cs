@@ -1,9 +1,435 @@
-// Stand-in for the Unity engine (UnityEngine physics): the plain physics step on bounds.
+// Stand-in for the Unity engine (UnityEngine physics): the plain physics step on bounds, and the scene queries.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
 namespace UnityEngine
 {
     public static partial class Physics
     {
-        internal static void Reiniciar() { }
-        internal static void Simular(float dt) { }
+        public const int IgnoreRaycastLayer = 1 << 2;
+        public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
+        public const int AllLayers = -1;
+
+        static readonly Vector3 gravedadInicial = new Vector3(0f, -9.81f, 0f);
+        public static Vector3 gravity { get; set; } = gravedadInicial;
+        public static bool queriesHitTriggers { get; set; } = true;
+
+        enum Tipo { Disparador, Choque }
+        sealed class Estado { public Tipo tipo; }
+
+        // Runtime state of the step: pairs in contact, pairs told to ignore each other.
+        [NonSerialized] static Dictionary<(Collider, Collider), Estado> pares = new Dictionary<(Collider, Collider), Estado>();
+        [NonSerialized] static HashSet<(Collider, Collider)> ignorados = new HashSet<(Collider, Collider)>();
+
+        internal static void Reiniciar()
+        {
+            pares = new Dictionary<(Collider, Collider), Estado>();
+            ignorados = new HashSet<(Collider, Collider)>();
+            gravity = gravedadInicial;
+            queriesHitTriggers = true;
+        }
+
+        static (Collider, Collider) Clave(Collider a, Collider b) => a.GetInstanceID() < b.GetInstanceID() ? (a, b) : (b, a);
+
+        public static void IgnoreCollision(Collider a, Collider b) => IgnoreCollision(a, b, true);
+        public static void IgnoreCollision(Collider a, Collider b, bool ignorar)
+        {
+            if (a is null || b is null) return;
+            if (ignorar) ignorados.Add(Clave(a, b)); else ignorados.Remove(Clave(a, b));
+        }
+        public static bool GetIgnoreCollision(Collider a, Collider b) => !(a is null) && !(b is null) && ignorados.Contains(Clave(a, b));
+
+        // ---------------------------------------------------------------- the scene
+        internal static List<Collider> CollidersVivos() =>
+            Motor.ObjetosActivos().SelectMany(g => g.componentes).OfType<Collider>().Where(c => c.Vivo).ToList();
+
+        // ---------------------------------------------------------------- queries
+        static bool Toca(Collider c, int mascara, QueryTriggerInteraction q)
+        {
+            if (((1 << c.gameObject.layer) & mascara) == 0) return false;
+            if (!c.isTrigger) return true;
+            return q == QueryTriggerInteraction.Collide || (q == QueryTriggerInteraction.UseGlobal && queriesHitTriggers);
+        }
+
+        /// <summary>Ray against one collider's bounds (a sphere against its sphere); a ray that starts inside misses, as in the engine.</summary>
+        internal static bool RayoContra(Collider c, Vector3 origen, Vector3 dir, float maxDist, out RaycastHit hit) => RayoContra(c, origen, dir, maxDist, 0f, out hit);
+
+        static bool RayoContra(Collider c, Vector3 origen, Vector3 dir, float maxDist, float grosor, out RaycastHit hit)
+        {
+            hit = default;
+            dir = dir.normalized;
+            if (dir == Vector3.zero) return false;
+            if (c is SphereCollider s)
+            {
+                Vector3 centro = s.transform.TransformPoint(s.center);
+                float r = s.RadioMundo + grosor;
+                Vector3 oc = origen - centro;
+                if (oc.sqrMagnitude <= r * r) return false;
+                float b = Vector3.Dot(oc, dir), cc = oc.sqrMagnitude - r * r, disc = b * b - cc;
+                if (disc < 0f) return false;
+                float t = -b - (float)Math.Sqrt(disc);
+                if (t < 0f || t > maxDist) return false;
+                Vector3 n = (origen + dir * t - centro).normalized;
+                hit = new RaycastHit { coll = c, dist = t, normal_ = n, punto = centro + n * s.RadioMundo };
+                return true;
+            }
+            Bounds caja = c.Limites();
+            caja.extents += Vector3.one * grosor;
+            if (caja.Contains(origen)) return false;
+            float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity; int eje = -1; float signo = 0f;
+            for (int i = 0; i < 3; i++)
+            {
+                float o = origen[i], d = dir[i], lo = caja.min[i], hi = caja.max[i];
+                if (Math.Abs(d) < 1e-9f) { if (o < lo || o > hi) return false; continue; }
+                float t1 = (lo - o) / d, t2 = (hi - o) / d;
+                float sg = -1f;
+                if (t1 > t2) { var x = t1; t1 = t2; t2 = x; sg = 1f; }
+                if (t1 > tmin) { tmin = t1; eje = i; signo = sg; }
+                tmax = Math.Min(tmax, t2);
+                if (tmin > tmax) return false;
+            }
+            if (eje < 0 || tmin < 0f || tmin > maxDist) return false;
+            Vector3 normal = Vector3.zero; normal[eje] = signo;
+            Vector3 punto = origen + dir * tmin;
+            if (grosor > 0f) punto = c.Limites().ClosestPoint(punto);
+            hit = new RaycastHit { coll = c, dist = tmin, normal_ = normal, punto = punto };
+            return true;
+        }
+
+        static List<RaycastHit> Lanzar(Vector3 origen, Vector3 dir, float grosor, float maxDist, int mascara, QueryTriggerInteraction q)
+        {
+            var l = new List<RaycastHit>();
+            foreach (var c in CollidersVivos())
+                if (Toca(c, mascara, q) && RayoContra(c, origen, dir, maxDist, grosor, out var h)) l.Add(h);
+            l.Sort((a, b) => a.distance.CompareTo(b.distance));
+            return l;
+        }
+
+        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+            => Raycast(origin, direction, out _, maxDistance, layerMask, queryTriggerInteraction);
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+        {
+            var l = Lanzar(origin, direction, 0f, maxDistance, layerMask, queryTriggerInteraction);
+            hitInfo = l.Count > 0 ? l[0] : default;
+            return l.Count > 0;
+        }
+        public static bool Raycast(Ray ray, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+            => Raycast(ray.origin, ray.direction, out _, maxDistance, layerMask, queryTriggerInteraction);
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+            => Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, layerMask, queryTriggerInteraction);
+
+        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+            => Lanzar(origin, direction, 0f, maxDistance, layerMask, queryTriggerInteraction).ToArray();
+        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+            => RaycastAll(ray.origin, ray.direction, maxDistance, layerMask, queryTriggerInteraction);
+
+        /// <summary>A sphere swept along a ray: the bounds are grown by the radius; colliders the sphere starts in are skipped.</summary>
+        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+        {
+            var l = Lanzar(origin, direction, Math.Max(radius, 0f), maxDistance, layerMask, queryTriggerInteraction);
+            hitInfo = l.Count > 0 ? l[0] : default;
+            return l.Count > 0;
+        }
+        public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+            => SphereCast(ray.origin, radius, ray.direction, out hitInfo, maxDistance, layerMask, queryTriggerInteraction);
+
+        static bool EsferaToca(Collider c, Vector3 p, float r)
+        {
+            if (c is SphereCollider s) { float rr = r + s.RadioMundo; return (s.transform.TransformPoint(s.center) - p).sqrMagnitude <= rr * rr; }
+            return c.Limites().SqrDistance(p) <= r * r;
+        }
+
+        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+            => CollidersVivos().Where(c => Toca(c, layerMask, queryTriggerInteraction) && EsferaToca(c, position, radius)).ToArray();
+        public static bool CheckSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+            => CollidersVivos().Any(c => Toca(c, layerMask, queryTriggerInteraction) && EsferaToca(c, position, radius));
+
+        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents) => OverlapBox(center, halfExtents, Quaternion.identity);
+        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+        {
+            Vector3 e = Collider.Abs(orientation * new Vector3(halfExtents.x, 0, 0)) + Collider.Abs(orientation * new Vector3(0, halfExtents.y, 0)) + Collider.Abs(orientation * new Vector3(0, 0, halfExtents.z));
+            var caja = new Bounds(center, e * 2f);
+            return CollidersVivos().Where(c => Toca(c, layerMask, queryTriggerInteraction) && c.Limites().Intersects(caja)).ToArray();
+        }
+
+        // ---------------------------------------------------------------- the step
+        /// <summary>One physics step: joints break, bodies move, joints hold, bodies stop at solid colliders,
+        /// then trigger and collision messages are sent from the overlaps.</summary>
+        internal static void Simular(float dt)
+        {
+            if (dt <= 0f) return;
+            var objetos = Motor.ObjetosActivos().ToList();
+            var cuerpos = objetos.SelectMany(g => g.componentes).OfType<Rigidbody>().Where(r => r.Vivo).ToList();
+            var articulaciones = objetos.SelectMany(g => g.componentes).OfType<Joint>().Where(j => !j.destruido).ToList();
+
+            // Joints told to give way (breakForce or breakTorque of zero or less) break before anything moves.
+            foreach (var j in articulaciones.ToList())
+                if (j.breakForce <= 0f || j.breakTorque <= 0f) { Romper(j, 0f); articulaciones.Remove(j); }
+            foreach (var j in articulaciones) Anclar(j);
+
+            // Bodies move, parents before children, each from the world pose it had when the step began.
+            cuerpos.Sort((a, b) => Profundidad(a.transform).CompareTo(Profundidad(b.transform)));
+            var poses = cuerpos.Select(r => (r.transform.position, r.transform.rotation)).ToList();
+            for (int i = 0; i < cuerpos.Count; i++) Integrar(cuerpos[i], poses[i].position, poses[i].rotation, dt);
+
+            foreach (var j in articulaciones) Sostener(j, dt);
+
+            // Shapes of this step, and the bodies they belong to.
+            var colliders = CollidersVivos();
+            var cuerpoDe = new Dictionary<Collider, Rigidbody>();
+            foreach (var c in colliders) cuerpoDe[c] = c.attachedRigidbody;
+            var unidos = new HashSet<(Rigidbody, Rigidbody)>();
+            foreach (var j in articulaciones)
+                if (!j.enableCollision && !j.destruido && j.gameObject != null)
+                {
+                    var a = j.gameObject.GetComponent<Rigidbody>(); var b = j.connectedBody;
+                    if (a != null && b != null) { unidos.Add((a, b)); unidos.Add((b, a)); }
+                }
+            var limites = new Dictionary<Collider, Bounds>();
+            foreach (var c in colliders) limites[c] = c.Limites();
+
+            bool Excluido(Collider a, Collider b, Rigidbody ra, Rigidbody rb)
+            {
+                if (ra != null && ra == rb) return true;
+                if (ignorados.Count > 0 && ignorados.Contains(Clave(a, b))) return true;
+                if ((ra != null && !ra.detectCollisions) || (rb != null && !rb.detectCollisions)) return true;
+                return ra != null && rb != null && unidos.Contains((ra, rb));
+            }
+
+            // A moving body is stopped at every solid collider it went into.
+            var impulsos = new Dictionary<(Collider, Collider), Vector3>();
+            var velAntes = cuerpos.ToDictionary(r => r, r => r.vel);
+            foreach (var r in cuerpos)
+            {
+                if (r.isKinematic || !r.Vivo) continue;
+                var propios = colliders.Where(c => !c.isTrigger && cuerpoDe[c] == r).ToList();
+                if (propios.Count == 0) continue;
+                foreach (var mio in propios)
+                    foreach (var otro in colliders)
+                    {
+                        if (otro.isTrigger || cuerpoDe[otro] == r || Excluido(mio, otro, r, cuerpoDe[otro])) continue;
+                        if (!Penetracion(limites[mio], limites[otro], 0f, out Vector3 n, out float p) || p <= 1e-5f) continue;
+                        r.transform.position += n * p;
+                        foreach (var c in propios) limites[c] = c.Limites();
+                        float vn = Vector3.Dot(r.vel, n);
+                        if (vn < 0f)
+                        {
+                            r.vel -= n * vn;
+                            var k = (mio, otro);
+                            impulsos[k] = (impulsos.TryGetValue(k, out var ya) ? ya : Vector3.zero) + n * (-vn * r.mass);
+                        }
+                    }
+            }
+
+            // Overlaps of this step, by kind.
+            var ahora = new Dictionary<(Collider, Collider), Tipo>();
+            var conCuerpo = colliders.Where(c => cuerpoDe[c] != null).ToList();
+            var vistos = new HashSet<Collider>();
+            foreach (var a in conCuerpo)
+            {
+                vistos.Add(a);
+                foreach (var b in colliders)
+                {
+                    if (a == b || (cuerpoDe[b] != null && vistos.Contains(b))) continue;
+                    Rigidbody ra = cuerpoDe[a], rb = cuerpoDe[b];
+                    if (Excluido(a, b, ra, rb)) continue;
+                    bool disparador = a.isTrigger || b.isTrigger;
+                    if (!disparador && (ra == null || ra.isKinematic) && (rb == null || rb.isKinematic)) continue;
+                    float margen = disparador ? 0f : Math.Max(a.contactOffset, b.contactOffset);
+                    if (!Solapan(a, b, limites[a], limites[b], margen)) continue;
+                    ahora[Clave(a, b)] = disparador ? Tipo.Disparador : Tipo.Choque;
+                }
+            }
+
+            // Messages: Exit for pairs that parted (dropped silently when one side is gone or off), then Enter or Stay.
+            var antes = pares;
+            pares = new Dictionary<(Collider, Collider), Estado>();
+            foreach (var par in antes)
+            {
+                if (ahora.TryGetValue(par.Key, out var t) && t == par.Value.tipo) continue;
+                var (a, b) = par.Key;
+                if (!a.Vivo || !b.Vivo) continue;
+                if (par.Value.tipo == Tipo.Disparador) { Avisar(a, "OnTriggerExit", b); Avisar(b, "OnTriggerExit", a); }
+                else
+                {
+                    Avisar(a, "OnCollisionExit", Choque(a, b, null, Vector3.zero, velAntes));
+                    Avisar(b, "OnCollisionExit", Choque(b, a, null, Vector3.zero, velAntes));
+                }
+            }
+            foreach (var par in ahora)
+            {
+                var (a, b) = par.Key;
+                bool seguia = antes.TryGetValue(par.Key, out var e) && e.tipo == par.Value;
+                pares[par.Key] = new Estado { tipo = par.Value };
+                string fase = seguia ? "Stay" : "Enter";
+                if (par.Value == Tipo.Disparador)
+                {
+                    Avisar(a, "OnTrigger" + fase, b);
+                    Avisar(b, "OnTrigger" + fase, a);
+                }
+                else
+                {
+                    Penetracion(limites[a], limites[b], Math.Max(a.contactOffset, b.contactOffset), out Vector3 n, out _);
+                    Vector3 imp = (impulsos.TryGetValue((a, b), out var i1) ? i1 : Vector3.zero) - (impulsos.TryGetValue((b, a), out var i2) ? i2 : Vector3.zero);
+                    var contacto = Contacto(limites[a], limites[b], n);
+                    Avisar(a, "OnCollision" + fase, Choque(a, b, contacto, imp, velAntes));
+                    Avisar(b, "OnCollision" + fase, Choque(b, a, contacto, -imp, velAntes));
+                }
+            }
+        }
+
+        static int Profundidad(Transform t) { int d = 0; for (var x = t.parent; x != null; x = x.parent) d++; return d; }
+
+        static void Integrar(Rigidbody r, Vector3 pos, Quaternion rot, float dt)
+        {
+            var t = r.transform;
+            if (r.destinoPos.HasValue) { pos = r.destinoPos.Value; r.destinoPos = null; }
+            if (r.destinoRot.HasValue) { rot = r.destinoRot.Value; r.destinoRot = null; }
+            r.TomarFuerzas(out Vector3 acel, out Vector3 dv, out Vector3 acelAng, out Vector3 dw);
+            if (!r.isKinematic && !r.IsSleeping())
+            {
+                foreach (var cf in r.gameObject.componentes.OfType<ConstantForce>())
+                {
+                    if (cf.destruido || !cf.enabled) continue;
+                    acel += (cf.force + rot * cf.relativeForce) / r.mass;
+                    acelAng += (cf.torque + rot * cf.relativeTorque) / r.mass;
+                }
+                if (r.useGravity) acel += gravity;
+                r.vel += dv + acel * dt;
+                r.velAng += dw + acelAng * dt;
+                r.vel *= Mathf.Clamp01(1f - r.drag * dt);
+                r.velAng *= Mathf.Clamp01(1f - r.angularDrag * dt);
+                if (r.velAng.magnitude > r.maxAngularVelocity) r.velAng = r.velAng.normalized * r.maxAngularVelocity;
+                r.AplicarRestricciones();
+                pos += r.vel * dt;
+                float w = r.velAng.magnitude;
+                if (w > 1e-6f) rot = Quaternion.AngleAxis(w * dt * Mathf.Rad2Deg, r.velAng / w) * rot;
+            }
+            if (t.position != pos) t.position = pos;
+            if (t.rotation != rot) t.rotation = rot;
+        }
+
+        // ---------------------------------------------------------------- joints
+        /// <summary>Where a joint holds its body: the body's place relative to the connected body (or the world) when it was set up.</summary>
+        static void Anclar(Joint j)
+        {
+            var r = j.gameObject.GetComponent<Rigidbody>();
+            if (j.anclado && j.anclaCuerpo == j.connectedBody) return;
+            if (r == null) return;
+            j.anclaCuerpo = j.connectedBody;
+            j.anclaRelativa = j.connectedBody != null ? j.connectedBody.transform.InverseTransformPoint(r.position) : r.position;
+            j.anclado = true;
+        }
+
+        static void Sostener(Joint j, float dt)
+        {
+            if (j.destruido || !j.anclado || j.gameObject == null || !j.gameObject.activeInHierarchy) return;
+            var r = j.gameObject.GetComponent<Rigidbody>();
+            if (r == null || r.isKinematic || !r.Vivo) return;
+            var otro = j.connectedBody;
+            if (otro is null != j.anclaCuerpo is null || (otro != null && !otro.Vivo)) return;
+            Vector3 destino = otro != null ? otro.transform.TransformPoint(j.anclaRelativa) : j.anclaRelativa;
+            Vector3 d = r.position - destino;
+            float? limite = j.Fijo ? 0f : j.Limite;
+            if (!limite.HasValue) return;
+            float exceso = d.magnitude - limite.Value;
+            if (exceso <= 1e-6f) { j.currentForce = Vector3.zero; return; }
+            Vector3 dir = d.normalized;
+            Vector3 correccion = -dir * exceso;
+            float fuerza = r.mass * exceso / (dt * dt);
+            j.currentForce = correccion.normalized * fuerza;
+            if (fuerza > j.breakForce) { Romper(j, fuerza); return; }
+            r.transform.position = r.position + correccion;
+            Vector3 vOtro = otro != null ? otro.vel : Vector3.zero;
+            float hacia = Vector3.Dot(r.vel - vOtro, dir);
+            if (j.Fijo) r.vel = vOtro;
+            else if (hacia > 0f) r.vel -= dir * hacia;
+        }
+
+        static void Romper(Joint j, float fuerza)
+        {
+            var g = j.gameObject;
+            if (g != null)
+                foreach (var mb in g.componentes.OfType<MonoBehaviour>().ToList())
+                    if (!mb.destruido) Motor.Mensaje(mb, "OnJointBreak", fuerza, true);
+            if (!j.destruido) Object.Destroy(j);
+            j.anclado = false;
+        }
+
+        // ---------------------------------------------------------------- contacts
+        /// <summary>How far box a is inside box b (grown by margen) along the axis of least overlap; n points from b to a.</summary>
+        static bool Penetracion(Bounds a, Bounds b, float margen, out Vector3 n, out float p)
+        {
+            n = Vector3.up; p = float.PositiveInfinity;
+            for (int i = 0; i < 3; i++)
+            {
+                float izq = a.max[i] - b.min[i], der = b.max[i] - a.min[i];
+                if (izq < -margen || der < -margen) { p = 0f; return false; }
+                if (izq < p) { p = izq; n = Vector3.zero; n[i] = -1f; }
+                if (der < p) { p = der; n = Vector3.zero; n[i] = 1f; }
+            }
+            if (float.IsPositiveInfinity(p)) p = 0f;
+            return true;
+        }
+
+        static bool Solapan(Collider a, Collider b, Bounds la, Bounds lb, float margen)
+        {
+            if (a is SphereCollider sa)
+            {
+                Vector3 ca = sa.transform.TransformPoint(sa.center); float ra = sa.RadioMundo + margen;
+                if (b is SphereCollider sb) { float rr = ra + sb.RadioMundo; return (sb.transform.TransformPoint(sb.center) - ca).sqrMagnitude <= rr * rr; }
+                return lb.SqrDistance(ca) <= ra * ra;
+            }
+            if (b is SphereCollider) return Solapan(b, a, lb, la, margen);
+            la.extents += Vector3.one * margen;
+            return la.Intersects(lb);
+        }
+
+        static ContactPoint Contacto(Bounds a, Bounds b, Vector3 n)
+        {
+            Vector3 mn = Vector3.Max(a.min, b.min), mx = Vector3.Min(a.max, b.max);
+            Vector3 punto = (mn + mx) * 0.5f;
+            int eje = n.x != 0 ? 0 : n.y != 0 ? 1 : 2;
+            // The point lies on the face of b that a touches.
+            punto[eje] = n[eje] > 0 ? b.max[eje] : b.min[eje];
+            float sep = -(Math.Max(0f, mx[eje] - mn[eje]));
+            return new ContactPoint { punto = punto, normal_ = n, separacion = sep };
+        }
+
+        static Collision Choque(Collider este, Collider otro, ContactPoint? contacto, Vector3 impulso, Dictionary<Rigidbody, Vector3> vel)
+        {
+            var re = este.attachedRigidbody; var ro = otro.attachedRigidbody;
+            Vector3 ve = re != null && vel.TryGetValue(re, out var v1) ? v1 : Vector3.zero;
+            Vector3 vo = ro != null && vel.TryGetValue(ro, out var v2) ? v2 : Vector3.zero;
+            var col = new Collision { otroCollider = otro, otroCuerpo = ro, velRelativa = vo - ve, impulso = impulso };
+            if (contacto.HasValue)
+            {
+                var c = contacto.Value;
+                // Seen from este, the normal points from the other collider towards este.
+                bool deA = Clave(este, otro).Item1 == este;
+                if (!deA) c.normal_ = -c.normal_;
+                c.este = este; c.otro = otro; c.impulso = impulso.magnitude;
+                col.puntos = new[] { c };
+            }
+            return col;
+        }
+
+        /// <summary>Sends a contact message to the scripts on the collider's object and, when the body is on another object, on the body's.</summary>
+        static void Avisar(Collider c, string mensaje, object arg)
+        {
+            if (c.gameObject == null) return;
+            Enviar(c.gameObject, mensaje, arg);
+            var r = c.attachedRigidbody;
+            if (r != null && r.gameObject != c.gameObject) Enviar(r.gameObject, mensaje, arg);
+        }
+
+        static void Enviar(GameObject g, string mensaje, object arg)
+        {
+            if (g.destruido) return;
+            // As in the engine, contact messages reach disabled scripts too.
+            foreach (var mb in g.componentes.OfType<MonoBehaviour>().ToList())
+                if (!mb.destruido) Motor.Mensaje(mb, mensaje, arg, true);
+        }
     }
 }
