@@ -19,13 +19,21 @@ namespace UnityEngine
         sealed class Estado { public Tipo tipo; }
 
         // Runtime state of the step: pairs in contact, pairs told to ignore each other.
-        [NonSerialized] static Dictionary<(Collider, Collider), Estado> pares = new Dictionary<(Collider, Collider), Estado>();
-        [NonSerialized] static HashSet<(Collider, Collider)> ignorados = new HashSet<(Collider, Collider)>();
+        [NonSerialized] static Dictionary<(Collider, Collider), Estado> pares = new Dictionary<(Collider, Collider), Estado>(PorReferencia.Par);
+        [NonSerialized] static HashSet<(Collider, Collider)> ignorados = new HashSet<(Collider, Collider)>(PorReferencia.Par);
+
+        /// <summary>Keys by identity: two destroyed colliders compare equal under the engine's null rules, but are different keys.</summary>
+        sealed class PorReferencia : IEqualityComparer<(Collider, Collider)>
+        {
+            public static readonly PorReferencia Par = new PorReferencia();
+            public bool Equals((Collider, Collider) x, (Collider, Collider) y) => ReferenceEquals(x.Item1, y.Item1) && ReferenceEquals(x.Item2, y.Item2);
+            public int GetHashCode((Collider, Collider) x) => HashCode.Combine(x.Item1.GetInstanceID(), x.Item2.GetInstanceID());
+        }
 
         internal static void Reiniciar()
         {
-            pares = new Dictionary<(Collider, Collider), Estado>();
-            ignorados = new HashSet<(Collider, Collider)>();
+            pares = new Dictionary<(Collider, Collider), Estado>(PorReferencia.Par);
+            ignorados = new HashSet<(Collider, Collider)>(PorReferencia.Par);
             gravity = gravedadInicial;
             queriesHitTriggers = true;
         }
@@ -176,9 +184,7 @@ namespace UnityEngine
             foreach (var j in articulaciones) Sostener(j, dt);
 
             // Shapes of this step, and the bodies they belong to.
-            var colliders = CollidersVivos();
-            var cuerpoDe = new Dictionary<Collider, Rigidbody>();
-            foreach (var c in colliders) cuerpoDe[c] = c.attachedRigidbody;
+            var formas = CollidersVivos().Select(c => new Forma(c)).ToList();
             var unidos = new HashSet<(Rigidbody, Rigidbody)>();
             foreach (var j in articulaciones)
                 if (!j.enableCollision && !j.destruido && j.gameObject != null)
@@ -186,65 +192,62 @@ namespace UnityEngine
                     var a = j.gameObject.GetComponent<Rigidbody>(); var b = j.connectedBody;
                     if (a != null && b != null) { unidos.Add((a, b)); unidos.Add((b, a)); }
                 }
-            var limites = new Dictionary<Collider, Bounds>();
-            foreach (var c in colliders) limites[c] = c.Limites();
 
-            bool Excluido(Collider a, Collider b, Rigidbody ra, Rigidbody rb)
+            bool Excluido(Forma a, Forma b)
             {
-                if (ra != null && ra == rb) return true;
-                if (ignorados.Count > 0 && ignorados.Contains(Clave(a, b))) return true;
+                Rigidbody ra = a.cuerpo, rb = b.cuerpo;
+                if (ra is null && rb is null) return true;
+                if (!(ra is null) && ReferenceEquals(ra, rb)) return true;
+                if (ignorados.Count > 0 && ignorados.Contains(Clave(a.c, b.c))) return true;
                 if ((ra != null && !ra.detectCollisions) || (rb != null && !rb.detectCollisions)) return true;
                 return ra != null && rb != null && unidos.Contains((ra, rb));
             }
 
-            // A moving body is stopped at every solid collider it went into.
-            var impulsos = new Dictionary<(Collider, Collider), Vector3>();
+            // A moving body is stopped at every solid collider it went into, and rubs along it.
+            var impulsos = new Dictionary<(Collider, Collider), Vector3>(PorReferencia.Par);
             var velAntes = cuerpos.ToDictionary(r => r, r => r.vel);
-            foreach (var r in cuerpos)
+            var porCuerpo = formas.Where(f => f.cuerpo != null).GroupBy(f => f.cuerpo).ToDictionary(g => g.Key, g => g.ToList());
+            foreach (var (x, y) in Cercanos(formas, 0f))
             {
-                if (r.isKinematic || !r.Vivo) continue;
-                var propios = colliders.Where(c => !c.isTrigger && cuerpoDe[c] == r).ToList();
-                if (propios.Count == 0) continue;
-                foreach (var mio in propios)
-                    foreach (var otro in colliders)
-                    {
-                        if (otro.isTrigger || cuerpoDe[otro] == r || Excluido(mio, otro, r, cuerpoDe[otro])) continue;
-                        if (!Penetracion(limites[mio], limites[otro], 0f, out Vector3 n, out float p) || p <= 1e-5f) continue;
-                        r.transform.position += n * p;
-                        foreach (var c in propios) limites[c] = c.Limites();
-                        float vn = Vector3.Dot(r.vel, n);
-                        if (vn < 0f)
-                        {
-                            r.vel -= n * vn;
-                            var k = (mio, otro);
-                            impulsos[k] = (impulsos.TryGetValue(k, out var ya) ? ya : Vector3.zero) + n * (-vn * r.mass);
-                        }
-                    }
+                if (x.c.isTrigger || y.c.isTrigger || Excluido(x, y)) continue;
+                foreach (var (mio, otro) in new[] { (x, y), (y, x) })
+                {
+                    var r = mio.cuerpo;
+                    if (r == null || r.isKinematic || !r.Vivo) continue;
+                    if (!Penetracion(mio.b, otro.b, 0f, out Vector3 n, out float p) || p <= 1e-5f) continue;
+                    r.transform.position += n * p;
+                    foreach (var f in porCuerpo[r]) f.Medir();
+                    Vector3 vOtro = otro.cuerpo != null ? otro.cuerpo.vel : Vector3.zero;
+                    Vector3 rel = r.vel - vOtro;
+                    float vn = Vector3.Dot(rel, n);
+                    if (vn >= 0f) continue;
+                    // The push into the collider is cancelled; friction (0.6, the engine's default material) takes from the slide.
+                    Vector3 tangente = rel - n * vn;
+                    float vt = tangente.magnitude, quita = Math.Min(vt, FriccionPorDefecto * -vn);
+                    r.vel -= n * vn;
+                    if (vt > 1e-6f) r.vel -= tangente / vt * quita;
+                    var k = (mio.c, otro.c);
+                    impulsos[k] = (impulsos.TryGetValue(k, out var ya) ? ya : Vector3.zero) + n * (-vn * r.mass);
+                }
             }
 
             // Overlaps of this step, by kind.
-            var ahora = new Dictionary<(Collider, Collider), Tipo>();
-            var conCuerpo = colliders.Where(c => cuerpoDe[c] != null).ToList();
-            var vistos = new HashSet<Collider>();
-            foreach (var a in conCuerpo)
+            foreach (var f in formas) f.Medir();
+            var ahora = new Dictionary<(Collider, Collider), Tipo>(PorReferencia.Par);
+            var porCollider = formas.ToDictionary(f => f.c);
+            foreach (var (a, b) in Cercanos(formas, 0.01f))
             {
-                vistos.Add(a);
-                foreach (var b in colliders)
-                {
-                    if (a == b || (cuerpoDe[b] != null && vistos.Contains(b))) continue;
-                    Rigidbody ra = cuerpoDe[a], rb = cuerpoDe[b];
-                    if (Excluido(a, b, ra, rb)) continue;
-                    bool disparador = a.isTrigger || b.isTrigger;
-                    if (!disparador && (ra == null || ra.isKinematic) && (rb == null || rb.isKinematic)) continue;
-                    float margen = disparador ? 0f : Math.Max(a.contactOffset, b.contactOffset);
-                    if (!Solapan(a, b, limites[a], limites[b], margen)) continue;
-                    ahora[Clave(a, b)] = disparador ? Tipo.Disparador : Tipo.Choque;
-                }
+                if (Excluido(a, b)) continue;
+                bool disparador = a.c.isTrigger || b.c.isTrigger;
+                if (!disparador && (a.cuerpo == null || a.cuerpo.isKinematic) && (b.cuerpo == null || b.cuerpo.isKinematic)) continue;
+                float margen = disparador ? 0f : Math.Max(a.c.contactOffset, b.c.contactOffset);
+                if (!Solapan(a, b, margen)) continue;
+                ahora[Clave(a.c, b.c)] = disparador ? Tipo.Disparador : Tipo.Choque;
             }
 
             // Messages: Exit for pairs that parted (dropped silently when one side is gone or off), then Enter or Stay.
             var antes = pares;
-            pares = new Dictionary<(Collider, Collider), Estado>();
+            pares = new Dictionary<(Collider, Collider), Estado>(PorReferencia.Par);
             foreach (var par in antes)
             {
                 if (ahora.TryGetValue(par.Key, out var t) && t == par.Value.tipo) continue;
@@ -270,13 +273,52 @@ namespace UnityEngine
                 }
                 else
                 {
-                    Penetracion(limites[a], limites[b], Math.Max(a.contactOffset, b.contactOffset), out Vector3 n, out _);
+                    Bounds la = porCollider[a].b, lb = porCollider[b].b;
+                    Penetracion(la, lb, Math.Max(a.contactOffset, b.contactOffset), out Vector3 n, out _);
                     Vector3 imp = (impulsos.TryGetValue((a, b), out var i1) ? i1 : Vector3.zero) - (impulsos.TryGetValue((b, a), out var i2) ? i2 : Vector3.zero);
-                    var contacto = Contacto(limites[a], limites[b], n);
+                    var contacto = Contacto(la, lb, n);
                     Avisar(a, "OnCollision" + fase, Choque(a, b, contacto, imp, velAntes));
                     Avisar(b, "OnCollision" + fase, Choque(b, a, contacto, -imp, velAntes));
                 }
             }
+        }
+
+        const float FriccionPorDefecto = 0.6f;
+
+        /// <summary>A collider as the step sees it: its body and its world shape.</summary>
+        sealed class Forma
+        {
+            public readonly Collider c;
+            public readonly Rigidbody cuerpo;
+            public Bounds b;
+            public Vector3 centro;
+            public float radio = -1f;
+            public Forma(Collider c) { this.c = c; cuerpo = c.attachedRigidbody; Medir(); }
+            public void Medir()
+            {
+                b = c.Limites();
+                if (c is SphereCollider s) { centro = s.transform.TransformPoint(s.center); radio = s.RadioMundo; }
+            }
+        }
+
+        /// <summary>Pairs whose boxes (grown by margen) meet, found by sweeping along X; pairs of two bodiless colliders are left out.</summary>
+        static List<(Forma, Forma)> Cercanos(List<Forma> formas, float margen)
+        {
+            var orden = formas.OrderBy(f => f.b.min.x).ToArray();
+            var l = new List<(Forma, Forma)>();
+            for (int i = 0; i < orden.Length; i++)
+            {
+                var a = orden[i]; float fin = a.b.max.x + margen;
+                for (int k = i + 1; k < orden.Length && orden[k].b.min.x <= fin; k++)
+                {
+                    var b = orden[k];
+                    if (a.cuerpo is null && b.cuerpo is null) continue;
+                    Vector3 amin = a.b.min, amax = a.b.max, bmin = b.b.min, bmax = b.b.max;
+                    if (amin.y > bmax.y + margen || bmin.y > amax.y + margen || amin.z > bmax.z + margen || bmin.z > amax.z + margen) continue;
+                    l.Add((a, b));
+                }
+            }
+            return l;
         }
 
         static int Profundidad(Transform t) { int d = 0; for (var x = t.parent; x != null; x = x.parent) d++; return d; }
@@ -373,17 +415,18 @@ namespace UnityEngine
             return true;
         }
 
-        static bool Solapan(Collider a, Collider b, Bounds la, Bounds lb, float margen)
+        static bool Solapan(Forma a, Forma b, float margen)
         {
-            if (a is SphereCollider sa)
+            if (a.radio >= 0f)
             {
-                Vector3 ca = sa.transform.TransformPoint(sa.center); float ra = sa.RadioMundo + margen;
-                if (b is SphereCollider sb) { float rr = ra + sb.RadioMundo; return (sb.transform.TransformPoint(sb.center) - ca).sqrMagnitude <= rr * rr; }
-                return lb.SqrDistance(ca) <= ra * ra;
+                float ra = a.radio + margen;
+                if (b.radio >= 0f) { float rr = ra + b.radio; return (b.centro - a.centro).sqrMagnitude <= rr * rr; }
+                return b.b.SqrDistance(a.centro) <= ra * ra;
             }
-            if (b is SphereCollider) return Solapan(b, a, lb, la, margen);
+            if (b.radio >= 0f) return Solapan(b, a, margen);
+            var la = a.b;
             la.extents += Vector3.one * margen;
-            return la.Intersects(lb);
+            return la.Intersects(b.b);
         }
 
         static ContactPoint Contacto(Bounds a, Bounds b, Vector3 n)
