@@ -50,7 +50,7 @@ namespace UnityEngine
 
         // ---------------------------------------------------------------- the scene
         internal static List<Collider> CollidersVivos() =>
-            Motor.ObjetosActivos().SelectMany(g => g.componentes).OfType<Collider>().Where(c => c.Vivo).ToList();
+            Motor.ObjetosActivos().Distinct().SelectMany(g => g.componentes).OfType<Collider>().Where(c => c.Vivo).ToList();
 
         // ---------------------------------------------------------------- queries
         static bool Toca(Collider c, int mascara, QueryTriggerInteraction q)
@@ -167,7 +167,7 @@ namespace UnityEngine
         internal static void Simular(float dt)
         {
             if (dt <= 0f) return;
-            var objetos = Motor.ObjetosActivos().ToList();
+            var objetos = Motor.ObjetosActivos().Distinct().ToList();
             var cuerpos = objetos.SelectMany(g => g.componentes).OfType<Rigidbody>().Where(r => r.Vivo).ToList();
             var articulaciones = objetos.SelectMany(g => g.componentes).OfType<Joint>().Where(j => !j.destruido).ToList();
 
