@@ -38,7 +38,6 @@ namespace UnityEngine
 
         public Vector3 ClosestPoint(Vector3 p) => Limites().ClosestPoint(p);
         public Vector3 ClosestPointOnBounds(Vector3 p) => Limites().ClosestPoint(p);
-        public bool Raycast(Ray ray, out RaycastHit hit, float maxDistance) => Physics.RayoContra(this, ray.origin, ray.direction, maxDistance, out hit);
 
         internal static Vector3 Abs(Vector3 v) => new Vector3(Math.Abs(v.x), Math.Abs(v.y), Math.Abs(v.z));
 

@@ -60,9 +60,7 @@ namespace UnityEngine
             return q == QueryTriggerInteraction.Collide || (q == QueryTriggerInteraction.UseGlobal && queriesHitTriggers);
         }
 
-        /// <summary>Ray against one collider's bounds (a sphere against its sphere); a ray that starts inside misses, as in the engine.</summary>
-        internal static bool RayoContra(Collider c, Vector3 origen, Vector3 dir, float maxDist, out RaycastHit hit) => RayoContra(c, origen, dir, maxDist, 0f, out hit);
-
+        /// <summary>Ray against one collider's bounds (a sphere against its sphere), grown by grosor; a ray that starts inside misses, as in the engine.</summary>
         static bool RayoContra(Collider c, Vector3 origen, Vector3 dir, float maxDist, float grosor, out RaycastHit hit)
         {
             hit = default;

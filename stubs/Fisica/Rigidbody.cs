@@ -27,7 +27,6 @@ namespace UnityEngine
         [SerializeField] RigidbodyInterpolation m_Interpolate;
         [SerializeField] CollisionDetectionMode m_CollisionDetection;
         [SerializeField] Vector3 m_CenterOfMass;
-        [SerializeField] bool m_CenterOfMassSet;
 
         [NonSerialized] internal Vector3 vel, velAng;
         [NonSerialized] internal Vector3 fuerzaLineal, cambioVel, torque, cambioVelAng;
@@ -50,13 +49,11 @@ namespace UnityEngine
         public CollisionDetectionMode collisionDetectionMode { get => m_CollisionDetection; set => m_CollisionDetection = value; }
         public bool detectCollisions { get; set; } = true;
         public float maxAngularVelocity { get; set; } = 7f;
-        public float sleepThreshold { get; set; } = 0.005f;
 
         public Vector3 velocity { get => vel; set { vel = value; dormido = false; } }
         public Vector3 angularVelocity { get => velAng; set { velAng = value; dormido = false; } }
-        public Vector3 centerOfMass { get => m_CenterOfMass; set { m_CenterOfMass = value; m_CenterOfMassSet = true; } }
+        public Vector3 centerOfMass { get => m_CenterOfMass; set => m_CenterOfMass = value; }
         public Vector3 worldCenterOfMass => transform.TransformPoint(m_CenterOfMass);
-        public void ResetCenterOfMass() { m_CenterOfMass = Vector3.zero; m_CenterOfMassSet = false; }
 
         public Vector3 position { get => transform.position; set => transform.position = value; }
         public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
@@ -66,8 +63,6 @@ namespace UnityEngine
         public void Sleep() { dormido = true; vel = velAng = Vector3.zero; }
         public void WakeUp() => dormido = false;
         public bool IsSleeping() => dormido;
-
-        public Vector3 GetPointVelocity(Vector3 p) => vel + Vector3.Cross(velAng, p - worldCenterOfMass);
 
         public void AddForce(Vector3 f) => AddForce(f, ForceMode.Force);
         public void AddForce(float x, float y, float z) => AddForce(new Vector3(x, y, z), ForceMode.Force);
