@@ -179,7 +179,8 @@ namespace UnityEngine
             var poses = cuerpos.Select(r => (r.transform.position, r.transform.rotation)).ToList();
             for (int i = 0; i < cuerpos.Count; i++) Integrar(cuerpos[i], poses[i].position, poses[i].rotation, dt);
 
-            foreach (var j in articulaciones) Sostener(j, dt);
+            // Joints hold their bodies, parents first, so a chain of bones follows its root.
+            foreach (var j in articulaciones.OrderBy(j => Profundidad(j.transform))) Sostener(j, dt);
 
             // Shapes of this step, and the bodies they belong to.
             var formas = CollidersVivos().Select(c => new Forma(c)).ToList();
