@@ -40,6 +40,7 @@ namespace Juego
         {
             var p = linea.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
             if (p.Length == 0 || p[0].StartsWith("#")) return true;
+            string resto = string.Join(" ", p.Skip(1));
             switch (p[0])
             {
                 case "esperar":
@@ -47,7 +48,7 @@ namespace Juego
                     break;
                 case "accion":
                     object valor = p.Length > 3 ? new Vector2(float.Parse(p[2], Inv), float.Parse(p[3], Inv)) : null;
-                    if (!InputActionAsset.Pulsar(p[1], valor)) Console.WriteLine("Sin accion activa: " + p[1]);
+                    if (InputActionAsset.Pulsar(p[1], valor) == 0) Console.WriteLine("Sin accion activa: " + p[1]);
                     Motor.Paso();
                     break;
                 case "soltar":
@@ -55,8 +56,8 @@ namespace Juego
                     Motor.Paso();
                     break;
                 case "clic":
-                    var boton = Buscar(p[1])?.GetComponent<UnityEngine.UI.Button>();
-                    if (boton == null) Console.WriteLine("Sin boton: " + p[1]);
+                    var boton = Buscar(resto)?.GetComponent<UnityEngine.UI.Button>();
+                    if (boton == null) Console.WriteLine("Sin boton: " + resto);
                     else boton.Clic();
                     Motor.Paso();
                     break;
@@ -74,7 +75,7 @@ namespace Juego
                     Motor.Paso();
                     break;
                 case "ver":
-                    Console.WriteLine(p.Length > 1 ? Ver(p[1]) : VerEscena());
+                    Console.WriteLine(p.Length > 1 ? Ver(resto) : VerEscena());
                     break;
                 case "salir":
                     return false;

@@ -5,9 +5,13 @@ namespace Juego
 {
     public static partial class Escenas
     {
+        public const string NombreJuego = "Juego";
+        static void Juego() { }
+
         public static void Registrar()
         {
             SceneManager.Registrar("Inicio", 0, Inicio);
+            SceneManager.Registrar(NombreJuego, 1, Juego);
         }
     }
 }

@@ -109,7 +109,7 @@ public class Inicio : MonoBehaviour
         while (!escena_cargando.isDone)
         {
             float suma = escena_cargando.progress * 100f / 0.9f;//como la operacion dura 0,...;1,...;2 hay que convertirlo a valido 0,45=?125/x
-            progeso.value = suma;
+            CurrentParent = suma;
             yield return null;
         }
     }

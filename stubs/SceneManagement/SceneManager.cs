@@ -142,13 +142,13 @@ namespace UnityEngine.SceneManagement
             return op;
         }
 
-        /// <summary>Each frame: async loads make progress (to 0.9 over about half a second), then activate.</summary>
+        /// <summary>Each frame: async loads make progress (to 0.9 over about two seconds), then activate.</summary>
         internal static void PasoDeCarga()
         {
             foreach (var c in cargas.ToList())
             {
                 if (c.descarga) { cargas.Remove(c); Quitar(c.escena); c.op.Terminar(); continue; }
-                if (c.op.progreso < 0.9f) { c.op.progreso = Math.Min(0.9f, c.op.progreso + 0.05f); continue; }
+                if (c.op.progreso < 0.9f) { c.op.progreso = Math.Min(0.9f, c.op.progreso + 0.01f); continue; }
                 if (!c.op.allowSceneActivation) continue;
                 cargas.Remove(c);
                 Construir(c.r, c.modo);

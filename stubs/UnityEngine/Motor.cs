@@ -49,6 +49,8 @@ namespace UnityEngine
             pendientesActivar.Clear(); porDestruir.Clear(); corrutinas.Clear(); programas.Clear(); finDeFrame.Clear(); Excepciones.Clear();
             creandoPrefabs = diferidos = 0; acumuladoFijo = 0;
             Time.Reiniciar();
+            Application.Salio = false;
+            Application.targetFrameRate = -1;
             SceneManagement.SceneManager.Reiniciar();
             Physics.Reiniciar();
             InputSystem.InputActionAsset.Reiniciar();
@@ -126,7 +128,7 @@ namespace UnityEngine
 
         // ---------- queries ----------
         internal static IEnumerable<GameObject> ObjetosActivos() => Todos(false);
-        internal static IEnumerable<GameObject> Todos(bool inactivos) =>
+        public static IEnumerable<GameObject> Todos(bool inactivos) =>
             SceneManagement.SceneManager.Cargadas().SelectMany(e => e.raices.ToList()).SelectMany(r => r.Jerarquia(inactivos));
         internal static IEnumerable<Object> Buscar(Type t, bool inactivos)
         {

@@ -1,0 +1,145 @@
+// The title scene "Inicio", built in code as its inspector would have it: the menu (Inicio), the language
+// canvas, the options and resolution panels, the game-selection panel, the progress bar, the intro camera
+// (Intro), the language keeper (Intro_a_guego) and the fade (Transicion_escena). Art is blank.
+using System.Collections.Generic;
+using System.Reflection;
+using Cinemachine;
+using TMPro;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+namespace Juego
+{
+    public static partial class Escenas
+    {
+        /// <summary>Sets a field by name, as the inspector does (private [SerializeField] fields included).</summary>
+        public static T Campo<T>(this T objeto, string campo, object valor)
+        {
+            for (var t = objeto.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(campo, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (f != null) { f.SetValue(f.IsStatic ? null : objeto, valor); return objeto; }
+            }
+            throw new System.MissingFieldException(objeto.GetType().Name + "." + campo);
+        }
+
+        public static GameObject Objeto(string nombre, Transform padre = null)
+        {
+            var g = new GameObject(nombre);
+            if (padre != null) g.transform.SetParent(padre, false);
+            return g;
+        }
+
+        public static Canvas Lienzo(string nombre, bool visible, Transform padre = null)
+        {
+            var c = Objeto(nombre, padre).AddComponent<Canvas>();
+            c.gameObject.AddComponent<RectTransform>();
+            c.enabled = visible;
+            return c;
+        }
+
+        public static TextMeshProUGUI Letrero(string nombre, Transform padre, string texto = "")
+        {
+            var t = Objeto(nombre, padre).AddComponent<TextMeshProUGUI>();
+            t.text = texto;
+            return t;
+        }
+
+        public static Button Boton(string nombre, Transform padre, UnityEngine.Events.UnityAction alPulsar, string texto = null)
+        {
+            var b = Objeto(nombre, padre).AddComponent<Button>();
+            if (alPulsar != null) b.onClick.AddListener(alPulsar);
+            Letrero("Texto", b.transform, texto ?? nombre);
+            return b;
+        }
+
+        /// <summary>Placeholder dialogue data: `n` short plain lines per language.</summary>
+        public static Dialogos Dialogo(string nombre, int n)
+        {
+            var d = ScriptableObject.CreateInstance<Dialogos>();
+            d.name = nombre;
+            var es = new List<string>(); var en = new List<string>();
+            for (int i = 1; i <= n; i++) { es.Add(nombre + " linea " + i); en.Add(nombre + " line " + i); }
+            d.Campo("dialogos_esp", es).Campo("dialogos_ingles", en).Campo("nombre", nombre)
+             .Campo("burbuja_dialogos_esp", new List<string>(es)).Campo("burbuja_dialogos_ing", new List<string>(en))
+             .Campo("dialogos_ignorados_esp", new List<string>(es)).Campo("dialogos_ignorados_ing", new List<string>(en))
+             .Campo("accion", new List<string>());
+            return d;
+        }
+
+        /// <summary>The per-scene progress files that Eliminar_partida deletes with the save.</summary>
+        public static readonly List<string> ArchivosDeEscena = new List<string> { "/Escena_1.json", "/Escena_2.json", "/Escena_3.json" };
+
+        static void Inicio()
+        {
+            var sistema = Objeto("EventSystem").AddComponent<EventSystem>();
+            sistema.enabled = false;
+
+            var camara = Objeto("Main Camera");
+            camara.tag = "MainCamera";
+            camara.AddComponent<Camera>();
+            camara.AddComponent<CinemachineBrain>();
+            var vcam = Objeto("Camara intro").AddComponent<CinemachineVirtualCamera>();
+            Objeto("Intro").AddComponent<Intro>().camara = vcam;
+
+            var fundido = Objeto("Transicion");
+            fundido.AddComponent<Animator>();
+            fundido.AddComponent<Transicion_escena>();
+
+            var guardian = Objeto("Idioma").AddComponent<Intro_a_guego>();
+            guardian.enabled = false;
+
+            var menuGo = Objeto("Menu");
+            var inicio = menuGo.AddComponent<Inicio>();
+            var principal = Lienzo("Menu principal", true, menuGo.transform);
+            var fondo = Objeto("Fondo negro", principal.transform);
+            var estado = principal.gameObject.AddComponent<Animator>();
+            estado.enabled = false;
+            var letreros = new List<TextMeshProUGUI>();
+            var jugar = Boton("Jugar", principal.transform, inicio.Escojer_partida);
+            var opciones = Boton("Boton opciones", principal.transform, inicio.opciones, "Opciones");
+            var salir = Boton("Salir", principal.transform, inicio.salir);
+            foreach (var b in new[] { jugar, opciones, salir }) letreros.Add(b.GetComponentInChildren<TextMeshProUGUI>());
+            var progreso = Objeto("Progreso", principal.transform).AddComponent<Slider>();
+            progreso.maxValue = 100f;
+            progreso.gameObject.SetActive(false);
+
+            // "Seleccionar partida": continue or delete the saved game
+            var partida = Lienzo("Seleccionar partida", false, menuGo.transform);
+            var continuar = Boton("Continuar", partida.transform, inicio.partida);
+            Boton("Eliminar partida", partida.transform, inicio.Eliminar_partida);
+
+            // "Opciones": FPS and the way into the resolution panel
+            var configuracion = Lienzo("Opciones", false, menuGo.transform);
+            var resolucionAbrir = Boton("Resolucion", configuracion.transform, inicio.Opciones);
+            var fps = Boton("FPS", configuracion.transform, inicio.Velocidad_de_frames, "FPS'S=60");
+            letreros.Add(resolucionAbrir.GetComponentInChildren<TextMeshProUGUI>());
+
+            // "Opciones Resolucion": one button per size
+            var resolucion = Lienzo("Opciones Resolucion", false, menuGo.transform);
+            Button primera = null;
+            for (int i = 0; i < 7; i++)
+            {
+                int n = i;
+                var b = Boton("Resolucion " + i, resolucion.transform, () => inicio.Cambiar_resolucion(n));
+                primera ??= b;
+            }
+
+            // the language canvas
+            var idioma = Lienzo("Idioma canvas", false, menuGo.transform);
+            var ingles = Boton("English", idioma.transform, () => inicio.Elegir_idioma(0));
+            Boton("Espanol", idioma.transform, () => inicio.Elegir_idioma(1));
+
+            inicio.Campo("oyente", sistema).Campo("escena_principal", NombreJuego).Campo("progeso", progreso)
+                  .Campo("botones", new List<Button> { jugar, opciones, salir }).Campo("Fondo_negro", fondo)
+                  .Campo("estado", estado).Campo("Plantilla_idioma", idioma).Campo("boton_idioma", ingles)
+                  .Campo("letreros", letreros).Campo("intro_idioma", Dialogo("Menu", letreros.Count))
+                  .Campo("plantilla_Opciones", resolucion).Campo("plantilla_partida", partida)
+                  .Campo("boton_resolucion", primera).Campo("boton_opciones", resolucionAbrir).Campo("boton_partida", continuar)
+                  .Campo("Configuracion_", configuracion).Campo("intro", guardian)
+                  .Campo("lista", new List<string>(ArchivosDeEscena)).Campo("lamparas", new List<Material>())
+                  .Campo("Texto_fps", fps.GetComponentInChildren<TextMeshProUGUI>());
+        }
+    }
+}
