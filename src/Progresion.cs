@@ -243,7 +243,7 @@ public class Progresion : MonoBehaviour, I_asignar_mision
             Cargar_datos_mision();
             //una vez cargada asigna sus datos, en este caso las misiones         
 
-            for (int i = 0; i < objetos_.Count - 1; i++)
+            for (int i = 0; i < objetos_.Count; i++)
             {
                 rotaciones[i] = objetos_[i].transform.rotation;
                 posiciones[i] = objetos_[i].transform.position;
@@ -394,7 +394,7 @@ public class Progresion : MonoBehaviour, I_asignar_mision
                 //en este caso, no encuentra la posicion de los archivos, (no guardado base) y si es que intenta aplicar esos datos a sus NPC
                 //gameObjet se re-iniciaran
 
-                for (int i = 0; i < datos.Objeto_destruido.Count - 1; i++)
+                for (int i = 0; i < datos.Objeto_destruido.Count; i++)
                 {
                     objetos_[i].transform.position = new Vector3(datos.Posicion_x[i], datos.Posicion_y[i], datos.Posicion_z[i]);
                     objetos_[i].transform.rotation = new Quaternion(datos.Rotacion_x[i], datos.Rotacion_y[i], datos.Rotacion_z[i], datos.Rotacion_w[i]);

@@ -129,6 +129,7 @@ public partial class pausa : MonoBehaviour {
     datos.rotacion_raeX = Rae_T.rotation.x;
     datos.rotacion_raeY = Rae_T.rotation.y;
     datos.rotacion_raeZ = Rae_T.rotation.z;
+    datos.rotacion_raeW = Rae_T.rotation.w;
  
 
     datos.rotacion_yukariX = Yukari_T.rotation.x;

@@ -39,10 +39,16 @@ namespace Guardado{
 		public float vida;
 
 		/// <summary>
-		/// The constructor copies nothing from the player, so a save holds only the field defaults;
-		/// map each value here before relying on the file.
+		/// Copies the player's position, angles and life; the numbered positions keep their defaults.
 		/// </summary>
 		public Sistema_de_Guardado(Rae jugador){
+            posicionX = jugador.transform.position.x;
+            posicionY = jugador.transform.position.y;
+            posicionZ = jugador.transform.position.z;
+            anguloX = jugador.transform.eulerAngles.x;
+            anguloY = jugador.transform.eulerAngles.y;
+            anguloZ = jugador.transform.eulerAngles.z;
+            vida = jugador.obtener_vida_Rea();
         }
 	}
     public static class Guardar_partida{
