@@ -16,6 +16,17 @@ namespace UnityEngine
                 t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                  .Where(f => !f.IsDefined(typeof(NonSerializedAttribute)) && (f.IsPublic || f.IsDefined(typeof(SerializeField))))
                  .Cast<MemberInfo>().ToList();
+            // as the engine does: an object without a parameterless constructor is made without calling one
+            protected override JsonObjectContract CreateObjectContract(Type t)
+            {
+                var c = base.CreateObjectContract(t);
+                if (!t.IsValueType && t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null)
+                {
+                    c.DefaultCreator = () => System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(t);
+                    c.OverrideCreator = null;
+                }
+                return c;
+            }
             protected override JsonProperty CreateProperty(MemberInfo m, MemberSerialization ms)
             {
                 var p = base.CreateProperty(m, ms);
