@@ -47,7 +47,7 @@ namespace Juego
                     break;
                 case "accion":
                     object valor = p.Length > 3 ? new Vector2(float.Parse(p[2], Inv), float.Parse(p[3], Inv)) : null;
-                    if (!InputActionAsset.Pulsar(p[1], valor)) Console.WriteLine("Sin accion activa: " + p[1]);
+                    if (InputActionAsset.Pulsar(p[1], valor) == 0) Console.WriteLine("Sin accion activa: " + p[1]);
                     Motor.Paso();
                     break;
                 case "soltar":

@@ -7,7 +7,8 @@ namespace Juego
     {
         public static void Registrar()
         {
-            SceneManager.Registrar("Inicio", 0, Inicio);
+            // SceneManager.Registrar("Inicio", 0, Inicio);   (the title scene comes from the Inicio branch)
+            SceneManager.Registrar(NombreJuego, 1, Juego);
         }
     }
 }

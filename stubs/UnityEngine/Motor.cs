@@ -126,7 +126,7 @@ namespace UnityEngine
 
         // ---------- queries ----------
         internal static IEnumerable<GameObject> ObjetosActivos() => Todos(false);
-        internal static IEnumerable<GameObject> Todos(bool inactivos) =>
+        public static IEnumerable<GameObject> Todos(bool inactivos) =>
             SceneManagement.SceneManager.Cargadas().SelectMany(e => e.raices.ToList()).SelectMany(r => r.Jerarquia(inactivos));
         internal static IEnumerable<Object> Buscar(Type t, bool inactivos)
         {
