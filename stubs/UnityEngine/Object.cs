@@ -104,6 +104,7 @@ namespace UnityEngine
                 if (pos.HasValue) { t.position = pos.Value; t.rotation = rot.Value; }
                 else if (parent != null && !mundo) { }
                 else if (parent != null) { t.position = g.transform.position; t.rotation = g.transform.rotation; }
+                if (copia.activeInHierarchy) Motor.Activar(copia);
             }
             return copia;
         }
