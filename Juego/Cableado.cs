@@ -72,6 +72,7 @@ namespace Juego
                     if (ft == typeof(string)) f.SetValue(o, "");
                     else if (ft.IsArray) f.SetValue(o, Array.CreateInstance(ft.GetElementType(), 0));
                     else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>)) f.SetValue(o, Activator.CreateInstance(ft));
+                    else if (ft == typeof(Gradient) || ft == typeof(AnimationCurve)) f.SetValue(o, Activator.CreateInstance(ft));
                     else if (Plano(ft) || typeof(UnityEngine.Events.UnityEventBase).IsAssignableFrom(ft))
                     {
                         var n = Activator.CreateInstance(ft, true);
