@@ -8,6 +8,7 @@ using Cinemachine;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Animations;
+using UnityEngine.Audio;
 using UnityEngine.Animations.Rigging;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -68,8 +69,8 @@ namespace Juego
                 .gameObject.Serializar();
 
             // music
-            var musica = Nuevo("Musica", null, typeof(AudioSource), typeof(Animator), typeof(Musica_controlador));
-            musica.Serializar();
+            Nuevo("Musica", null, typeof(AudioSource), typeof(Animator), typeof(Musica_controlador)).GetComponent<Musica_controlador>()
+                .Con("musica", Sonidos("Musica", 3));
 
             // Cargar_datos
             var inicio = Nuevo("Posicion inicial", null).transform;
@@ -90,25 +91,35 @@ namespace Juego
         static GameObject PrefabRae()
         {
             // Rae: body, animator, voice, the Rae component
-            var g = new GameObject("Rae", typeof(Rigidbody), typeof(CapsuleCollider), typeof(Animator), typeof(AudioSource), typeof(ConstantForce), typeof(Rae));
+            var g = new GameObject("Rae", typeof(Rigidbody), typeof(CapsuleCollider), typeof(Animator), typeof(AudioSource), typeof(ConstantForce), typeof(AudioListener), typeof(Rae));
             g.tag = "Player"; g.layer = 3;
             var t = g.transform;
             var r = g.GetComponent<Rae>();
             g.Serializar();
             var rb = g.GetComponent<Rigidbody>();
             var anim = g.GetComponent<Animator>();
+            var voz = g.GetComponent<AudioSource>();
 
-            // body parts: hands, feet, head
+            // body parts: hands, feet, head, edge detector, hit zones
             var cabeza = Nuevo("Cabeza", t).transform; cabeza.localPosition = new Vector3(0, 1.6f, 0);
+            Transform Punto(string n, Vector3 p) { var x = Nuevo(n, t).transform; x.localPosition = p; return x; }
             var manoD = Nuevo("Mano derecha", t, typeof(SphereCollider), typeof(Aderirse), typeof(Manos));
             var manoI = Nuevo("Mano izquierda", t, typeof(SphereCollider), typeof(Aderirse), typeof(Manos));
             var pieD = Nuevo("Pie derecho", t, typeof(SphereCollider), typeof(Aderirse));
             var pieI = Nuevo("Pie izquierdo", t, typeof(SphereCollider), typeof(Aderirse));
+            var orilla = Nuevo("Detector orilla", t, typeof(BoxCollider), typeof(Detector_orilla)).GetComponent<Detector_orilla>();
+            orilla.GetComponent<BoxCollider>().isTrigger = true;
+            orilla.Con("impulso", rb).Con("detector", orilla.GetComponent<BoxCollider>());
+            var zona = Nuevo("Zona de golpes", t, typeof(CapsuleCollider), typeof(Zonas_de_golpes)).GetComponent<Zonas_de_golpes>();
 
             // the HUD and the pause menu (pausa)
             var hud = Nuevo("Plantilla", t, typeof(Canvas), typeof(pausa));
+            var h = hud.transform;
             var ps = hud.GetComponent<pausa>();
             var eventos = Pieza<EventSystem>("EventSystem", t);
+            var eventosHud = Pieza<EventSystem>("EventSystem plantilla", t);
+            var caraSana = Pieza<RawImage>("Cara sana", h);
+            var caraAgotada = Pieza<RawImage>("Cara agotada", h);
 
             // cameras
             var camaras = Nuevo("Camaras", t).transform;
@@ -128,34 +139,91 @@ namespace Juego
             var yuka = Nuevo("Yukari", t, typeof(Rigidbody), typeof(SphereCollider), typeof(Animator), typeof(AudioSource), typeof(Yukari), typeof(Datos));
             yuka.transform.localPosition = new Vector3(1, 0.5f, -1);
             var yk = yuka.GetComponent<Yukari>();
+            var yrb = yuka.GetComponent<Rigidbody>();
             yuka.Serializar();
+            var sombrero = Nuevo("Yukari sombrero", cabeza);
+            var yukaEnergia = Pieza<Image>("Energia yukari", h);
+            yk.Con("seguir", Punto("Punto yukari", new Vector3(1, 0.5f, -1))).Con("Prota", r).Con("Velocidad", 1f).Con("objetivo_cabeza", cabeza)
+              .Con("yuka_sombrero", sombrero).Con("cuerpo", yuka.GetComponent<SphereCollider>()).Con("sonidos", yuka.GetComponent<AudioSource>())
+              .Con("sonidos_salto", Enumerable.Range(0, 6).Select(i => AudioClip.Create("Salto " + i, 4410, 1, 44100, false)).ToList())
+              .Con("triger", yuka.GetComponent<SphereCollider>()).Con("Conversacion", Pieza<Canvas>("Conversacion yukari", h))
+              .Con("Dialogos_del_personaje", Texto("Dialogo yukari", h)).Con("nombre", Texto("Nombre yukari", h))
+              .Con("Pausa_control", ps).Con("energia_yukari", yukaEnergia).Con("senal", Pieza<RawImage>("Senal yukari", h))
+              .Con("Datos_base", yuka.GetComponent<Datos>()).Con("Pies_base", seguit);
+            yk.De("fisicas").Con("impulso", yrb).Con("cuerpos", new List<Rigidbody> { yrb }).Con("Colliciones_Cuerpo", new List<Collider> { yuka.GetComponent<SphereCollider>() });
+            yk.De("estado").Con("estado", yuka.GetComponent<Animator>());
+            yk.De("Detectores").Con("mano", Rayos(yuka.transform, 3));
+            yk.De("Camaras").Con("camara_principal", yukaCam).Con("camara_escalar", escalar).Con("camara_control", entrada).Con("camara_tercera", yukaCam)
+               .Con("camara_tercera_agua", agua).Con("Camara_mirar", mirar).Con("Objetos_a_mirar", grupo).Con("grupo_de_camaras", camaras.gameObject).Con("camara_sumerjirse", sumergirse);
+            yk.Con("Ener", yuka.AddComponent<Energia_yukari>().Con("Energia_", yukaEnergia));
+            yuka.GetComponent<Datos>().Con("burbuja", Pieza<RectTransform>("Burbuja yukari", h)).Con("Dialogos_fuera", Texto("Dialogo fuera yukari", h))
+               .Con("Dialogos_coleccion", new List<Dialogos> { Dialogo("Yukari") }).Con("cabeza", yuka.transform);
 
-            r.Con("objeto_que_te_sigue", seguit).Con("pausa_controlador", ps).Con("yuka_amigo", yk)
+            // Rae's own fields
+            r.Con("objeto_que_te_sigue", seguit).Con("pausa_controlador", ps).Con("yuka_amigo", yk).Con("orilla", orilla)
              .Con("pie_d", pieD.GetComponent<Aderirse>()).Con("pie_i", pieI.GetComponent<Aderirse>())
              .Con("Manos_golpes", new List<Manos> { manoD.GetComponent<Manos>(), manoI.GetComponent<Manos>() })
-             .Con("camara_transforma", camaras).Con("golpes_maximo", (sbyte)3);
+             .Con("camara_transforma", camaras).Con("golpes_maximo", (sbyte)3).Con("plantilla", hud.GetComponent<Canvas>()).Con("oido", g.GetComponent<AudioListener>())
+             .Con("senal", Pieza<RawImage>("Senal", h)).Con("Burbuja_letrero", Pieza<RectTransform>("Burbuja letrero", h)).Con("dialogo_letrero", Texto("Dialogo letrero", h))
+             .Con("Conversacion", Pieza<Canvas>("Conversacion", h)).Con("Dialogos_del_personaje", Texto("Dialogo", h)).Con("nombre", Texto("Nombre", h))
+             .Con("Datos_rae", g.AddComponent<Datos>().Con("Dialogos_coleccion", new List<Dialogos> { Dialogo("Rae") }).Con("cabeza", cabeza))
+             .Con("evento", eventos).Con("Yuka_cabeza", yuka.GetComponent<Animator>());
+            r.De("_vida").Con("vida", Pieza<Image>("Vida", h));
             var fis = r.De("objeto_fisico");
             fis.Con("impulso", rb).Con("fuerza", g.GetComponent<ConstantForce>()).Con("cuerpos", new List<Rigidbody> { rb })
                .Con("Colliciones_Cuerpo", new List<Collider> { g.GetComponent<CapsuleCollider>() });
             r.De("estados").Con("estado", anim);
-            r.De("sonidos").Con("sonido_ambiente", g.GetComponent<AudioSource>()).Con("sonido_voz", g.GetComponent<AudioSource>())
-               .Con("sonido_efectos", new List<AudioSource> { g.GetComponent<AudioSource>() }).Con("sonidos", Sonidos());
-            r.De("detectores").Con("mano", Enumerable.Range(0, 3).Select(i => new Detectores.Rayo_generico().Con("distancia", (sbyte)2).Con("direccion", Vector3.down)).ToList());
+            r.De("sonidos").Con("sonido_ambiente", voz).Con("sonido_voz", voz).Con("sonido_efectos", new List<AudioSource> { voz }).Con("sonidos", Sonidos("Sonidos Rae"));
+            r.De("detectores").Con("mano", Rayos(t, 3));
             r.De("camaras").Con("camara_principal", libre).Con("camara_escalar", escalar).Con("camara_control", entrada).Con("camara_tercera", libre)
                .Con("camara_tercera_agua", agua).Con("Camara_mirar", mirar).Con("Objetos_a_mirar", grupo).Con("grupo_de_camaras", camaras.gameObject)
-               .Con("camara_sumerjirse", sumergirse).Con("punteria", Pieza<RawImage>("Punteria", hud.transform));
-            r.De("control").Con("Pausa", ps).Con("yukari_principal", yk).Con("YUkari", yuka).Con("camara_principal", libre).Con("camara_escalar", escalar)
-               .Con("mano", new List<Aderirse> { manoD.GetComponent<Aderirse>(), manoI.GetComponent<Aderirse>() });
+               .Con("camara_sumerjirse", sumergirse).Con("punteria", Pieza<RawImage>("Punteria", h));
+            var ctl = r.De("control");
+            ctl.Con("Pausa", ps).Con("yukari_principal", yk).Con("YUkari", yuka).Con("Yukari_sombrero", sombrero).Con("camara_principal", libre).Con("camara_escalar", escalar)
+               .Con("mano", new List<Aderirse> { manoD.GetComponent<Aderirse>(), manoI.GetComponent<Aderirse>(), pieD.GetComponent<Aderirse>(), pieI.GetComponent<Aderirse>() })
+               .Con("Z_Golpes", new List<Zonas_de_golpes> { zona }).Con("Golpe", voz).Con("cara_sana", caraSana).Con("cara_agotada", caraAgotada)
+               .Con("Yukari_energia", yukaEnergia).Con("Yukari_sano", Pieza<RawImage>("Yukari sano", h)).Con("Yukari_agotado", Pieza<RawImage>("Yukari agotado", h))
+               .Con("tacha", Pieza<Image>("Tacha", h)).Con("Tacha_arma", Pieza<Image>("Tacha arma", h)).Con("tiempo_comida", Texto("Tiempo comida", h))
+               .Con("estado_interno", anim).Con("energia_yuka_default", 0.3f);
+            ((Energia)ctl.De("controlar_energia")).Con("Energia", Pieza<Image>("Energia", h));
+            zona.Con("estados", r.De("estados")).Con("cuerpo_principal", rb).Con("cara_sana", caraSana).Con("cara_agotada", caraAgotada);
 
-            ps.Con("control_rae", r).Con("eventos_base", eventos);
+            // pausa: the menus, the quick bar and the inventory buttons
+            List<T> L<T>(string n, int k) where T : Component => Piezas<T>(n, h, k);
+            Canvas C(string n) => Pieza<Canvas>(n, h);
+            ps.Con("control_rae", r).Con("eventos_base", eventos).Con("eventos_plantilla", eventosHud)
+              .Con("Plantilla", C("Pausa")).Con("plantilla_del_gameplay", hud.GetComponent<Canvas>()).Con("plantilla_opciones", C("Opciones"))
+              .Con("plantilla_escojer", C("Escojer")).Con("Comida_opciones", C("Comida opciones")).Con("Botones_en_la_plantilla", C("Botones en la plantilla"))
+              .Con("tamano_pantalla", C("Tamano pantalla")).Con("Volumen_plantilla", C("Volumen")).Con("idioma_plantilla", C("Idioma"))
+              .Con("boton", Pieza<Button>("Boton pausa", h)).Con("boton_opcciones", Pieza<Button>("Boton opciones", h)).Con("boton_tomar", Pieza<Button>("Boton tomar", h))
+              .Con("boton_inicial", Pieza<Button>("Boton inicial", h)).Con("boton_idioma", Pieza<Button>("Boton idioma", h))
+              .Con("Cabello", Enumerable.Range(0, 4).Select(i => { var c = Nuevo("Cabello " + i, cabeza); c.SetActive(false); return c; }).ToList())
+              .Con("Cabello_I", L<RawImage>("Cabello icono", 5)).Con("ropas", L<RawImage>("Ropa icono", 8)).Con("Pieles", L<RawImage>("Piel icono", 2))
+              .Con("botones_comida", L<Image>("Comida", 20)).Con("botones_comida_ext", L<Image>("Comida ext", 20))
+              .Con("botones_ropa", L<Image>("Ropa", 8)).Con("botones_ropa_ext", L<Image>("Ropa ext", 8))
+              .Con("botones_armas", L<Image>("Arma", 8)).Con("botones_armas_exr", L<Image>("Arma ext", 8)).Con("armas_boton", L<Image>("Arma boton", 8))
+              .Con("Letreros", L<TextMeshProUGUI>("Letrero", 30)).Con("Menu_idioma", Dialogo("Menu idioma", 30))
+              .Con("boton_activar_interfaz", Texto("Boton activar interfaz", h)).Con("Pausa_informacion", Texto("Pausa informacion", h)).Con("Letra_guardar", Texto("Letra guardar", h))
+              .Con("voz", new AudioMixer { name = "Voz" }).Con("efectos", new AudioMixer { name = "Efectos" }).Con("ambiente", new AudioMixer { name = "Ambiente" })
+              .Con("Barra_efectos", Pieza<Slider>("Barra efectos", h)).Con("Barra_ambiente", Pieza<Slider>("Barra ambiente", h)).Con("Barra_Voz", Pieza<Slider>("Barra voz", h))
+              .Con("AreteL", Nuevo("Arete L", cabeza)).Con("AreteR", Nuevo("Arete R", cabeza)).Con("pendientes", Nuevo("Pendientes", cabeza))
+              .Con("yuka_control", yk).Con("Yukari_base", yuka).Con("sonido_menu", voz).Con("sonidos", Sonidos("Sonidos menu"))
+              .Con("camara_rea", libre).Con("camara_yukari", yukaCam).Con("Flecha", Pieza<Image>("Flecha", h)).Con("seguimiento", seguit)
+              .Con("Rae_T", t).Con("Yukari_T", yuka.transform).Con("Barra_de_carga", Pieza<Image>("Barra de carga", h));
+            g.Serializar();
             return g;
         }
 
-        static Coleccion_Sonido Sonidos()
+        static List<Detectores.Rayo_generico> Rayos(Transform de, int n) =>
+            Enumerable.Range(0, n).Select(i => new Detectores.Rayo_generico().Con("distancia", (sbyte)2).Con("direccion", Vector3.down).Con("Punto", de)).ToList();
+
+        /// <summary>A placeholder Coleccion_Sonido: blank clips.</summary>
+        static Coleccion_Sonido Sonidos(string nombre, int n = 16)
         {
             var c = ScriptableObject.CreateInstance<Coleccion_Sonido>();
-            c.name = "Sonidos Rae";
-            return c;
+            c.name = nombre;
+            List<AudioClip> L(string s) => Enumerable.Range(0, n).Select(i => AudioClip.Create(s + " " + i, 44100, 1, 44100, false)).ToList();
+            return c.Con("Sonidos_pisadas", L("Pisada")).Con("Sonidos_efectos", L("Efecto")).Con("Sonidos_voz", L("Voz"));
         }
     }
 }
