@@ -110,6 +110,10 @@ namespace Juego
             var orilla = Nuevo("Detector orilla", t, typeof(BoxCollider), typeof(Detector_orilla)).GetComponent<Detector_orilla>();
             orilla.GetComponent<BoxCollider>().isTrigger = true;
             orilla.Con("impulso", rb).Con("detector", orilla.GetComponent<BoxCollider>());
+            g.Serializar();
+            foreach (var m in new[] { manoD, manoI })
+                m.GetComponent<Manos>().Con("Manos_atributos", Arma("manos")).Con("Es_derecho", m == manoD).De("sonidos")
+                    .Con("sonido_ambiente", voz).Con("sonido_voz", voz).Con("sonido_efectos", new List<AudioSource> { m.AddComponent<AudioSource>() }).Con("sonidos", Sonidos("Sonidos manos"));
             var zona = Nuevo("Zona de golpes", t, typeof(CapsuleCollider), typeof(Zonas_de_golpes)).GetComponent<Zonas_de_golpes>();
 
             // the HUD and the pause menu (pausa)
@@ -173,7 +177,7 @@ namespace Juego
             fis.Con("impulso", rb).Con("fuerza", g.GetComponent<ConstantForce>()).Con("cuerpos", new List<Rigidbody> { rb })
                .Con("Colliciones_Cuerpo", new List<Collider> { g.GetComponent<CapsuleCollider>() });
             r.De("estados").Con("estado", anim);
-            r.De("sonidos").Con("sonido_ambiente", voz).Con("sonido_voz", voz).Con("sonido_efectos", new List<AudioSource> { voz }).Con("sonidos", Sonidos("Sonidos Rae"));
+            r.De("sonidos").Con("sonido_ambiente", voz).Con("sonido_voz", voz).Con("sonido_efectos", Piezas<AudioSource>("Efectos", t, 5)).Con("sonidos", Sonidos("Sonidos Rae"));
             r.De("detectores").Con("mano", Rayos(t, 3));
             r.De("camaras").Con("camara_principal", libre).Con("camara_escalar", escalar).Con("camara_control", entrada).Con("camara_tercera", libre)
                .Con("camara_tercera_agua", agua).Con("Camara_mirar", mirar).Con("Objetos_a_mirar", grupo).Con("grupo_de_camaras", camaras.gameObject)
@@ -209,13 +213,29 @@ namespace Juego
               .Con("AreteL", Nuevo("Arete L", cabeza)).Con("AreteR", Nuevo("Arete R", cabeza)).Con("pendientes", Nuevo("Pendientes", cabeza))
               .Con("yuka_control", yk).Con("Yukari_base", yuka).Con("sonido_menu", voz).Con("sonidos", Sonidos("Sonidos menu"))
               .Con("camara_rea", libre).Con("camara_yukari", yukaCam).Con("Flecha", Pieza<Image>("Flecha", h)).Con("seguimiento", seguit)
-              .Con("Rae_T", t).Con("Yukari_T", yuka.transform).Con("Barra_de_carga", Pieza<Image>("Barra de carga", h));
+              .Con("Rae_T", t).Con("Yukari_T", yuka.transform).Con("Barra_de_carga", Pieza<Image>("Barra de carga", h))
+              .Con("_C", Comidas.Select(ComidaDato).ToList());
             g.Serializar();
             return g;
         }
 
         static List<Detectores.Rayo_generico> Rayos(Transform de, int n) =>
             Enumerable.Range(0, n).Select(i => new Detectores.Rayo_generico().Con("distancia", (sbyte)2).Con("direccion", Vector3.down).Con("Punto", de)).ToList();
+
+        /// <summary>A placeholder Armas asset (weapon or bare hands).</summary>
+        public static Armas Arma(string id, float poder = 1f, sbyte fuerza = 1, sbyte tiempo = 5) =>
+            ScriptableObject.CreateInstance<Armas>().Con("ID", id).Con("Poder_arma", poder).Con("fuerza", fuerza).Con("Tiempo", tiempo)
+                .Con("audios", AudioClip.Create(id, 4410, 1, 44100, false)).Con("Nombre_idioma", new List<string> { id, id }).Nombrar(id);
+
+        /// <summary>A placeholder Comida asset.</summary>
+        public static Comida ComidaDato(string id) =>
+            ScriptableObject.CreateInstance<Comida>().Con("ID", id).Con("_Recuperacion_energia", 0.1f).Con("_perdia_energia", 0.05f).Con("Vida", 0.1f)
+                .Con("Resistencia_Vida", 0.1f).Con("Resistencia_yukari", 0.1f).Con("Duracion", 30).Con("nombre", new List<string> { id, id }).Nombrar(id);
+
+        static readonly string[] Comidas = { "sandia", "sandia partida", "mango", "papaya", "pera", "coco", "coco cocido", "uva", "cebolla", "cebolla cocida",
+            "jitomate", "jitomate cocido", "agua", "huevo", "huevo cocido", "pez", "pescado cocido", "leche", "pan", "trigo" };
+
+        static T Nombrar<T>(this T o, string n) where T : UnityEngine.Object { o.name = n; return o; }
 
         /// <summary>A placeholder Coleccion_Sonido: blank clips.</summary>
         static Coleccion_Sonido Sonidos(string nombre, int n = 16)
