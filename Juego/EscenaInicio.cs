@@ -2,7 +2,6 @@
 // canvas, the options and resolution panels, the game-selection panel, the progress bar, the intro camera
 // (Intro), the language keeper (Intro_a_guego) and the fade (Transicion_escena). Art is blank.
 using System.Collections.Generic;
-using System.Reflection;
 using Cinemachine;
 using TMPro;
 using UnityEngine;
@@ -13,17 +12,6 @@ namespace Juego
 {
     public static partial class Escenas
     {
-        /// <summary>Sets a field by name, as the inspector does (private [SerializeField] fields included).</summary>
-        public static T Campo<T>(this T objeto, string campo, object valor)
-        {
-            for (var t = objeto.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(campo, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (f != null) { f.SetValue(f.IsStatic ? null : objeto, valor); return objeto; }
-            }
-            throw new System.MissingFieldException(objeto.GetType().Name + "." + campo);
-        }
-
         public static GameObject Objeto(string nombre, Transform padre = null)
         {
             var g = new GameObject(nombre);
@@ -52,20 +40,6 @@ namespace Juego
             if (alPulsar != null) b.onClick.AddListener(alPulsar);
             Letrero("Texto", b.transform, texto ?? nombre);
             return b;
-        }
-
-        /// <summary>Placeholder dialogue data: `n` short plain lines per language.</summary>
-        public static Dialogos Dialogo(string nombre, int n)
-        {
-            var d = ScriptableObject.CreateInstance<Dialogos>();
-            d.name = nombre;
-            var es = new List<string>(); var en = new List<string>();
-            for (int i = 1; i <= n; i++) { es.Add(nombre + " linea " + i); en.Add(nombre + " line " + i); }
-            d.Campo("dialogos_esp", es).Campo("dialogos_ingles", en).Campo("nombre", nombre)
-             .Campo("burbuja_dialogos_esp", new List<string>(es)).Campo("burbuja_dialogos_ing", new List<string>(en))
-             .Campo("dialogos_ignorados_esp", new List<string>(es)).Campo("dialogos_ignorados_ing", new List<string>(en))
-             .Campo("accion", new List<string>());
-            return d;
         }
 
         /// <summary>The per-scene progress files that Eliminar_partida deletes with the save.</summary>
@@ -131,15 +105,15 @@ namespace Juego
             var ingles = Boton("English", idioma.transform, () => inicio.Elegir_idioma(0));
             Boton("Espanol", idioma.transform, () => inicio.Elegir_idioma(1));
 
-            inicio.Campo("oyente", sistema).Campo("escena_principal", NombreJuego).Campo("progeso", progreso)
-                  .Campo("botones", new List<Button> { jugar, opciones, salir }).Campo("Fondo_negro", fondo)
-                  .Campo("estado", estado).Campo("Plantilla_idioma", idioma).Campo("boton_idioma", ingles)
-                  .Campo("letreros", letreros).Campo("intro_idioma", Dialogo("Menu", letreros.Count))
-                  .Campo("plantilla_Opciones", resolucion).Campo("plantilla_partida", partida)
-                  .Campo("boton_resolucion", primera).Campo("boton_opciones", resolucionAbrir).Campo("boton_partida", continuar)
-                  .Campo("Configuracion_", configuracion).Campo("intro", guardian)
-                  .Campo("lista", new List<string>(ArchivosDeEscena)).Campo("lamparas", new List<Material>())
-                  .Campo("Texto_fps", fps.GetComponentInChildren<TextMeshProUGUI>());
+            inicio.Con("oyente", sistema).Con("escena_principal", NombreJuego).Con("progeso", progreso)
+                  .Con("botones", new List<Button> { jugar, opciones, salir }).Con("Fondo_negro", fondo)
+                  .Con("estado", estado).Con("Plantilla_idioma", idioma).Con("boton_idioma", ingles)
+                  .Con("letreros", letreros).Con("intro_idioma", Dialogo("Menu", letreros.Count))
+                  .Con("plantilla_Opciones", resolucion).Con("plantilla_partida", partida)
+                  .Con("boton_resolucion", primera).Con("boton_opciones", resolucionAbrir).Con("boton_partida", continuar)
+                  .Con("Configuracion_", configuracion).Con("intro", guardian)
+                  .Con("lista", new List<string>(ArchivosDeEscena)).Con("lamparas", new List<Material>())
+                  .Con("Texto_fps", fps.GetComponentInChildren<TextMeshProUGUI>());
         }
     }
 }

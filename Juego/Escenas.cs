@@ -5,9 +5,6 @@ namespace Juego
 {
     public static partial class Escenas
     {
-        public const string NombreJuego = "Juego";
-        static void Juego() { }
-
         public static void Registrar()
         {
             SceneManager.Registrar("Inicio", 0, Inicio);

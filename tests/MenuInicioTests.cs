@@ -25,7 +25,7 @@ namespace Pruebas
             Inicio.Cargar -= oyente;
             Assert.Equal((sbyte)1, Datos.idioma);
             Assert.Equal((sbyte)1, emisor);
-            Assert.Equal("Menu linea 1", Texto("Jugar"));
+            Assert.Equal("Linea 1", Texto("Jugar"));
             Assert.False(Componente<Canvas>("Idioma canvas").enabled);
 
             Ordenes("clic Jugar", "clic Continuar", "esperar 0.5");
@@ -47,7 +47,7 @@ namespace Pruebas
             Anfitrion.Iniciar();
             Ordenes("esperar 1.2");
             Assert.Equal((sbyte)0, Datos.idioma);
-            Assert.Equal("Menu line 1", Texto("Jugar"));
+            Assert.Equal("Line 1", Texto("Jugar"));
             Assert.False(Componente<Canvas>("Idioma canvas").enabled);
         }
 
