@@ -30,7 +30,7 @@ namespace Juego
             while (!Application.Salio && (linea = Console.ReadLine()) != null)
             {
                 try { if (!Ejecutar(linea)) break; }
-                catch (Exception ex) { Console.WriteLine("Error: " + ex.Message); }
+                catch (Exception ex) { Console.WriteLine("Error: " + ex); }
             }
             return 0;
         }

@@ -45,7 +45,8 @@ namespace Juego
         static void Juego()
         {
             GameObject rae, conejo;
-            using (Motor.Prefabs()) { rae = PrefabRae(); conejo = PrefabConejo(); }
+            using (Motor.Prefabs()) { rae = PrefabRae(); conejo = PrefabConejo(); BotonGuardar(rae); }
+            PuntosDeGuardado();
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));
@@ -92,7 +93,7 @@ namespace Juego
         {
             // Rae: body, animator, voice, the Rae component
             var g = new GameObject("Rae", typeof(Rigidbody), typeof(CapsuleCollider), typeof(Animator), typeof(AudioSource), typeof(ConstantForce), typeof(AudioListener), typeof(Rae));
-            g.tag = "Player"; g.layer = 3;
+            g.tag = "Player"; g.layer = 6;
             var t = g.transform;
             var r = g.GetComponent<Rae>();
             g.Serializar();
@@ -216,6 +217,8 @@ namespace Juego
               .Con("Rae_T", t).Con("Yukari_T", yuka.transform).Con("Barra_de_carga", Pieza<Image>("Barra de carga", h))
               .Con("_C", Comidas.Select(ComidaDato).ToList());
             g.Serializar();
+            // as the prefab has them: Rae, her HUD, pausa and the listener wait for Activar_control
+            r.enabled = false; ps.enabled = false; ((Canvas)r.De("plantilla")).enabled = false; ((AudioListener)r.De("oido")).enabled = false;
             return g;
         }
 

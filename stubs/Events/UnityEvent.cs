@@ -13,6 +13,20 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         public abstract int GetPersistentEventCount();
+
+        /// <summary>A clone's copy: a listener bound to an object of the cloned hierarchy is bound to its copy (as the inspector's persistent calls are).</summary>
+        internal UnityEventBase Clonar(Dictionary<object, object> mapa)
+        {
+            var n = (UnityEventBase)Activator.CreateInstance(GetType(), true);
+            System.Reflection.FieldInfo f = null;
+            for (var t = GetType(); f == null && t != null; t = t.BaseType)
+                f = t.GetField("oyentes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+            if (f == null) return n;
+            var destino = (System.Collections.IList)f.GetValue(n);
+            foreach (Delegate d in (System.Collections.IList)f.GetValue(this))
+                destino.Add(d.Target != null && mapa.TryGetValue(d.Target, out var m) ? Delegate.CreateDelegate(d.GetType(), m, d.Method) : d);
+            return n;
+        }
     }
 
     [Serializable]

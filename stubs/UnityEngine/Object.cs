@@ -175,7 +175,8 @@ namespace UnityEngine
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) f.SetValue(copia, CopiarValor(f.GetValue(v), mapa, referencia));
                 return copia;
             }
-            if (t.IsDefined(typeof(SerializableAttribute)) && !(v is IDictionary) && !typeof(UnityEngine.Events.UnityEventBase).IsAssignableFrom(t) || referencia)
+            if (v is UnityEngine.Events.UnityEventBase evento) return evento.Clonar(mapa);
+            if (t.IsDefined(typeof(SerializableAttribute)) && !(v is IDictionary) || referencia)
             {
                 if (mapa.TryGetValue(v, out var ya)) return ya;
                 var n = NuevaInstancia(t);
