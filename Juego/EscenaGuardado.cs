@@ -53,7 +53,7 @@ namespace Juego
             var cajas = new List<GameObject>();
             for (int i = 0; i < 2; i++)
             {
-                var caja = Nuevo("Caja " + (i + 1), null, typeof(BoxCollider), typeof(Objetos_acciones));
+                var caja = Nuevo("Caja_" + (i + 1), null, typeof(BoxCollider), typeof(Objetos_acciones));
                 caja.transform.position = new Vector3(10 + 3 * i, 0.5f, 5);
                 caja.GetComponent<Objetos_acciones>().Con("indice_progreso", i).Con("escena", escena);
                 cajas.Add(caja);

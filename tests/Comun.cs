@@ -28,7 +28,7 @@ namespace Pruebas
 
         protected static T Componente<T>(string objeto) where T : Component => Anfitrion.Buscar(objeto)?.GetComponent<T>();
 
-        protected static void SinExcepciones() => Assert.Empty(Motor.Excepciones);
+        protected static void SinExcepciones() => Assert.True(Motor.Excepciones.Count == 0, string.Join("\n", Motor.Excepciones));
 
         public void Dispose()
         {

@@ -46,6 +46,8 @@ namespace UnityEngine
         /// <summary>Resets the engine's state (a new start of the player).</summary>
         public static void Reiniciar()
         {
+            // as when the player quits: every loaded object gets OnDisable and OnDestroy
+            foreach (var g in Todos(true).Where(g => g.transform.parent == null).ToList()) DestruirAhora(g);
             pendientesActivar.Clear(); porDestruir.Clear(); corrutinas.Clear(); programas.Clear(); finDeFrame.Clear(); Excepciones.Clear();
             creandoPrefabs = diferidos = 0; acumuladoFijo = 0;
             Time.Reiniciar();
