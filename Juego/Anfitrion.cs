@@ -68,6 +68,12 @@ namespace Juego
                     else go.SendMessage(p[2]);
                     Motor.Paso();
                     break;
+                case "navegar":
+                    // the stick or arrow keys on the selected UI control (a slider moves a tenth of its range)
+                    if (!Enum.TryParse(p.Length > 1 ? p[1] : "", true, out UnityEngine.EventSystems.MoveDirection dir) || UnityEngine.EventSystems.EventSystem.current?.Mover(dir) != true)
+                        Console.WriteLine("Sin navegacion: " + resto);
+                    Motor.Paso();
+                    break;
                 case "poner":
                     var obj = Buscar(p[1]);
                     if (obj == null) { Console.WriteLine("Sin objeto: " + p[1]); break; }
@@ -100,7 +106,7 @@ namespace Juego
         public static string VerEscena()
         {
             var escenas = string.Join(", ", Enumerable.Range(0, SceneManager.sceneCount).Select(i => SceneManager.GetSceneAt(i).name));
-            return "Escenas: " + escenas + "\n" + string.Join("\n", Motor.Todos(false).Select(g => new string(' ', Profundidad(g.transform) * 2) + g.name));
+            return "Escenas: " + escenas + " timeScale=" + Time.timeScale + "\n" + string.Join("\n", Motor.Todos(false).Select(g => new string(' ', Profundidad(g.transform) * 2) + g.name));
         }
 
         static int Profundidad(Transform t) { int n = 0; for (; t.parent != null; t = t.parent) n++; return n; }

@@ -46,6 +46,7 @@ namespace Juego
         {
             GameObject rae, conejo;
             using (Motor.Prefabs()) { rae = PrefabRae(); conejo = PrefabConejo(); }
+            PausaYTutorial(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));

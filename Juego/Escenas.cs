@@ -9,6 +9,10 @@ namespace Juego
         {
             SceneManager.Registrar("Inicio", 0, Inicio);
             SceneManager.Registrar(NombreJuego, 1, Juego);
+            // pausa's quit loads the title menu ("menu sin intro": the title scene, which plays no intro video here)
+            // and its restart loads "prueba" (the game scene again); after the level scenes' indices
+            SceneManager.Registrar("menu sin intro", 20, Inicio);
+            SceneManager.Registrar("prueba", 21, Juego);
         }
     }
 }

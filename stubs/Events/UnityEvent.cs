@@ -13,6 +13,8 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         public abstract int GetPersistentEventCount();
+        /// <summary>The listeners, for Instantiate to give a clone its own (the inspector's calls on the clone's objects).</summary>
+        internal abstract System.Collections.IList Oyentes { get; }
     }
 
     [Serializable]
@@ -23,6 +25,7 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction a) => oyentes.Remove(a);
         public void RemoveAllListeners() => oyentes.Clear();
         public override int GetPersistentEventCount() => oyentes.Count;
+        internal override System.Collections.IList Oyentes => oyentes;
         public void Invoke() { foreach (var a in oyentes.ToArray()) a(); }
     }
 
@@ -34,6 +37,7 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction<T0> a) => oyentes.Remove(a);
         public void RemoveAllListeners() => oyentes.Clear();
         public override int GetPersistentEventCount() => oyentes.Count;
+        internal override System.Collections.IList Oyentes => oyentes;
         public void Invoke(T0 v) { foreach (var a in oyentes.ToArray()) a(v); }
     }
 
@@ -45,6 +49,7 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction<T0, T1> a) => oyentes.Remove(a);
         public void RemoveAllListeners() => oyentes.Clear();
         public override int GetPersistentEventCount() => oyentes.Count;
+        internal override System.Collections.IList Oyentes => oyentes;
         public void Invoke(T0 v, T1 w) { foreach (var a in oyentes.ToArray()) a(v, w); }
     }
 }

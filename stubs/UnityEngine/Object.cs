@@ -175,6 +175,13 @@ namespace UnityEngine
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) f.SetValue(copia, CopiarValor(f.GetValue(v), mapa, referencia));
                 return copia;
             }
+            if (v is UnityEngine.Events.UnityEventBase ev)
+            {
+                // the clone's own event: a call on an object of the hierarchy goes to its copy, as persistent calls do
+                var ne = (UnityEngine.Events.UnityEventBase)NuevaInstancia(t);
+                foreach (Delegate d in ev.Oyentes) { var o = Destino(d.Target, mapa); ne.Oyentes.Add(o == d.Target ? d : Delegate.CreateDelegate(d.GetType(), o, d.Method)); }
+                return ne;
+            }
             if (t.IsDefined(typeof(SerializableAttribute)) && !(v is IDictionary) && !typeof(UnityEngine.Events.UnityEventBase).IsAssignableFrom(t) || referencia)
             {
                 if (mapa.TryGetValue(v, out var ya)) return ya;
@@ -185,6 +192,18 @@ namespace UnityEngine
                 return n;
             }
             return v;
+        }
+
+        /// <summary>A listener's target in the clone: the copy of an object of the hierarchy, or a call's arguments (a closure) with such objects remapped.</summary>
+        static object Destino(object o, Dictionary<object, object> mapa)
+        {
+            if (o is Object u) return mapa.TryGetValue(u, out var m) ? m : u;
+            if (o == null || !o.GetType().IsDefined(typeof(System.Runtime.CompilerServices.CompilerGeneratedAttribute))) return o;
+            if (mapa.TryGetValue(o, out var ya)) return ya;
+            var n = NuevaInstancia(o.GetType());
+            mapa[o] = n;
+            foreach (var f in o.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) f.SetValue(n, Destino(f.GetValue(o), mapa));
+            return n;
         }
     }
 
