@@ -127,6 +127,10 @@ namespace Juego
                     var pr = c.GetType().GetProperty(nom, BindingFlags.Public | BindingFlags.Instance);
                     if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";
                 }
+                // the AudioMixers it names, with the floats set on them
+                foreach (var f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType == typeof(UnityEngine.Audio.AudioMixer)))
+                    if (f.GetValue(c) is UnityEngine.Audio.AudioMixer m)
+                        s += $"\n    {f.Name}: " + string.Join(" ", ((System.Collections.Generic.Dictionary<string, float>)typeof(UnityEngine.Audio.AudioMixer).GetField("valores", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m)).Select(kv => $"{kv.Key}={kv.Value:0.##}"));
             }
             return s;
         }

@@ -39,7 +39,7 @@ namespace Juego
             Button ConTexto(string nombre, Transform padre, UnityAction alPulsar, TextMeshProUGUI texto)
             {
                 var b = Objeto(nombre, padre).AddComponent<Button>(); b.onClick.AddListener(alPulsar);
-                texto.name = "Texto"; texto.transform.SetParent(b.transform, false);
+                texto.transform.SetParent(b.transform, false);
                 return b;
             }
 
@@ -57,17 +57,19 @@ namespace Juego
             var pantalla = Boton("Pantalla", opciones, ps.cargar_opciones_pantalla);
             ConTexto("Interfaz", opciones, ps.Activar_interfaz, Campo<TextMeshProUGUI>("boton_activar_interfaz")).GetComponentInChildren<TextMeshProUGUI>().text = "interfaz activada";
             ConTexto("Telas", opciones, ps.Activar_telas, Campo<List<TextMeshProUGUI>>("Letreros")[18]);
-            TextMeshProUGUI Etiqueta(string nombre, UnityAction alPulsar, string texto) => Boton(nombre, opciones, alPulsar, texto).GetComponentInChildren<TextMeshProUGUI>();
+            TextMeshProUGUI Etiqueta(string nombre, UnityAction alPulsar, string texto) => ConTexto(nombre, opciones, alPulsar, Letrero("Texto " + nombre, null, texto)).GetComponentInChildren<TextMeshProUGUI>();
             ps.Con("Texto_fps", Etiqueta("FPS pausa", ps.Velocidad_de_frames, "FPS'S=30"))
               .Con("Texto_Iluminacion", Etiqueta("Sombras", ps.Sombras, "Sombras activadas"))
               .Con("Texto_efectos", Etiqueta("Efectos", ps.PosProcesado, "Efectos Desactivados"));
 
             // sound: the three sliders call Cambiar_volumen on every change
             var volumen = Lienzo("Volumen_plantilla", "Sonidos opcion").transform;
+            int fila = 0;
             foreach (var campo in new[] { "Barra_ambiente", "Barra_efectos", "Barra_Voz" })
             {
                 var s = Campo<Slider>(campo);
                 s.transform.SetParent(volumen, false);
+                s.transform.localPosition = new Vector3(0, -fila++, 0);   // a column, top to bottom
                 s.minValue = 0.001f;
                 s.onValueChanged.AddListener(v => ps.Cambiar_volumen());
             }

@@ -712,6 +712,7 @@ public partial class pausa : MonoBehaviour {
 
     Transicion_escena.Oscureser(true);
 
+    Time.timeScale = 1;
     Invoke("Reiniciar_escena_base", 2.1f);
 
   }
