@@ -105,6 +105,17 @@ namespace Juego
             perdiste.SetActive(false);
             r.Con("plantilla_perdiste", perdiste).Con("boton_perdiste", reintentar);
 
+            // the clothes that the save reads (toga, dress, short dress, toga top, ring, cool clothes), if not yet wired
+            if (Campo<List<GameObject>>("ropa").Count == 0)
+                ps.Con("ropa", Enumerable.Range(0, 7).Select(i => { var g = Objeto("Prenda " + i, rae.transform); g.SetActive(false); return g; }).ToList());
+            if (Campo<GameObject>("Sombrero_viejo") == null)
+                ps.Con("Sombrero_viejo", Objeto("Sombrero viejo", rae.transform.Find("Cabeza")));
+            Campo<GameObject>("Sombrero_viejo").SetActive(false);
+
+            // the counters and labels that a loaded game writes, if not yet wired (placeholders named as their fields)
+            foreach (var f in typeof(pausa).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(f => f.FieldType == typeof(TextMeshProUGUI) && f.GetValue(ps) == null))
+                f.SetValue(ps, Texto(f.Name, h));
+
             // the hit zone is Rae's body on layer 6, the layer that tutorial zones and checkpoints answer
             rae.transform.Find("Zona de golpes").gameObject.layer = 6;
         }
@@ -113,6 +124,9 @@ namespace Juego
         /// Spanish gamepad/keyboard, then English gamepad/keyboard (tutorial.Tutorial_primero's indices).</summary>
         static void ZonasTutorial()
         {
+            // the fade that quit and restart play (Transicion_escena), as in the title scene
+            Objeto("Transicion juego").AddComponent<Animator>().gameObject.AddComponent<Transicion_escena>();
+
             foreach (Paneles_tutorial panel in Enum.GetValues(typeof(Paneles_tutorial)))
             {
                 var zona = Objeto("Zona tutorial " + panel);
