@@ -119,8 +119,8 @@ namespace UnityEngine.EventSystems
             set { if (value == null) return; habilitados.Remove(value); habilitados.Add(value); }
         }
 
-        // An object left over from a player reset (its scene no longer loaded) is not current.
-        static bool EnEscena(EventSystem e) { var r = e.transform.root.gameObject; return SceneManagement.SceneManager.Cargadas().Any(s => s.raices.Contains(r)); }
+        // An object left over from a player reset (its scene no longer loaded) is not current, nor a navigation target.
+        internal static bool EnEscena(Component e) { var r = e.transform.root.gameObject; return SceneManagement.SceneManager.Cargadas().Any(s => s.raices.Contains(r)); }
 
         public GameObject firstSelectedGameObject { get => m_FirstSelected; set => m_FirstSelected = value; }
         public bool sendNavigationEvents { get => m_sendNavigationEvents; set => m_sendNavigationEvents = value; }

@@ -129,7 +129,7 @@ namespace UnityEngine.UI
             Selectable mejor = null; float mejorPuntaje = float.NegativeInfinity;
             foreach (var s in habilitados)
             {
-                if (s == this || s == null || !s.isActiveAndEnabled || !s.IsInteractable() || s.m_Navigation.mode == Navigation.Mode.None) continue;
+                if (s == this || s == null || !s.isActiveAndEnabled || !s.IsInteractable() || s.m_Navigation.mode == Navigation.Mode.None || !EventSystem.EnEscena(s)) continue;
                 Vector3 v = s.transform.position - pos;
                 float d = Vector3.Dot(dir, v);
                 if (d <= 0) continue;
