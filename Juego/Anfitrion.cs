@@ -18,9 +18,26 @@ namespace Juego
         public static void Iniciar()
         {
             Motor.Reiniciar();
+            EstadoInicial();
             Escenas.Registrar();
             SceneManager.LoadScene("Inicio");
             Motor.Paso();
+        }
+
+        static System.Collections.Generic.List<(FieldInfo campo, object valor)> estaticos;
+
+        /// <summary>The game's static fields as a new process has them (a new start keeps no subscriber or value of the last run).</summary>
+        static void EstadoInicial()
+        {
+            if (estaticos == null)
+            {
+                estaticos = new System.Collections.Generic.List<(FieldInfo, object)>();
+                foreach (var t in typeof(Rae).Assembly.GetTypes())
+                    if (!t.ContainsGenericParameters)
+                        foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                            if (!f.IsLiteral && !f.IsInitOnly) estaticos.Add((f, f.GetValue(null)));
+            }
+            else foreach (var (f, v) in estaticos) f.SetValue(null, v);
         }
 
         public static int Main(string[] args)
@@ -68,6 +85,12 @@ namespace Juego
                     else go.SendMessage(p[2]);
                     Motor.Paso();
                     break;
+                case "navegar":
+                    // the stick or arrow keys on the selected UI control (a slider moves a tenth of its range)
+                    if (!Enum.TryParse(p.Length > 1 ? p[1] : "", true, out UnityEngine.EventSystems.MoveDirection dir) || UnityEngine.EventSystems.EventSystem.current?.Mover(dir) != true)
+                        Console.WriteLine("Sin navegacion: " + resto);
+                    Motor.Paso();
+                    break;
                 case "poner":
                     var obj = Buscar(p[1]);
                     if (obj == null) { Console.WriteLine("Sin objeto: " + p[1]); break; }
@@ -100,7 +123,7 @@ namespace Juego
         public static string VerEscena()
         {
             var escenas = string.Join(", ", Enumerable.Range(0, SceneManager.sceneCount).Select(i => SceneManager.GetSceneAt(i).name));
-            return "Escenas: " + escenas + "\n" + string.Join("\n", Motor.Todos(false).Select(g => new string(' ', Profundidad(g.transform) * 2) + g.name));
+            return "Escenas: " + escenas + " timeScale=" + Time.timeScale + "\n" + string.Join("\n", Motor.Todos(false).Select(g => new string(' ', Profundidad(g.transform) * 2) + g.name));
         }
 
         static int Profundidad(Transform t) { int n = 0; for (; t.parent != null; t = t.parent) n++; return n; }
@@ -121,6 +144,10 @@ namespace Juego
                     var pr = c.GetType().GetProperty(nom, BindingFlags.Public | BindingFlags.Instance);
                     if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";
                 }
+                // the AudioMixers it names, with the floats set on them
+                foreach (var f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType == typeof(UnityEngine.Audio.AudioMixer)))
+                    if (f.GetValue(c) is UnityEngine.Audio.AudioMixer m)
+                        s += $"\n    {f.Name}: " + string.Join(" ", ((System.Collections.Generic.Dictionary<string, float>)typeof(UnityEngine.Audio.AudioMixer).GetField("valores", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m)).Select(kv => $"{kv.Key}={kv.Value:0.##}"));
             }
             return s;
         }

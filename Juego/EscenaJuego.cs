@@ -46,6 +46,7 @@ namespace Juego
         {
             GameObject rae, conejo;
             using (Motor.Prefabs()) { rae = PrefabRae(); conejo = PrefabConejo(); BotonGuardar(rae); }
+            PausaYTutorial(rae);
             PuntosDeGuardado();
 
             // camera tagged MainCamera

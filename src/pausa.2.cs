@@ -342,6 +342,7 @@ public partial class pausa : MonoBehaviour {
  
 
       //ropa
+      LL_toga = _guardados.LL_toga;
       LL_anillo = _guardados.LL_anillo;
       LL_ropa_fresca = _guardados.LL_ropa_fresca;
       LL_vestido = _guardados.LL_vestido;
@@ -712,6 +713,7 @@ public partial class pausa : MonoBehaviour {
 
     Transicion_escena.Oscureser(true);
 
+    Time.timeScale = 1;
     Invoke("Reiniciar_escena_base", 2.1f);
 
   }

@@ -31,7 +31,7 @@ namespace Pruebas
             {
                 lenguaje = 1, posicion_raeX = 5, posicion_raeY = 1, posicion_raeZ = 3,
                 rotacion_raeX = giro.x, rotacion_raeY = giro.y, rotacion_raeZ = giro.z, rotacion_raeW = giro.w,
-                co_x = 7, co_y = 0.5f, co_z = -2, direccion = "izquierda", Mango_cantidad = 3, toga = true,
+                co_x = 7, co_y = 0.5f, co_z = -2, direccion = "izquierda", Mango_cantidad = 3, toga = true, LL_toga = true,
                 hora_del_dia = 14, dia = 2, dia_final = 5,
             });
             var rae = Continuar();

@@ -13,20 +13,8 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         public abstract int GetPersistentEventCount();
-
-        /// <summary>A clone's copy: a listener bound to an object of the cloned hierarchy is bound to its copy (as the inspector's persistent calls are).</summary>
-        internal UnityEventBase Clonar(Dictionary<object, object> mapa)
-        {
-            var n = (UnityEventBase)Activator.CreateInstance(GetType(), true);
-            System.Reflection.FieldInfo f = null;
-            for (var t = GetType(); f == null && t != null; t = t.BaseType)
-                f = t.GetField("oyentes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
-            if (f == null) return n;
-            var destino = (System.Collections.IList)f.GetValue(n);
-            foreach (Delegate d in (System.Collections.IList)f.GetValue(this))
-                destino.Add(d.Target != null && mapa.TryGetValue(d.Target, out var m) ? Delegate.CreateDelegate(d.GetType(), m, d.Method) : d);
-            return n;
-        }
+        /// <summary>The listeners, for Instantiate to give a clone its own (the inspector's calls on the clone's objects).</summary>
+        internal abstract System.Collections.IList Oyentes { get; }
     }
 
     [Serializable]
@@ -37,6 +25,7 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction a) => oyentes.Remove(a);
         public void RemoveAllListeners() => oyentes.Clear();
         public override int GetPersistentEventCount() => oyentes.Count;
+        internal override System.Collections.IList Oyentes => oyentes;
         public void Invoke() { foreach (var a in oyentes.ToArray()) a(); }
     }
 
@@ -48,6 +37,7 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction<T0> a) => oyentes.Remove(a);
         public void RemoveAllListeners() => oyentes.Clear();
         public override int GetPersistentEventCount() => oyentes.Count;
+        internal override System.Collections.IList Oyentes => oyentes;
         public void Invoke(T0 v) { foreach (var a in oyentes.ToArray()) a(v); }
     }
 
@@ -59,6 +49,7 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction<T0, T1> a) => oyentes.Remove(a);
         public void RemoveAllListeners() => oyentes.Clear();
         public override int GetPersistentEventCount() => oyentes.Count;
+        internal override System.Collections.IList Oyentes => oyentes;
         public void Invoke(T0 v, T1 w) { foreach (var a in oyentes.ToArray()) a(v, w); }
     }
 }

@@ -460,7 +460,8 @@ namespace UnityEngine
         /// <summary>Sends a contact message to the scripts on the collider's object and, when the body is on another object, on the body's.</summary>
         static void Avisar(Collider c, string mensaje, object arg)
         {
-            if (c.gameObject == null) return;
+            // an object turned off earlier in this step gets no more messages
+            if (c.gameObject == null || !c.gameObject.activeInHierarchy) return;
             Enviar(c.gameObject, mensaje, arg);
             var r = c.attachedRigidbody;
             if (r != null && r.gameObject != c.gameObject) Enviar(r.gameObject, mensaje, arg);
