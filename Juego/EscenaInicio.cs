@@ -7,6 +7,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using UnityEngine.Video;
 
 namespace Juego
 {
@@ -45,7 +46,8 @@ namespace Juego
         /// <summary>The per-scene progress files that Eliminar_partida deletes with the save.</summary>
         public static readonly List<string> ArchivosDeEscena = new List<string> { "/Escena_1.json", "/Escena_2.json", "/Escena_3.json" };
 
-        static void Inicio()
+        /// <summary>The title scene; with the intro, its video plays first ("menu sin intro" has none).</summary>
+        static void Inicio(bool conIntro)
         {
             var sistema = Objeto("EventSystem").AddComponent<EventSystem>();
             sistema.enabled = false;
@@ -68,6 +70,13 @@ namespace Juego
             var inicio = menuGo.AddComponent<Inicio>();
             var principal = Lienzo("Menu principal", true, menuGo.transform);
             var fondo = Objeto("Fondo negro", principal.transform);
+            VideoPlayer video = null;
+            if (conIntro)
+            {
+                video = Objeto("Video intro").AddComponent<VideoPlayer>();
+                video.clip = new VideoClip { name = "Intro", length = 1.0 };
+                video.playOnAwake = false;
+            }
             var estado = principal.gameObject.AddComponent<Animator>();
             estado.enabled = false;
             var letreros = new List<TextMeshProUGUI>();
@@ -106,7 +115,7 @@ namespace Juego
             Boton("Espanol", idioma.transform, () => inicio.Elegir_idioma(1));
 
             inicio.Con("oyente", sistema).Con("escena_principal", NombreJuego).Con("progeso", progreso)
-                  .Con("botones", new List<Button> { jugar, opciones, salir }).Con("Fondo_negro", fondo)
+                  .Con("botones", new List<Button> { jugar, opciones, salir }).Con("Fondo_negro", fondo).Con("Video_pre", video)
                   .Con("estado", estado).Con("Plantilla_idioma", idioma).Con("boton_idioma", ingles)
                   .Con("letreros", letreros).Con("intro_idioma", Dialogo("Menu", letreros.Count))
                   .Con("plantilla_Opciones", resolucion).Con("plantilla_partida", partida)

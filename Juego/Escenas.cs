@@ -7,11 +7,11 @@ namespace Juego
     {
         public static void Registrar()
         {
-            SceneManager.Registrar("Inicio", 0, Inicio);
+            SceneManager.Registrar("Inicio", 0, () => Inicio(true));
             SceneManager.Registrar(NombreJuego, 1, Juego);
-            // pausa's quit loads the title menu ("menu sin intro": the title scene, which plays no intro video here)
+            // pausa's quit loads the title menu ("menu sin intro": the title scene without its intro video)
             // and its restart loads "prueba" (the game scene again); after the level scenes' indices
-            SceneManager.Registrar("menu sin intro", 20, Inicio);
+            SceneManager.Registrar("menu sin intro", 20, () => Inicio(false));
             SceneManager.Registrar("prueba", 21, Juego);
         }
     }

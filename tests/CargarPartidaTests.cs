@@ -18,7 +18,7 @@ namespace Pruebas
         static GameObject Continuar()
         {
             Anfitrion.Iniciar();
-            Ordenes("esperar 1.2", "clic Jugar", "clic Continuar");
+            Ordenes("esperar 2.2", "clic Jugar", "clic Continuar");
             for (int i = 0; i < 1000 && Anfitrion.Buscar("Rae(Clone)") == null; i++) Ordenes("esperar 0.02");
             return Anfitrion.Buscar("Rae(Clone)");
         }
@@ -39,7 +39,7 @@ namespace Pruebas
             Assert.True(Vector3.Distance(new Vector3(5, 1, 3), rae.transform.position) < 0.01f, rae.transform.position.ToString());
             Assert.Equal(90f, rae.transform.eulerAngles.y, 2);
             Assert.Equal(new Vector3(7, 0.5f, -2), Anfitrion.Buscar("Conejo(Clone)").transform.position);
-            Ordenes("esperar 1.2");
+            Ordenes("esperar 2.2");
             Assert.Equal("izquierda", rae.GetComponent<Rae>().Devolver_direccion());
             Assert.Equal("3", Anfitrion.Buscar("mango_cantidad").GetComponent<TMPro.TextMeshProUGUI>().text);
             Assert.True(Anfitrion.Buscar("Toga").activeSelf);

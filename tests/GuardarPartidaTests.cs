@@ -75,7 +75,7 @@ namespace Pruebas
             Assert.True(escena.Contains("\"Objeto_destruido\":[false,true]"), escena);
 
             Anfitrion.Iniciar();
-            Ordenes("esperar 1.2", "clic Jugar", "clic Continuar", "esperar 5");
+            Ordenes("esperar 2.2", "clic Jugar", "clic Continuar", "esperar 5");
             Assert.False(Anfitrion.Buscar("Caja_2").activeSelf);
             Assert.Equal(20f, Anfitrion.Buscar("Caja_1").transform.position.x);
         }

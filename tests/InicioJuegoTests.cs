@@ -10,7 +10,7 @@ namespace Pruebas
         public static void NuevaPartida()
         {
             Anfitrion.Iniciar();
-            Ordenes("esperar 1.2", "clic Espanol", "clic Jugar", "clic Continuar", "esperar 12");
+            Ordenes("esperar 2.2", "clic Espanol", "clic Jugar", "clic Continuar", "esperar 12");
         }
 
         [Fact]

@@ -16,7 +16,11 @@ namespace Pruebas
         public void Sin_partida_se_elige_idioma_y_Jugar_carga_el_juego()
         {
             Anfitrion.Iniciar();
-            Ordenes("esperar 1.2");
+            Ordenes("esperar 0.5");
+            Assert.True(Componente<UnityEngine.Video.VideoPlayer>("Video intro").isPlaying);
+            Assert.False(Componente<Canvas>("Idioma canvas").enabled);
+            Ordenes("esperar 1.7");
+            Assert.False(Anfitrion.Buscar("Video intro").activeSelf);
             Assert.True(Componente<Canvas>("Idioma canvas").enabled);
             object emisor = null;
             System.EventHandler oyente = (o, e) => emisor = o;
@@ -39,13 +43,26 @@ namespace Pruebas
         }
 
         [Fact]
+        public void Sin_video_el_menu_abre_el_idioma_y_la_camara_de_intro_se_apaga()
+        {
+            Anfitrion.Iniciar();
+            UnityEngine.SceneManagement.SceneManager.LoadScene("menu sin intro");
+            Ordenes("esperar 1.2");
+            Assert.Null(Anfitrion.Buscar("Video intro"));
+            Assert.True(Componente<Canvas>("Idioma canvas").enabled);
+            Assert.True(Componente<Cinemachine.CinemachineVirtualCamera>("Camara intro").enabled);
+            Ordenes("esperar 14");
+            Assert.False(Componente<Cinemachine.CinemachineVirtualCamera>("Camara intro").enabled);
+        }
+
+        [Fact]
         public void Con_partida_el_idioma_sale_del_guardado()
         {
             using (var f = File.Create(Path.Combine(carpeta, "datosjuego.json")))
                 new BinaryFormatter().Serialize(f, new Datos_Guardados { lenguaje = 0 });
             Datos.idioma = 1;
             Anfitrion.Iniciar();
-            Ordenes("esperar 1.2");
+            Ordenes("esperar 2.2");
             Assert.Equal((sbyte)0, Datos.idioma);
             Assert.Equal("Line 1", Texto("Jugar"));
             Assert.False(Componente<Canvas>("Idioma canvas").enabled);
@@ -55,7 +72,7 @@ namespace Pruebas
         public void Atras_cierra_los_paneles_en_orden_y_sin_paneles_no_cambia_nada()
         {
             Anfitrion.Iniciar();
-            Ordenes("esperar 1.2", "clic English", "accion Menu/Atras");
+            Ordenes("esperar 2.2", "clic English", "accion Menu/Atras");
             Assert.False(Componente<Canvas>("Opciones").enabled);
             Ordenes("clic Boton opciones", "clic Resolucion");
             Assert.True(Componente<Canvas>("Opciones Resolucion").enabled);
@@ -72,7 +89,7 @@ namespace Pruebas
         public void Opciones_de_fps_y_resolucion()
         {
             Anfitrion.Iniciar();
-            Ordenes("esperar 1.2", "clic English", "clic Boton opciones", "clic FPS");
+            Ordenes("esperar 2.2", "clic English", "clic Boton opciones", "clic FPS");
             Assert.Equal(60, Application.targetFrameRate);
             Assert.Equal("FPS'S=60", Texto("FPS"));
             Ordenes("clic FPS");
@@ -100,7 +117,7 @@ namespace Pruebas
         public void Salir_cierra_la_aplicacion()
         {
             Anfitrion.Iniciar();
-            Ordenes("esperar 1.2", "clic English");
+            Ordenes("esperar 2.2", "clic English");
             Assert.False(Anfitrion.Ejecutar("clic Salir"));
             Assert.True(Application.Salio);
         }

@@ -12,7 +12,7 @@ namespace Pruebas
 {
     public class PausaTests : Comun
     {
-        static void AlJuego(string idioma = "Espanol") => Ordenes("esperar 1.2", "clic " + idioma, "clic Jugar", "clic Continuar", "esperar 30");
+        static void AlJuego(string idioma = "Espanol") => Ordenes("esperar 2.2", "clic " + idioma, "clic Jugar", "clic Continuar", "esperar 30");
         static pausa Pausa() => Componente<pausa>("Plantilla");
         static bool Visible(string lienzo) => Componente<Canvas>(lienzo).enabled;
         static string Texto(string objeto) => Componente<TextMeshProUGUI>(objeto).text;
@@ -92,7 +92,7 @@ namespace Pruebas
             Assert.True(Anfitrion.Buscar("Perdiste").activeInHierarchy);
             Ordenes("clic Salir perdiste", "esperar 5");
             Assert.Equal("menu sin intro", SceneManager.GetActiveScene().name);
-            Ordenes("esperar 1.2", "clic Jugar", "clic Continuar", "esperar 30", "evento Rae(Clone) Morir", "esperar 3.5", "clic Reintentar", "esperar 5");
+            Ordenes("esperar 2.2", "clic Jugar", "clic Continuar", "esperar 30", "evento Rae(Clone) Morir", "esperar 3.5", "clic Reintentar", "esperar 5");
             Assert.Equal("prueba", SceneManager.GetActiveScene().name);
         }
 
@@ -117,7 +117,7 @@ namespace Pruebas
             Assert.Equal((true, true, false), (d.tomar, d.tomar_arma, d.comer));
 
             Anfitrion.Iniciar();
-            Ordenes("esperar 1.2", "clic Jugar", "clic Continuar", "esperar 15");
+            Ordenes("esperar 2.2", "clic Jugar", "clic Continuar", "esperar 15");
             Assert.Null(Anfitrion.Buscar("Zona tutorial Tomar"));
             Assert.Null(Anfitrion.Buscar("Zona tutorial Tomar_Arma"));
             Assert.NotNull(Anfitrion.Buscar("Zona tutorial Comer"));
