@@ -20,11 +20,6 @@ namespace Juego
             var sombrero = Nuevo("Sombrero viejo", rae.transform);
             sombrero.SetActive(false);
             ps.Con("ropa", ropa).Con("Sombrero_viejo", sombrero);
-            // the inventory's counters (food, logs) that a load writes
-            var hud = ((Canvas)ps.De("Plantilla")).transform.parent;
-            foreach (var f in typeof(pausa).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
-                if (f.FieldType == typeof(TMPro.TextMeshProUGUI) && f.GetValue(ps) == null && f.Name.ToLower().Contains("cantidad"))
-                    f.SetValue(ps, Letrero(f.Name, hud));
         }
 
         static Escena_datos DatosEscena(string nombre, int indice) =>

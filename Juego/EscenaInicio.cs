@@ -13,16 +13,9 @@ namespace Juego
 {
     public static partial class Escenas
     {
-        public static GameObject Objeto(string nombre, Transform padre = null)
-        {
-            var g = new GameObject(nombre);
-            if (padre != null) g.transform.SetParent(padre, false);
-            return g;
-        }
-
         public static Canvas Lienzo(string nombre, bool visible, Transform padre = null)
         {
-            var c = Objeto(nombre, padre).AddComponent<Canvas>();
+            var c = Nuevo(nombre, padre).AddComponent<Canvas>();
             c.gameObject.AddComponent<RectTransform>();
             c.enabled = visible;
             return c;
@@ -30,14 +23,14 @@ namespace Juego
 
         public static TextMeshProUGUI Letrero(string nombre, Transform padre, string texto = "")
         {
-            var t = Objeto(nombre, padre).AddComponent<TextMeshProUGUI>();
+            var t = Nuevo(nombre, padre).AddComponent<TextMeshProUGUI>();
             t.text = texto;
             return t;
         }
 
         public static Button Boton(string nombre, Transform padre, UnityEngine.Events.UnityAction alPulsar, string texto = null)
         {
-            var b = Objeto(nombre, padre).AddComponent<Button>();
+            var b = Nuevo(nombre, padre).AddComponent<Button>();
             if (alPulsar != null) b.onClick.AddListener(alPulsar);
             Letrero("Texto", b.transform, texto ?? nombre);
             return b;
@@ -49,31 +42,31 @@ namespace Juego
         /// <summary>The title scene; with the intro, its video plays first ("menu sin intro" has none).</summary>
         static void Inicio(bool conIntro)
         {
-            var sistema = Objeto("EventSystem").AddComponent<EventSystem>();
+            var sistema = Nuevo("EventSystem", null).AddComponent<EventSystem>();
             sistema.enabled = false;
 
-            var camara = Objeto("Main Camera");
+            var camara = Nuevo("Main Camera", null);
             camara.tag = "MainCamera";
             camara.AddComponent<Camera>();
             camara.AddComponent<CinemachineBrain>();
-            var vcam = Objeto("Camara intro").AddComponent<CinemachineVirtualCamera>();
-            Objeto("Intro").AddComponent<Intro>().camara = vcam;
+            var vcam = Nuevo("Camara intro", null).AddComponent<CinemachineVirtualCamera>();
+            Nuevo("Intro", null).AddComponent<Intro>().camara = vcam;
 
-            var fundido = Objeto("Transicion");
+            var fundido = Nuevo("Transicion", null);
             fundido.AddComponent<Animator>();
             fundido.AddComponent<Transicion_escena>();
 
-            var guardian = Objeto("Idioma").AddComponent<Intro_a_guego>();
+            var guardian = Nuevo("Idioma", null).AddComponent<Intro_a_guego>();
             guardian.enabled = false;
 
-            var menuGo = Objeto("Menu");
+            var menuGo = Nuevo("Menu", null);
             var inicio = menuGo.AddComponent<Inicio>();
             var principal = Lienzo("Menu principal", true, menuGo.transform);
-            var fondo = Objeto("Fondo negro", principal.transform);
+            var fondo = Nuevo("Fondo negro", principal.transform);
             VideoPlayer video = null;
             if (conIntro)
             {
-                video = Objeto("Video intro").AddComponent<VideoPlayer>();
+                video = Nuevo("Video intro", null).AddComponent<VideoPlayer>();
                 video.clip = new VideoClip { name = "Intro", length = 1.0 };
                 video.playOnAwake = false;
             }
@@ -84,7 +77,7 @@ namespace Juego
             var opciones = Boton("Boton opciones", principal.transform, inicio.opciones, "Opciones");
             var salir = Boton("Salir", principal.transform, inicio.salir);
             foreach (var b in new[] { jugar, opciones, salir }) letreros.Add(b.GetComponentInChildren<TextMeshProUGUI>());
-            var progreso = Objeto("Progreso", principal.transform).AddComponent<Slider>();
+            var progreso = Nuevo("Progreso", principal.transform).AddComponent<Slider>();
             progreso.maxValue = 100f;
             progreso.gameObject.SetActive(false);
 

@@ -38,7 +38,7 @@ namespace Juego
             }
             Button ConTexto(string nombre, Transform padre, UnityAction alPulsar, TextMeshProUGUI texto)
             {
-                var b = Objeto(nombre, padre).AddComponent<Button>(); b.onClick.AddListener(alPulsar);
+                var b = Nuevo(nombre, padre).AddComponent<Button>(); b.onClick.AddListener(alPulsar);
                 texto.transform.SetParent(b.transform, false);
                 return b;
             }
@@ -99,18 +99,11 @@ namespace Juego
             ps.Con("Rea_control", entrada);
 
             // the game-over panel: restart or quit
-            var perdiste = Objeto("Perdiste", h);
+            var perdiste = Nuevo("Perdiste", h);
             var reintentar = Boton("Reintentar", perdiste.transform, ps.Reiniciar_escena);
             Boton("Salir perdiste", perdiste.transform, ps.salir_perdiste, "Salir");
             perdiste.SetActive(false);
             r.Con("plantilla_perdiste", perdiste).Con("boton_perdiste", reintentar);
-
-            // the clothes that the save reads (toga, dress, short dress, toga top, ring, cool clothes), if not yet wired
-            if (Campo<List<GameObject>>("ropa").Count == 0)
-                ps.Con("ropa", Enumerable.Range(0, 7).Select(i => { var g = Objeto("Prenda " + i, rae.transform); g.SetActive(false); return g; }).ToList());
-            if (Campo<GameObject>("Sombrero_viejo") == null)
-                ps.Con("Sombrero_viejo", Objeto("Sombrero viejo", rae.transform.Find("Cabeza")));
-            Campo<GameObject>("Sombrero_viejo").SetActive(false);
 
             // the counters and labels that a loaded game writes, if not yet wired (placeholders named as their fields)
             foreach (var f in typeof(pausa).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(f => f.FieldType == typeof(TextMeshProUGUI) && f.GetValue(ps) == null))
@@ -125,11 +118,11 @@ namespace Juego
         static void ZonasTutorial()
         {
             // the fade that quit and restart play (Transicion_escena), as in the title scene
-            Objeto("Transicion juego").AddComponent<Animator>().gameObject.AddComponent<Transicion_escena>();
+            Nuevo("Transicion juego", null).AddComponent<Animator>().gameObject.AddComponent<Transicion_escena>();
 
             foreach (Paneles_tutorial panel in Enum.GetValues(typeof(Paneles_tutorial)))
             {
-                var zona = Objeto("Zona tutorial " + panel);
+                var zona = Nuevo("Zona tutorial " + panel, null);
                 zona.transform.position = new Vector3(10 + 10 * (int)panel, 1, 0);
                 zona.transform.localScale = new Vector3(4, 4, 4);
                 zona.AddComponent<BoxCollider>().isTrigger = true;

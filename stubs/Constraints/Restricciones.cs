@@ -1,5 +1,5 @@
-// Stand-in for the Unity module Animation (UnityEngine.Animations): ParentConstraint, PositionConstraint,
-// RotationConstraint and ConstraintSource. Each follows its weighted sources in LateUpdate while active.
+// Stand-in for the Unity module Animation (UnityEngine.Animations): ParentConstraint (follows its weighted
+// sources in LateUpdate while active), ConstraintSource, and the Position/Rotation constraints the game declares.
 using System;
 using System.Collections.Generic;
 
@@ -45,26 +45,12 @@ namespace UnityEngine.Animations
         [SerializeField] List<Vector3> m_TranslationOffsets = new List<Vector3>();
         [SerializeField] List<Vector3> m_RotationOffsets = new List<Vector3>();
         [SerializeField] float m_Weight = 1f;
-        [SerializeField] bool m_Active, m_Locked;
-        public Vector3 translationAtRest { get; set; }
-        public Vector3 rotationAtRest { get; set; }
+        [SerializeField] bool m_Active;
 
         public float weight { get => m_Weight; set => m_Weight = Mathf.Clamp01(value); }
         public bool constraintActive { get => m_Active; set => m_Active = value; }
-        public bool locked { get => m_Locked; set => m_Locked = value; }
-        public int sourceCount => m_Sources.Count;
-        public int AddSource(ConstraintSource s) { m_Sources.Add(s); return m_Sources.Count - 1; }
-        public void RemoveSource(int i)
-        {
-            m_Sources.RemoveAt(i);
-            if (i < m_TranslationOffsets.Count) m_TranslationOffsets.RemoveAt(i);
-            if (i < m_RotationOffsets.Count) m_RotationOffsets.RemoveAt(i);
-        }
-        public ConstraintSource GetSource(int i) => m_Sources[i];
         public void SetSource(int i, ConstraintSource s) => Fuentes.Poner(m_Sources, i, s);
-        public Vector3 GetTranslationOffset(int i) => Fuentes.Leer(m_TranslationOffsets, i);
         public void SetTranslationOffset(int i, Vector3 v) => Fuentes.Poner(m_TranslationOffsets, i, v);
-        public Vector3 GetRotationOffset(int i) => Fuentes.Leer(m_RotationOffsets, i);
         public void SetRotationOffset(int i, Vector3 v) => Fuentes.Poner(m_RotationOffsets, i, v);
 
         void LateUpdate()
@@ -76,64 +62,15 @@ namespace UnityEngine.Animations
                 var s = m_Sources[i];
                 if (s.sourceTransform == null || s.weight <= 0f) continue;
                 var t = s.sourceTransform;
-                pos += (t.position + t.rotation * GetTranslationOffset(i)) * (s.weight / total);
+                pos += (t.position + t.rotation * Fuentes.Leer(m_TranslationOffsets, i)) * (s.weight / total);
             }
-            var rot = m_Sources[mayor].sourceTransform.rotation * Quaternion.Euler(GetRotationOffset(mayor));
+            var rot = m_Sources[mayor].sourceTransform.rotation * Quaternion.Euler(Fuentes.Leer(m_RotationOffsets, mayor));
             if (m_Weight < 1f) { pos = Vector3.Lerp(transform.position, pos, m_Weight); rot = Quaternion.Slerp(transform.rotation, rot, m_Weight); }
             transform.SetPositionAndRotation(pos, rot);
         }
     }
 
-    public sealed class PositionConstraint : Behaviour
-    {
-        [SerializeField] List<ConstraintSource> m_Sources = new List<ConstraintSource>();
-        [SerializeField] float m_Weight = 1f;
-        [SerializeField] bool m_Active, m_Locked;
-        public Vector3 translationOffset { get; set; }
-        public Vector3 translationAtRest { get; set; }
-
-        public float weight { get => m_Weight; set => m_Weight = Mathf.Clamp01(value); }
-        public bool constraintActive { get => m_Active; set => m_Active = value; }
-        public bool locked { get => m_Locked; set => m_Locked = value; }
-        public int sourceCount => m_Sources.Count;
-        public int AddSource(ConstraintSource s) { m_Sources.Add(s); return m_Sources.Count - 1; }
-        public void RemoveSource(int i) => m_Sources.RemoveAt(i);
-        public ConstraintSource GetSource(int i) => m_Sources[i];
-        public void SetSource(int i, ConstraintSource s) => Fuentes.Poner(m_Sources, i, s);
-
-        void LateUpdate()
-        {
-            if (!m_Active || m_Weight <= 0f || !Fuentes.Validas(m_Sources, out float total, out _)) return;
-            Vector3 pos = Vector3.zero;
-            foreach (var s in m_Sources)
-                if (s.sourceTransform != null && s.weight > 0f) pos += s.sourceTransform.position * (s.weight / total);
-            pos += translationOffset;
-            transform.position = Vector3.Lerp(transform.position, pos, m_Weight);
-        }
-    }
-
-    public sealed class RotationConstraint : Behaviour
-    {
-        [SerializeField] List<ConstraintSource> m_Sources = new List<ConstraintSource>();
-        [SerializeField] float m_Weight = 1f;
-        [SerializeField] bool m_Active, m_Locked;
-        public Vector3 rotationOffset { get; set; }
-        public Vector3 rotationAtRest { get; set; }
-
-        public float weight { get => m_Weight; set => m_Weight = Mathf.Clamp01(value); }
-        public bool constraintActive { get => m_Active; set => m_Active = value; }
-        public bool locked { get => m_Locked; set => m_Locked = value; }
-        public int sourceCount => m_Sources.Count;
-        public int AddSource(ConstraintSource s) { m_Sources.Add(s); return m_Sources.Count - 1; }
-        public void RemoveSource(int i) => m_Sources.RemoveAt(i);
-        public ConstraintSource GetSource(int i) => m_Sources[i];
-        public void SetSource(int i, ConstraintSource s) => Fuentes.Poner(m_Sources, i, s);
-
-        void LateUpdate()
-        {
-            if (!m_Active || m_Weight <= 0f || !Fuentes.Validas(m_Sources, out _, out int mayor)) return;
-            var rot = m_Sources[mayor].sourceTransform.rotation * Quaternion.Euler(rotationOffset);
-            transform.rotation = Quaternion.Slerp(transform.rotation, rot, m_Weight);
-        }
-    }
+    // Declared by the game (Arma_generica) but never used: no settings needed.
+    public sealed class PositionConstraint : Behaviour { }
+    public sealed class RotationConstraint : Behaviour { }
 }

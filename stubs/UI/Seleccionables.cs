@@ -339,19 +339,9 @@ namespace UnityEngine.UI
 
     public class Dropdown : Selectable
     {
-        [Serializable] public class OptionData { public string text; public Sprite image; public OptionData() { } public OptionData(string text) { this.text = text; } }
-        [Serializable] public class OptionDataList { [SerializeField] List<OptionData> m_Options = new List<OptionData>(); public List<OptionData> options { get => m_Options; set => m_Options = value; } }
+        [Serializable] public class OptionData { }
+        [Serializable] public class OptionDataList { }
         [Serializable] public class DropdownEvent : UnityEvent<int> { }
-        [SerializeField] OptionDataList m_Options = new OptionDataList();
-        [SerializeField] int m_Value;
-        [SerializeField] DropdownEvent m_OnValueChanged = new DropdownEvent();
-        public List<OptionData> options { get => m_Options.options; set => m_Options.options = value; }
-        public DropdownEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
-        public int value
-        {
-            get => m_Value;
-            set { int v = Mathf.Clamp(value, 0, Mathf.Max(0, options.Count - 1)); if (v == m_Value) return; m_Value = v; m_OnValueChanged.Invoke(v); }
-        }
     }
 
     public class InputField : Selectable
@@ -359,13 +349,5 @@ namespace UnityEngine.UI
         [Serializable] public class SubmitEvent : UnityEvent<string> { }
         [Serializable] public class EndEditEvent : UnityEvent<string> { }
         [Serializable] public class OnChangeEvent : UnityEvent<string> { }
-        [SerializeField] string m_Text = "";
-        [SerializeField] OnChangeEvent m_OnValueChanged = new OnChangeEvent();
-        [SerializeField] EndEditEvent m_OnEndEdit = new EndEditEvent();
-        [SerializeField] SubmitEvent m_OnSubmit = new SubmitEvent();
-        public OnChangeEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
-        public EndEditEvent onEndEdit { get => m_OnEndEdit; set => m_OnEndEdit = value; }
-        public SubmitEvent onSubmit { get => m_OnSubmit; set => m_OnSubmit = value; }
-        public string text { get => m_Text; set { value ??= ""; if (value == m_Text) return; m_Text = value; m_OnValueChanged.Invoke(value); } }
     }
 }
