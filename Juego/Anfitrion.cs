@@ -139,11 +139,12 @@ namespace Juego
                 if (c is Transform) continue;
                 if (c is Behaviour b && !b.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
                 s += "\n  " + c.GetType().Name;
-                foreach (var nom in new[] { "text", "value", "isOn", "isPlaying", "interactable" })
+                foreach (var nom in new[] { "text", "value", "isOn", "isPlaying", "interactable", "fillAmount" })
                 {
                     var pr = c.GetType().GetProperty(nom, BindingFlags.Public | BindingFlags.Instance);
                     if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";
                 }
+                if (c is Animator an) s += $" estado={an.GetInteger("estado")}";
                 // the AudioMixers it names, with the floats set on them
                 foreach (var f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType == typeof(UnityEngine.Audio.AudioMixer)))
                     if (f.GetValue(c) is UnityEngine.Audio.AudioMixer m)

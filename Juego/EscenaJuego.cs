@@ -48,6 +48,7 @@ namespace Juego
             using (Motor.Prefabs()) { rae = PrefabRae(); conejo = PrefabConejo(); BotonGuardar(rae); }
             PausaYTutorial(rae);
             PuntosDeGuardado();
+            Plataforma();
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));
@@ -57,7 +58,7 @@ namespace Juego
             // the ground and the water
             var suelo = Nuevo("Suelo", null, typeof(BoxCollider));
             suelo.tag = "suelo"; suelo.layer = 7;
-            suelo.transform.localScale = new Vector3(200, 1, 200); suelo.transform.position = new Vector3(0, -0.5f, 0);
+            suelo.transform.localScale = new Vector3(2000, 20, 2000); suelo.transform.position = new Vector3(0, -10, 0);
             var agua = Nuevo("Agua", null);
             agua.transform.position = new Vector3(0, -20, 0);
             var mar = Pieza<ParentConstraint>("Mar", null);
@@ -112,6 +113,7 @@ namespace Juego
             var orilla = Nuevo("Detector orilla", t, typeof(BoxCollider), typeof(Detector_orilla)).GetComponent<Detector_orilla>();
             orilla.GetComponent<BoxCollider>().isTrigger = true;
             orilla.Con("impulso", rb).Con("detector", orilla.GetComponent<BoxCollider>());
+            Pies(g, orilla);
             g.Serializar();
             foreach (var m in new[] { manoD, manoI })
                 m.GetComponent<Manos>().Con("Manos_atributos", Arma("manos")).Con("Es_derecho", m == manoD).De("sonidos")
@@ -191,7 +193,8 @@ namespace Juego
                .Con("Yukari_energia", yukaEnergia).Con("Yukari_sano", Pieza<RawImage>("Yukari sano", h)).Con("Yukari_agotado", Pieza<RawImage>("Yukari agotado", h))
                .Con("tacha", Pieza<Image>("Tacha", h)).Con("Tacha_arma", Pieza<Image>("Tacha arma", h)).Con("tiempo_comida", Texto("Tiempo comida", h))
                .Con("estado_interno", anim).Con("energia_yuka_default", 0.3f);
-            ((Energia)ctl.De("controlar_energia")).Con("Energia", Pieza<Image>("Energia", h));
+            ((Energia)ctl.De("controlar_energia")).Con("Energia", Pieza<Image>("Energia", h))
+                .Con("perdida_energia", Energia.perdida_default).Con("ganancia_energia", Energia.ganancia_default);
             zona.Con("estados", r.De("estados")).Con("cuerpo_principal", rb).Con("cara_sana", caraSana).Con("cara_agotada", caraAgotada);
 
             // pausa: the menus, the quick bar and the inventory buttons

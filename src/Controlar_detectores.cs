@@ -33,11 +33,11 @@ public class Controlar_detectores
             // rayon.rayo.
             if (Physics.Raycast(rayon.Puntos().position + rayon.Puntos().TransformDirection(rayon.Obtener_dezplazamiento()), rayon.Puntos().TransformDirection(rayon.direcciones()), out rayon.rayo, rayon.Distancia(), rayon.capa()))
             {
-                // The hit's tag and layer are passed before normal and point are stored, so
-                // Accion_rayo still sees the previous frame's values.
-                rayon.Accion_rayo(rayon.rayo.collider.tag,rayon.rayo.collider.gameObject.layer);
+                // Normal and point are stored before the hit's tag and layer are passed, so
+                // Accion_rayo sees this frame's values.
                 rayon.definir_normal(rayon.rayo.normal);
                 rayon.definir_punto(rayon.rayo.point);
+                rayon.Accion_rayo(rayon.rayo.collider.tag,rayon.rayo.collider.gameObject.layer);
                 
             }
             else

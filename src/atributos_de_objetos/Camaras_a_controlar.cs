@@ -104,8 +104,7 @@ namespace atributos_de_objetos{
           
           //Ajusta de forma inmediata el angulo de la camara de escalar
         public void angulo_camara_escalar_inmedato(string direccions,Vector3 a){
-           // Same direction names as the smoothed version, but the bias is set at once; atras and
-           // frente here leave out the ±90 offset used in the smoothed targets.
+           // Same direction names and targets as the smoothed version, but the bias is set at once.
            switch (direccions) {
                     case "abajo":
                         camara_escalar.GetCinemachineComponent<CinemachineOrbitalTransposer>().m_Heading.m_Bias=-Mathf.Atan2(a.z,a.x)*180/Mathf.PI-90;
@@ -114,10 +113,10 @@ namespace atributos_de_objetos{
                         camara_escalar.GetCinemachineComponent<CinemachineOrbitalTransposer>().m_Heading.m_Bias=Mathf.Atan2(a.z,a.x)*180/Mathf.PI-90;
                         break;
                     case "atras":
-                        camara_escalar.GetCinemachineComponent<CinemachineOrbitalTransposer>().m_Heading.m_Bias=-Mathf.Atan2(a.y,-a.x)*180/Mathf.PI;
+                        camara_escalar.GetCinemachineComponent<CinemachineOrbitalTransposer>().m_Heading.m_Bias=-Mathf.Atan2(a.y,-a.x)*180/Mathf.PI+90;
                         break;
                     case "frente":
-                        camara_escalar.GetCinemachineComponent<CinemachineOrbitalTransposer>().m_Heading.m_Bias=-Mathf.Atan2(a.y,a.x)*180/Mathf.PI;
+                        camara_escalar.GetCinemachineComponent<CinemachineOrbitalTransposer>().m_Heading.m_Bias=-Mathf.Atan2(a.y,a.x)*180/Mathf.PI-90;
                         break;
                     case "derecha":
                         camara_escalar.GetCinemachineComponent<CinemachineOrbitalTransposer>().m_Heading.m_Bias =Mathf.Atan2(-a.y,-a.z)*180/Mathf.PI;
@@ -281,9 +280,8 @@ namespace atributos_de_objetos{
                 camara_principal.enabled = true;
             }
             punteria.enabled = false;
-            // The heading is always taken from the ground third-person camera, even when the water
-            // one was the active camera.
-            camara_sumerjirse.m_XAxis.Value = camara_principal.m_XAxis.Value =camara_tercera.m_XAxis.Value;
+            // The heading is taken from the third-person camera that was in use (the water one in water).
+            camara_sumerjirse.m_XAxis.Value = camara_principal.m_XAxis.Value =(entro_agua ? camara_tercera_agua : camara_tercera).m_XAxis.Value;
         }
 
         //Asignar camaras para el uso del api

@@ -226,12 +226,12 @@ namespace movimientos
             if ((float.IsNaN(direccion.x / direccion.y) == false)&&((control.Rae.moverse.IsPressed() == true) || (control.Yukari.moverse.IsPressed() == true) || (control.Mary.moverse.IsPressed() == true)))
             {
                 // The branches are tested in order. The first two cover y ≥ 0 and return the plain
-                // arctangent. The next two cover y ≤ 0 and add a constant offset. Because of the
+                // arctangent. The next two cover y ≤ 0 and add π. Because of the
                 // order, a point with x = 0 and y > 0 always takes the first branch.
-                if ((direccion.x >= 0 && direccion.y > 0)) { return Mathf.Atan(direccion.x / direccion.y); }
+                if ((direccion.x >= 0 && direccion.y >= 0)) { return Mathf.Atan(direccion.x / direccion.y); }
                 if ((direccion.x <= 0 && direccion.y >= 0)) { return Mathf.Atan(direccion.x / direccion.y); }
-                if ((direccion.x < 0 && direccion.y <= 0)) { return Mathf.Atan(direccion.x / direccion.y) + 28.647888f; }
-                if ((direccion.x > 0 && direccion.y <= 0)) { return Mathf.Atan(direccion.x / direccion.y) + 28.647888f; }
+                if ((direccion.x <= 0 && direccion.y <= 0)) { return Mathf.Atan(direccion.x / direccion.y) + Mathf.PI; }
+                if ((direccion.x > 0 && direccion.y <= 0)) { return Mathf.Atan(direccion.x / direccion.y) + Mathf.PI; }
                 else { return 0; }
                 
             }else { return 0; }
@@ -242,10 +242,10 @@ namespace movimientos
             // computer-driven characters.
             if (float.IsNaN(direccion.x / direccion.y)==false)
             {
-                if ((direccion.x >= 0 && direccion.y > 0)) { return Mathf.Atan(direccion.x / direccion.y); }
+                if ((direccion.x >= 0 && direccion.y >= 0)) { return Mathf.Atan(direccion.x / direccion.y); }
                 if ((direccion.x <= 0 && direccion.y >= 0)) { return Mathf.Atan(direccion.x / direccion.y); }
-                if ((direccion.x < 0 && direccion.y <= 0)) { return Mathf.Atan(direccion.x / direccion.y) + 28.647888f; }
-                if ((direccion.x > 0 && direccion.y <= 0)) { return Mathf.Atan(direccion.x / direccion.y) + 28.647888f; }
+                if ((direccion.x <= 0 && direccion.y <= 0)) { return Mathf.Atan(direccion.x / direccion.y) + Mathf.PI; }
+                if ((direccion.x > 0 && direccion.y <= 0)) { return Mathf.Atan(direccion.x / direccion.y) + Mathf.PI; }
                 else { return 0; }
 
             }
