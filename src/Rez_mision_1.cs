@@ -42,15 +42,13 @@ public class Rez_mision_1 : MonoBehaviour, I_Acciones_mision
     }
     public void Opcion_F()
     {
-        // The flag is never cleared on the taken branch, so once B has run, F keeps choosing entry
-        // four.
         if (si)
         {
             Cargar_datos.rae_base.Cambiar_dialogos(Opciones[4]);
+            si = false;
         }
         else {
             Cargar_datos.rae_base.Cambiar_dialogos(Opciones[5]);
-            si = false;
         }
     }
     public void Opcion_G()
