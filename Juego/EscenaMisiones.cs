@@ -46,6 +46,19 @@ namespace Juego
             }
             if (r.De("cabeza_controlador") == null)
                 r.Con("cabeza_controlador", Pieza<ParentConstraint>("Cabeza mirar", t)).Con("Cabeza", Pieza<Rig>("Rig cabeza", t));
+            // the hold points that taking food reads (Rae's hands 0-1, Yukari's giant hands 2-3)
+            var ctl = r.De("control");
+            if (((List<BoxCollider>)ctl.De("ligaduras")).Count == 0)
+                ctl.Con("ligaduras", Piezas<BoxCollider>("Ligadura", t, 4).Select(b => { b.isTrigger = true; b.enabled = b.name.EndsWith("0") || b.name.EndsWith("1"); return b; }).ToList());
+            // the stored-item report that storing food shows
+            if (r.De("plantilla_Informe") == null)
+            {
+                var informe = Nuevo("Informe", ((Canvas)r.De("plantilla")).transform);
+                informe.SetActive(false);
+                r.Con("plantilla_Informe", informe).Con("informacion_objeto", Texto("Informe objeto", informe.transform)).Con("cantidad", Texto("Informe cantidad", informe.transform))
+                 .Con("imagen_de_objeto_seleccionado", Pieza<UnityEngine.UI.RawImage>("Informe imagen", informe.transform)).Con("Informacion_plantilla", Dialogo("Informe", 2))
+                 .Con("imagenes_objetos", Enumerable.Range(0, 30).Select(i => (Texture)new Texture2D(1, 1) { name = "Objeto " + i }).ToList());
+            }
             var grupo = (CinemachineTargetGroup)r.De("camaras").De("Objetos_a_mirar");
             if (grupo.m_Targets.Length < 2) grupo.m_Targets = new CinemachineTargetGroup.Target[2];
 
@@ -73,6 +86,7 @@ namespace Juego
                 var rrb = rez.GetComponent<Rigidbody>();
                 npc.Objeto_fisico.Con("impulso", rrb).Con("cuerpos", new List<Rigidbody> { rrb }).Con("Colliciones_Cuerpo", new List<Collider> { rez.GetComponent<CapsuleCollider>() });
                 npc.Detectores.Con("mano", Rayos(rez.transform, 1));
+                npc.huesos.Huesos_interior.Con("Cabeza_controlador", Nuevo("Controlador cabeza Rez", rez.transform).transform).Con("Cabeza", Pieza<Rig>("Rig cabeza Rez", rez.transform));
                 npc.animo.cambiar_estado_de_animo(atributos_de_objetos.Estado_de_animo.Animo.neutro);
                 npc.enabled = false;
             }
@@ -106,6 +120,16 @@ namespace Juego
                 o.transform.localScale = new Vector3(2, 3, 2);
                 o.GetComponent<BoxCollider>().isTrigger = true;
             }
+
+            // a fish to catch: food Rae can take (layer 18, "comida/coco") whose storing tells Rez ("rez pesca")
+            var pez = Nuevo("Pescado", null, typeof(BoxCollider), typeof(Rigidbody), typeof(Comida_generica));
+            pez.layer = 18; pez.tag = "comida/coco";
+            pez.transform.position = new Vector3(-20, 0.5f, -30);
+            var pc = pez.GetComponent<BoxCollider>(); pc.isTrigger = true; pc.layerOverridePriority = 1;
+            pez.GetComponent<Rigidbody>().isKinematic = true;
+            pez.Serializar();
+            pez.GetComponent<Comida_generica>().Con("alimento", ComidaDato("pescado")).Con("alimento_cocido", ComidaDato("pescado cocido"))
+                .Con("Objeto", pez.GetComponent<Rigidbody>()).Con("ids", new List<string> { "rez pesca" });
 
             // the mission banner, shown by the mission events (Concluir_mision raises 1 then 0 on listener 0)
             var banner = Nuevo("Canvaz_misiones", null, typeof(Canvas), typeof(Canvaz_misiones));
