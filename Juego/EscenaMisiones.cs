@@ -18,11 +18,11 @@ namespace Juego
     {
         public const string ArchivoRez = "/Rez.json";
 
-        /// <summary>Rez's dialogue sets: set k has lines "Rez k.1".., and "opcion" as the action of its second line.</summary>
+        /// <summary>Rez's dialogue sets: three lines "Linea Rez k.1".., "opcion" the action of the second; seven bubble lines.</summary>
         static Dialogos DialogoMision(string nombre, string prefijo)
         {
             List<string> L(string s) => Enumerable.Range(1, 3).Select(i => s + " " + prefijo + "." + i).ToList();
-            return Dialogo(nombre).Con("dialogos_esp", L("Linea")).Con("dialogos_ingles", L("Line"))
+            return Dialogo(nombre, 7).Con("dialogos_esp", L("Linea")).Con("dialogos_ingles", L("Line"))
                 .Con("accion", new List<string> { "", "opcion", "" });
         }
 
