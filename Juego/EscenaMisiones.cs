@@ -6,7 +6,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Cinemachine;
-using TMPro;
 using UnityEngine;
 using UnityEngine.Animations;
 using UnityEngine.Animations.Rigging;
@@ -16,7 +15,7 @@ namespace Juego
 {
     public static partial class Escenas
     {
-        public const string ArchivoRez = "/Rez.json";
+        const string ArchivoRez = "/Rez.json";
 
         /// <summary>Rez's dialogue sets: three lines "Linea Rez k.1".., "opcion" the action of the second; seven bubble lines.</summary>
         static Dialogos DialogoMision(string nombre, string prefijo)
@@ -78,8 +77,7 @@ namespace Juego
                 zona.GetComponent<Zonas_de_golpes_NPC>().enabled = false;
                 rez.Serializar();
                 cabeza.GetComponent<Datos>().Con("NPC", npc).Con("cabeza", cabeza.transform).Con("Quiere_hablar", true)
-                    .Con("eventos_progresion", ScriptableObject.CreateInstance<Eventos_scriptables>().Nombrar("Eventos misiones"))
-                    .Con("Eventos_establecidos", ScriptableObject.CreateInstance<Eventos_scriptables>().Nombrar("Eventos"));
+                    .Con("eventos_progresion", ScriptableObject.CreateInstance<Eventos_scriptables>().Nombrar("Eventos misiones"));
                 npc.Con("Tipo_de_Personaje", NPC_Base.tipo_de_npc.humano).Con("Datos_principales", cabeza.GetComponent<Datos>())
                    .Con("Zonas_golpes", new List<Zonas_de_golpes_NPC> { zona.GetComponent<Zonas_de_golpes_NPC>() })
                    .Con("id_evento", "rez pesca").Con("cantidad_comida", (sbyte)1);
@@ -134,7 +132,6 @@ namespace Juego
             // the mission banner, shown by the mission events (Concluir_mision raises 1 then 0 on listener 0)
             var banner = Nuevo("Canvaz_misiones", null, typeof(Canvas), typeof(Canvaz_misiones));
             banner.GetComponent<Canvas>().enabled = false;
-            Texto("Mision texto", banner.transform); Texto("Completado texto", banner.transform);
             var cm = banner.GetComponent<Canvaz_misiones>().Con("plantilla", banner.GetComponent<Canvas>());
             var activar = new UnityEvent(); activar.AddListener(cm.Activar);
             Nuevo("Eventos de mision", null, typeof(Registrar_Scriptable_evento)).GetComponent<Registrar_Scriptable_evento>()
