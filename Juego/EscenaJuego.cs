@@ -49,6 +49,7 @@ namespace Juego
             PausaYTutorial(rae);
             PuntosDeGuardado();
             Plataforma();
+            Misiones(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));
