@@ -144,6 +144,10 @@ namespace Juego
                     var pr = c.GetType().GetProperty(nom, BindingFlags.Public | BindingFlags.Instance);
                     if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";
                 }
+                // the clip a source holds; a light's intensity and colour, and with the sun's the fog and ambient colours
+                if (c is AudioSource au && au.clip != null) s += " clip=" + au.clip.name;
+                if (c is Light lu) s += $" intensity={lu.intensity:0.##} color={lu.color}"
+                    + (lu.type == LightType.Directional ? $"\n    RenderSettings: fogColor={RenderSettings.fogColor} ambientLight={RenderSettings.ambientLight}" : "");
                 // the AudioMixers it names, with the floats set on them
                 foreach (var f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType == typeof(UnityEngine.Audio.AudioMixer)))
                     if (f.GetValue(c) is UnityEngine.Audio.AudioMixer m)

@@ -62,17 +62,8 @@ namespace Juego
             agua.transform.position = new Vector3(0, -20, 0);
             var mar = Pieza<ParentConstraint>("Mar", null);
 
-            // day-night cycle and its sun
-            var luz = Pieza<Light>("Sol", null);
-            Material Mat(string n) => new Material((Shader)null) { name = n };
-            Pieza<Sistema_de_dia_noche>("Sistema de dia noche", null)
-                .Con("velocidad_del_dia", 0.125f).Con("luz", luz).Con("cielo", Mat("Cielo")).Con("agua", Mat("Agua"))
-                .Con("nubes", Mat("Nubes")).Con("lamparas", new List<Material>()).Con("arbustos", new List<Material> { Mat("Arbusto") })
-                .gameObject.Serializar();
-
-            // music
-            Nuevo("Musica", null, typeof(AudioSource), typeof(Animator), typeof(Musica_controlador)).GetComponent<Musica_controlador>()
-                .Con("musica", Sonidos("Musica", 3));
+            // day and night, weather, music, levels (job 16)
+            DiaNoche(rae);
 
             // Cargar_datos
             var inicio = Nuevo("Posicion inicial", null).transform;

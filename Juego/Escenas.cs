@@ -9,6 +9,7 @@ namespace Juego
         {
             SceneManager.Registrar("Inicio", 0, () => Inicio(true));
             SceneManager.Registrar(NombreJuego, 1, Juego);
+            RegistrarNiveles();
             // pausa's quit loads the title menu ("menu sin intro": the title scene without its intro video)
             // and its restart loads "prueba" (the game scene again); after the level scenes' indices
             SceneManager.Registrar("menu sin intro", 20, () => Inicio(false));
