@@ -111,7 +111,7 @@ namespace Juego
             var torre = Caja("Entrada torre", new Vector3(-30, 1, -30), new Vector3(4, 4, 4), true, typeof(Cargar_escena));
             torre.tag = "entrada"; torre.gameObject.layer = 9;
             torre.GetComponent<Cargar_escena>().Con("escena", DatosEscena("torre", Torre)).Con("Es_una_torre", true)
-                .Con("Volumen", new List<Collider> { volumen }).Con("limites", new List<Collider> { limites });
+                .Con("Volumen", new List<Collider> { volumen }).Con("limites", new List<Collider> { limites }).Con("objetos_lejanos", new List<GameObject>());
             torre.gameObject.Serializar();
 
             // in the Rae prefab: the scene detector, and Yukari leaves the prefab when it is spawned
