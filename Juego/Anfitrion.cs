@@ -138,6 +138,7 @@ namespace Juego
             {
                 if (c is Transform) continue;
                 if (c is Behaviour b && !b.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
+                if (c is Collider co && !co.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
                 s += "\n  " + c.GetType().Name;
                 foreach (var nom in new[] { "text", "value", "isOn", "isPlaying", "interactable" })
                 {

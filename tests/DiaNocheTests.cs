@@ -42,6 +42,7 @@ namespace Pruebas
             Assert.Equal(1, Sistema_de_dia_noche.hora_tiempo);
             Assert.Equal("Musica dia", Cancion());
             Assert.Null(Anfitrion.Buscar("Yukari").transform.parent);
+            Assert.Null(Componente<Desparentar_objetos>("Rae(Clone)"));
 
             Ordenes("esperar 115");
             Assert.Equal(2, Sistema_de_dia_noche.hora_tiempo);
