@@ -138,6 +138,7 @@ namespace Juego
             {
                 if (c is Transform) continue;
                 if (c is Behaviour b && !b.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
+                if (c is Collider co && !co.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
                 s += "\n  " + c.GetType().Name;
                 foreach (var nom in new[] { "text", "value", "isOn", "isPlaying", "interactable", "fillAmount" })
                 {
@@ -145,6 +146,10 @@ namespace Juego
                     if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";
                 }
                 if (c is Animator an) s += $" estado={an.GetInteger("estado")}";
+                // the clip a source holds; a light's intensity and colour, and with the sun's the fog and ambient colours
+                if (c is AudioSource au && au.clip != null) s += " clip=" + au.clip.name;
+                if (c is Light lu) s += $" intensity={lu.intensity:0.##} color={lu.color}"
+                    + (lu.type == LightType.Directional ? $"\n    RenderSettings: fogColor={RenderSettings.fogColor} ambientLight={RenderSettings.ambientLight}" : "");
                 // the AudioMixers it names, with the floats set on them
                 foreach (var f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType == typeof(UnityEngine.Audio.AudioMixer)))
                     if (f.GetValue(c) is UnityEngine.Audio.AudioMixer m)
