@@ -92,9 +92,11 @@ namespace Juego
                     Motor.Paso();
                     break;
                 case "poner":
-                    var obj = Buscar(p[1]);
-                    if (obj == null) { Console.WriteLine("Sin objeto: " + p[1]); break; }
-                    obj.transform.position = new Vector3(float.Parse(p[2], Inv), float.Parse(p[3], Inv), float.Parse(p[4], Inv));
+                    // the name is everything before the three coordinates (names with spaces too)
+                    string nom = string.Join(" ", p.Skip(1).Take(p.Length - 4)); int k = p.Length - 3;
+                    var obj = Buscar(nom);
+                    if (obj == null) { Console.WriteLine("Sin objeto: " + nom); break; }
+                    obj.transform.position = new Vector3(float.Parse(p[k], Inv), float.Parse(p[k + 1], Inv), float.Parse(p[k + 2], Inv));
                     Motor.Paso();
                     break;
                 case "ver":
@@ -113,6 +115,7 @@ namespace Juego
         {
             if (int.TryParse(s, NumberStyles.Integer, Inv, out int i)) return i;
             if (float.TryParse(s, NumberStyles.Float, Inv, out float f)) return f;
+            if (bool.TryParse(s, out bool b)) return b;
             return s;
         }
 

@@ -3,13 +3,6 @@ using UnityEngine;
 public class Llamar_evento : MonoBehaviour
 {
     public int id;
-/// <summary>
-/// OnEnable also subscribes before Start, so on first enable llamada is attached twice and runs
-/// twice per event.
-/// </summary>
-void Start() {
-    Eventos_manajer.Evento_ejemplo += llamada;
-}
   public void llamada()
     {
         print("se llamo evento generico");

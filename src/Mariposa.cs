@@ -39,7 +39,7 @@ public class Mariposa : MonoBehaviour
             transform.LookAt(puntos[punto].transform);
         }
         // Both the layer and the tag must match; a layer 21 object with another tag is ignored.
-        if (other.gameObject.layer==21 && other.gameObject.tag=="Comida/papaya")
+        if (other.gameObject.layer==21 && other.gameObject.tag=="comida/papaya")
         {
             other.gameObject.SetActive(false);
             estado.SetInteger("estado",0);

@@ -10,7 +10,7 @@ public class malesa: MonoBehaviour
     void Awake()
     {
         grassMat = GetComponent<Renderer>().material;
-        traker = GameObject.Find("Rae");
+        traker = GameObject.Find("Rae(Clone)");
         // Starts disabled so Update does nothing until Rae enters.
         this.enabled = false;
     }
@@ -21,14 +21,14 @@ public class malesa: MonoBehaviour
     }
     void OnTriggerEnter(Collider other)
     {
-        if (other.gameObject.name == "Rae")
+        if (other.gameObject.name == "Rae(Clone)")
         {
             this.enabled = true;
         }
     }
     void OnTriggerExit(Collider other)
     {
-        if (other.gameObject.name == "Rae")
+        if (other.gameObject.name == "Rae(Clone)")
         {
             this.enabled = false;
         }
