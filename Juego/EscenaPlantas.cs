@@ -99,7 +99,8 @@ namespace Juego
             Cuerpo(mano, false);
             Esfera(mano, 0.4f, false).layerOverridePriority = 1;
             mano.Serializar();
-            mano.GetComponent<Manos>().Con("Manos_atributos", Arma("mano grande"));
+            mano.GetComponent<Manos>().Con("Manos_atributos", Arma("mano grande")).De("sonidos").Con("sonido_ambiente", mano.AddComponent<AudioSource>())
+                .Con("sonido_efectos", new List<AudioSource> { mano.GetComponent<AudioSource>() }).Con("sonidos", Sonidos("Sonidos mano grande"));
 
             var machete = Objeto("Machete", new Vector3(-24, 0.25f, -26), null, typeof(Arma_generica));
             machete.tag = "armas/palo"; machete.layer = 10;
@@ -130,6 +131,7 @@ namespace Juego
                 .Select((v, i) => Objeto("Punto ave " + i, v).transform).ToList();
             var ave = Objeto("Ave", new Vector3(-3, 6, -45), null, typeof(ConstantForce), typeof(Animator), typeof(AudioSource), typeof(Datos), typeof(SplineAnimate));
             var arb = Cuerpo(ave, true, true);
+            arb.freezeRotation = true;
             Esfera(ave, 1.5f, true);
             ave.GetComponent<SplineAnimate>().Con("m_Target", ruta).Con("m_Duration", 8f);
             var pico = Objeto("Pico ave", new Vector3(0, 0, 0.3f), ave.transform, typeof(Arma_generica));
@@ -151,6 +153,7 @@ namespace Juego
             var flores = new[] { papaya, Objeto("Flor 1", new Vector3(-5, 2, -52)), Objeto("Flor 2", new Vector3(-15, 2, -52)) }.ToList();
             var mariposa = Objeto("Mariposa", new Vector3(-10, 2, -50), null, typeof(Animator));
             var mrb2 = Cuerpo(mariposa);
+            mrb2.freezeRotation = true;
             Esfera(mariposa, 0.5f, true);
             var mp = mariposa.AddComponent<Mariposa>();
             mariposa.Serializar();
