@@ -183,8 +183,10 @@ namespace Juego
             Caja<BoxCollider>(llave, new Vector3(0.6f, 0.6f, 0.6f));
             var puerta = Objeto("Puerta", new Vector3(-44, 2, -66), null, typeof(Animator), typeof(AudioSource), typeof(Puzzle_1));
             puerta.GetComponent<Animator>().enabled = false;
+            var sonidosPuerta = Sonidos("Sonidos puerta", 2);
+            puerta.GetComponent<AudioSource>().clip = sonidosPuerta.sonidos_efectos[0];
             puerta.GetComponent<Puzzle_1>().Con("estado", puerta.GetComponent<Animator>()).Con("sonido", puerta.GetComponent<AudioSource>())
-                .Con("sonidos", Sonidos("Sonidos puerta", 2)).Con("emision", Mat("Puerta emision"));
+                .Con("sonidos", sonidosPuerta).Con("emision", Mat("Puerta emision"));
             var lanzador = Objeto("Lanzador", new Vector3(-52, 1, -60), null, typeof(Animator), typeof(AudioSource), typeof(Roca_1));
             lanzador.GetComponent<Animator>().enabled = false;
             var rocas = Enumerable.Range(0, 3).Select(i =>
@@ -219,7 +221,6 @@ namespace Juego
             // the responses, as the inspector wires them
             respuestas[7].AddListener(manajer.Ejecutar_evento);
             respuestas[11].AddListener(() => palma.GetComponent<Animator>().SetTrigger("caer"));
-            respuestas[11].AddListener(manajer.Ejecutar_evento);
         }
     }
 }
