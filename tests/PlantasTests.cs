@@ -183,8 +183,11 @@ namespace Pruebas
             Assert.True(rb.isKinematic);
             Assert.Equal(0, Componente<Animator>("Mariposa").GetInteger("estado"));
 
+            // (its draw set so that it flees to a flower, not back to the papaya it sits on)
+            mariposa.Con("escojer", new System.Random(0));
             Ordenes($"poner Rae(Clone) {Pos("Mariposa").x} 1 {Pos("Mariposa").z}", "esperar 0.1");
             Assert.True(mariposa.enabled);
+            Assert.Same(Anfitrion.Buscar("Flor 1"), ((List<GameObject>)mariposa.De("puntos"))[(int)mariposa.De("punto")]);
             Assert.False(rb.isKinematic);
             Assert.Equal(1, Componente<Animator>("Mariposa").GetInteger("estado"));
             SinExcepciones();
@@ -201,19 +204,24 @@ namespace Pruebas
             var rutas = Enumerable.Range(0, 3).Select(i => Componente<SplineContainer>("Ruta pez " + i)).ToList();
             var zona0 = Componente<BoxCollider>("Zona_peces_0");
             var zona1 = Componente<BoxCollider>("Zona_peces_1");
+            // the first draw picks path 1: the fish takes it and the zone by it takes over
+            Cambiar_curva_pez.valor = new System.Random(2);
             Ordenes("poner Rae(Clone) 30 1 -34", "esperar 0.1", "poner Rae(Clone) 0 1 0", "esperar 0.1");
-            int k = rutas.IndexOf(guia.Container);
-            Assert.InRange(k, 0, 1);   // the last path is never picked
-            Assert.Equal(k == 0, zona0.enabled);
-            Assert.Equal(k == 1, zona1.enabled);
-            Assert.True(1 == Veces("peces se movieron"), string.Join("|", Debug.Registro.Where(l => !l.StartsWith("hora"))));
-
-            // within 3 s, an entry changes nothing; after them it does
-            var zona = k == 0 ? "30 1 -34" : "38 1 -34";
-            Ordenes($"poner Rae(Clone) {zona}", "esperar 0.1", "poner Rae(Clone) 0 1 0", "esperar 0.1");
+            Assert.Same(rutas[1], guia.Container);
+            Assert.False(zona0.enabled);
+            Assert.True(zona1.enabled);
             Assert.Equal(1, Veces("peces se movieron"));
-            Ordenes("esperar 3", $"poner Rae(Clone) {zona}", "esperar 0.1");
+
+            // draws of path 0: the zone turns itself back on; within 3 s an entry changes nothing, after them it does
+            Cambiar_curva_pez.valor = new System.Random(1);
+            Ordenes("poner Rae(Clone) 38 1 -34", "esperar 0.1", "poner Rae(Clone) 0 1 0", "esperar 0.1");
+            Assert.Same(rutas[0], guia.Container);
+            Assert.True(zona0.enabled);
+            Ordenes("poner Rae(Clone) 30 1 -34", "esperar 0.1", "poner Rae(Clone) 0 1 0", "esperar 0.1");
             Assert.Equal(2, Veces("peces se movieron"));
+            Ordenes("esperar 3", "poner Rae(Clone) 30 1 -34", "esperar 0.1");
+            Assert.Equal(3, Veces("peces se movieron"));
+            Assert.DoesNotContain(rutas[2], new[] { guia.Container });   // the last path is never picked
             SinExcepciones();
         }
 
