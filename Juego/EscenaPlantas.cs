@@ -37,8 +37,8 @@ namespace Juego
             Material Mat(string n) => new Material((Shader)null) { name = n };
             GameObject Objeto(string nombre, Vector3 pos, Transform padre = null, params System.Type[] comps)
             { var g = Nuevo(nombre, padre, comps); if (padre == null) g.transform.position = pos; else g.transform.localPosition = pos; return g; }
-            T Caja<T>(GameObject g, Vector3 tam, bool disparador = false, Vector3 centro = default) where T : BoxCollider
-            { var c = g.AddComponent<T>(); c.size = tam; c.center = centro; c.isTrigger = disparador; return c; }
+            BoxCollider Caja(GameObject g, Vector3 tam, bool disparador = false, Vector3 centro = default)
+            { var c = g.AddComponent<BoxCollider>(); c.size = tam; c.center = centro; c.isTrigger = disparador; return c; }
             SphereCollider Esfera(GameObject g, float r, bool disparador)
             { var c = g.AddComponent<SphereCollider>(); c.radius = r; c.isTrigger = disparador; return c; }
             Rigidbody Cuerpo(GameObject g, bool gravedad = true, bool cinematico = false)
@@ -54,7 +54,7 @@ namespace Juego
             Planta_generica Arbol(string nombre, Vector3 pos, int frutas, int troncos, bool cortable)
             {
                 var g = Objeto(nombre, pos);
-                var tronco = Caja<BoxCollider>(g, new Vector3(1, 6, 1), false, new Vector3(0, 3, 0));
+                var tronco = Caja(g, new Vector3(1, 6, 1), false, new Vector3(0, 3, 0));
                 Esfera(g, 4, true);
                 var fruta = new List<GameObject>(); var frutaColl = new List<Collider>();
                 for (int i = 0; i < frutas; i++)
@@ -105,14 +105,14 @@ namespace Juego
             var machete = Objeto("Machete", new Vector3(-24, 0.25f, -26), null, typeof(Arma_generica));
             machete.tag = "armas/palo"; machete.layer = 10;
             var mrb = Cuerpo(machete);
-            Caja<BoxCollider>(machete, new Vector3(1, 0.2f, 0.2f));
+            Caja(machete, new Vector3(1, 0.2f, 0.2f));
             machete.Serializar();
             machete.GetComponent<Arma_generica>().Con("e", Arma("machete")).Con("impulso", mrb).Con("direccion", "abajo");
 
             // ---- the bush: Rae hides in it (layer 18, tag "Fogata"); its arbusto waits off until she enters
             var bush = Objeto("Arbusto", new Vector3(10, 1, -30), null, typeof(AudioSource));
             bush.layer = 18; bush.tag = "Fogata";
-            Caja<BoxCollider>(bush, new Vector3(3, 2, 3), true);
+            Caja(bush, new Vector3(3, 2, 3), true);
             var ab = bush.AddComponent<arbusto>();
             ab.enabled = false;
             ab.Con("efectos", Sonidos("Sonidos arbusto", 4)).Con("efecto", bush.GetComponent<AudioSource>());
@@ -120,7 +120,7 @@ namespace Juego
             // ---- the grass: its material follows Rae while she is in it
             var malesa = Objeto("Malesa", new Vector3(20, 0.5f, -30), null, typeof(MeshRenderer));
             malesa.GetComponent<MeshRenderer>().sharedMaterial = Mat("Pasto");
-            Caja<BoxCollider>(malesa, new Vector3(4, 1, 4), true);
+            Caja(malesa, new Vector3(4, 1, 4), true);
             malesa.AddComponent<malesa>();
 
             // ---- the bird: waypoints (Datos), a loop it circles (SplineAnimate), a beak (Arma_generica)
@@ -171,7 +171,7 @@ namespace Juego
             var guia = Pieza<SplineAnimate>("Guia pez", null).Con("m_Target", rutasPez[0]).Con("m_Duration", 10f);
             var pez = Objeto("Pez", new Vector3(28, 0.5f, -42));
             pez.AddComponent<pecesito>().Con("seguir", guia).Con("cuerpo", Cuerpo(pez, false));
-            var zonas = Enumerable.Range(0, 2).Select(i => Caja<BoxCollider>(Objeto("Zona_peces_" + i, new Vector3(30 + 8 * i, 1, -34)), new Vector3(3, 2, 3), true)).ToList();
+            var zonas = Enumerable.Range(0, 2).Select(i => Caja(Objeto("Zona_peces_" + i, new Vector3(30 + 8 * i, 1, -34)), new Vector3(3, 2, 3), true)).ToList();
             zonas[1].enabled = false;
             foreach (var z in zonas)
                 z.gameObject.AddComponent<Cambiar_curva_pez>().Con("trayectorias", rutasPez).Con("punto", guia).Con("espacio", z).Con("otros_espacios", zonas.Cast<Collider>().ToList());
@@ -180,7 +180,7 @@ namespace Juego
             var llave = Objeto("llave 1", new Vector3(-40, 0.3f, -60));
             llave.layer = 10; llave.tag = "armas/roca";
             Cuerpo(llave);
-            Caja<BoxCollider>(llave, new Vector3(0.6f, 0.6f, 0.6f));
+            Caja(llave, new Vector3(0.6f, 0.6f, 0.6f));
             var puerta = Objeto("Puerta", new Vector3(-44, 2, -66), null, typeof(Animator), typeof(AudioSource), typeof(Puzzle_1));
             puerta.GetComponent<Animator>().enabled = false;
             var sonidosPuerta = Sonidos("Sonidos puerta", 2);
@@ -193,29 +193,29 @@ namespace Juego
             {
                 var r = Objeto("Roca lanzada " + i, new Vector3(-52, 2 + i, -60), null, typeof(Lanzar_Objeto));
                 r.layer = 10; r.tag = "armas/roca";
-                Caja<BoxCollider>(r, new Vector3(0.5f, 0.5f, 0.5f));
+                Caja(r, new Vector3(0.5f, 0.5f, 0.5f));
                 return r.GetComponent<Lanzar_Objeto>().Con("Impulso", Cuerpo(r, true, true)).Con("direccion", new Vector3(0, 4, -6)).Con("tipo_de_empuje", ForceMode.VelocityChange);
             }).ToList();
             lanzador.GetComponent<Roca_1>().Con("estado", lanzador.GetComponent<Animator>()).Con("sonido", lanzador.GetComponent<AudioSource>()).Con("rocas", rocas);
             foreach (var (nombre, x, llamar) in new[] { ("Boton_puerta", -44f, (MonoBehaviour)puerta.GetComponent<Puzzle_1>()), ("Boton_lanzador", -48f, lanzador.GetComponent<Roca_1>()) })
             {
                 var b = Objeto(nombre, new Vector3(x, 0.25f, -60), null, typeof(Boton_puzzle_1));
-                Caja<BoxCollider>(b, new Vector3(1, 0.5f, 1), true);
+                Caja(b, new Vector3(1, 0.5f, 1), true);
                 b.GetComponent<Boton_puzzle_1>().Con("llamar", llamar);
             }
 
             // ---- a rock that becomes solid (animation event Activar_collicion)
             var rocaT = Objeto("Roca_T", new Vector3(-56, 1, -66), null, typeof(MeshRenderer), typeof(Roca_T));
-            var solida = Caja<BoxCollider>(rocaT, new Vector3(2, 2, 2));
+            var solida = Caja(rocaT, new Vector3(2, 2, 2));
             solida.enabled = false;
             rocaT.GetComponent<MeshRenderer>().sharedMaterial = Mat("Roca transparente");
-            rocaT.GetComponent<Roca_T>().Con("colicion_base", solida).Con("collicion_atravesada", Caja<BoxCollider>(rocaT, new Vector3(2, 2, 2), true))
+            rocaT.GetComponent<Roca_T>().Con("colicion_base", solida).Con("collicion_atravesada", Caja(rocaT, new Vector3(2, 2, 2), true))
                 .Con("render1", rocaT.GetComponent<MeshRenderer>()).Con("textura_solida", Mat("Roca solida"));
 
             // ---- the palm that topples when Rae comes (layer 9, tag "palma"), raising event 11
             var palma = Objeto("Palmera", new Vector3(40, 1, -25), null, typeof(Animator), typeof(Saltar_npc));
             palma.layer = 9; palma.tag = "palma";
-            Caja<BoxCollider>(palma, new Vector3(2, 2, 2), true);
+            Caja(palma, new Vector3(2, 2, 2), true);
             palma.GetComponent<Saltar_npc>().Con("evento", eventos);
 
             // the responses, as the inspector wires them
