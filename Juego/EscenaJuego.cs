@@ -83,6 +83,7 @@ namespace Juego
                 .Con("activado", true).Con("Rae_P", rae).Con("conejo", conejo).Con("conejo_posicion", conejoPos)
                 .Con("agua", agua.transform).Con("posicion_inicial", inicio).Con("mar", mar)
                 .Con("Escena_inicial", false).Con("escena", (sbyte)2);
+            Dialogo(rae);
         }
 
         static GameObject PrefabConejo()

@@ -24,7 +24,7 @@ public class Llamar_jugador_automatico : MonoBehaviour
             // The NPC is resolved at trigger time rather than cached, picking up whichever one n
             // currently returns.
             npc = n.Devolver_npc();
-            llamar_jugador?.Hablar_automatico(npc.GetComponent<Interfaces_NPC.I_accion>() , npc.Datos_base());
+            llamar_jugador?.Hablar_automatico(npc.Acciones() , npc.Datos_base());
         }
     }
 }

@@ -1118,10 +1118,9 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
                             }
                             if (Acciones != null)
                             {
-                                // The closing action is sent with index 0 but reads the action at
-                                // the past-the-end index, so Devolver_accion must accept that
-                                // index.
-                                Acciones.Accion(0, Dialogos_elegidos.Devolver_accion(indice_dialogo));
+                                // The closing action is sent with the past-the-end index and the
+                                // first line's action, as the timed close does.
+                                Acciones.Accion(indice_dialogo, Dialogos_elegidos.Devolver_accion(0));
                             }
                             indice_dialogo = 0;
                             Hablando = false;
@@ -1172,7 +1171,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
                             }
                             if (Acciones != null)
                             {
-                                Acciones.Accion(0, Dialogos_elegidos.Acciones_advertencia(indice_dialogo));
+                                Acciones.Accion(indice_dialogo, Dialogos_elegidos.Acciones_advertencia(0));
                             }
                             indice_dialogo = 0;
                             Hablando = false;

@@ -217,8 +217,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
         if (arbol != null)
         {
             // A branch name that is not one of the known keywords is parsed as the line index to
-            // follow; a non-numeric string makes int.Parse throw. "ignorar" only matches when e is
-            // true, so with e false it also reaches int.Parse.
+            // follow; a non-numeric name (an option zone, "ignorar" on exit) follows no line.
             switch (a)
             {
                 case "escalar" when e:
@@ -234,7 +233,7 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
                 case "ignorar" when e:
                     break;
                 default:
-                    On_seguir_linea?.Invoke(int.Parse(a), EventArgs.Empty);
+                    if (int.TryParse(a, out int linea)) On_seguir_linea?.Invoke(linea, EventArgs.Empty);
                     break;
             }
         }
@@ -862,6 +861,8 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
             Dialogos_del_personaje.SetText(Dialogos_elegidos.Frases_de_advertencia()[indice_dialogo]);
             nombre.SetText(Dialogos_elegidos.Obtener_nombre());
             Conversacion.enabled = true; //activa el menu de dialogos
+            control.Obtener_control().Conversacion.Enable();
+            Invoke("Activar_siguiente", 2f);
             Hablando = true;
             if (Acciones != null) Acciones.Accion(indice_dialogo,Dialogos_elegidos.Acciones_advertencia(indice_dialogo)); //realizar accion en NPC
             Hablando = true;

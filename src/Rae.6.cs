@@ -324,8 +324,8 @@ public partial class Rae : MonoBehaviour, Interfaces_NPC.I_Llamar, interfaces_us
                     };
 
                     Mira.sourceTransform = datos.Obtener_cabeza();
-                    cabeza_controlador.SetSource(0, Mira);
                     Mira.weight = 1;
+                    cabeza_controlador.SetSource(0, Mira);
                     cabeza_controlador.constraintActive = true;
 
 
@@ -372,8 +372,8 @@ public partial class Rae : MonoBehaviour, Interfaces_NPC.I_Llamar, interfaces_us
                 };
 
                 Mira.sourceTransform = other.transform;
-                cabeza_controlador.SetSource(0, Mira);
                 Mira.weight = 1;
+                cabeza_controlador.SetSource(0, Mira);
                 cabeza_controlador.constraintActive = true;
 
                 if (!Hablando)
@@ -425,8 +425,8 @@ public partial class Rae : MonoBehaviour, Interfaces_NPC.I_Llamar, interfaces_us
                         };
 
                         Mira.sourceTransform = other.transform;
-                        cabeza_controlador.SetSource(0, Mira);
                         Mira.weight = 1;
+                        cabeza_controlador.SetSource(0, Mira);
                         cabeza_controlador.constraintActive = true;
                     }
                 }
@@ -568,6 +568,8 @@ public partial class Rae : MonoBehaviour, Interfaces_NPC.I_Llamar, interfaces_us
             Dialogos_del_personaje.SetText(Dialogos_elegidos.Devolver_dialogo_colecicon()[indice_dialogo]);
             nombre.SetText(Dialogos_elegidos.Obtener_nombre());
             Conversacion.enabled = true;
+            control.Obtener_control().Conversacion.Enable();
+            Invoke("Activar_siguiente", 3f);
             // Acciones is only set by the head trigger, so for Yukari it may still hold a previous
             // NPC's actions.
             if (Acciones != null)
@@ -605,6 +607,8 @@ public partial class Rae : MonoBehaviour, Interfaces_NPC.I_Llamar, interfaces_us
         Dialogos_del_personaje.SetText(Dialogos_elegidos.Devolver_dialogo_colecicon()[indice_dialogo]);
         nombre.SetText(Dialogos_elegidos.Obtener_nombre());
         Conversacion.enabled = true;
+        control.Obtener_control().Conversacion.Enable();
+        Invoke("Activar_siguiente", 3f);
         if (Acciones != null)
         {
             Acciones.Accion(indice_dialogo, Dialogos_elegidos.Devolver_accion(indice_dialogo));
@@ -688,6 +692,7 @@ public partial class Rae : MonoBehaviour, Interfaces_NPC.I_Llamar, interfaces_us
                         Dialogos_elegidos.activar_conversacion(false);
                         Dialogos_elegidos.Ya_te_lo_dijo();
                         Conversacion.enabled = false;
+                        control.Obtener_control().Conversacion.Disable();
                         ciclo_hablar = false;
 
                         if (Dialogos_elegidos.Obtener_nombre() == "Yukari")
@@ -739,6 +744,7 @@ public partial class Rae : MonoBehaviour, Interfaces_NPC.I_Llamar, interfaces_us
                         Dialogos_elegidos.activar_conversacion(false);
                         Dialogos_elegidos.Ya_te_lo_dijo();
                         Conversacion.enabled = false;
+                        control.Obtener_control().Conversacion.Disable();
                         ciclo_hablar = false;
 
                         if (Dialogos_elegidos.Obtener_nombre() == "Yukari")
@@ -789,6 +795,7 @@ public partial class Rae : MonoBehaviour, Interfaces_NPC.I_Llamar, interfaces_us
         Dialogos_elegidos = null;
         // Assigns false to both Conversacion.enabled and Se_activo_hablar.
         Se_activo_hablar = Conversacion.enabled = false;
+        control.Obtener_control().Conversacion.Disable();
         Datos_rae.NPC_ignorado();
     }
     public void Nadar_Activado()

@@ -1,0 +1,94 @@
+// Dialogue in the game scene: inside the Rae prefab, her talk trigger (Conversar), the branch finder
+// (Localizar_Rea) and her head look (rig and ParentConstraint); in the scene, a talking NPC spawned by
+// Cargar_NPC (NPC_Base with its Datos on the head collider, Humano_generico as its actions script, NPC_te_mira
+// turning its head), the automatic call zone (Llamar_jugador_automatico) and the option zones Opcion A–G.
+using System.Collections.Generic;
+using System.Linq;
+using Cinemachine;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Animations;
+using UnityEngine.Animations.Rigging;
+
+namespace Juego
+{
+    public static partial class Escenas
+    {
+        static SphereCollider Disparador(string nombre, Transform padre, float radio, params System.Type[] comps)
+        {
+            var c = Nuevo(nombre, padre, comps.Prepend(typeof(SphereCollider)).ToArray()).GetComponent<SphereCollider>();
+            c.isTrigger = true; c.radius = radio;
+            return c;
+        }
+
+        static void Dialogo(GameObject rae)
+        {
+            var r = rae.GetComponent<Rae>();
+            GameObject npc;
+            using (Motor.Prefabs())
+            {
+                // Rae: the talk trigger, the branch finder and the head look
+                Disparador("Conversar", rae.transform, 1.5f, typeof(Conversar)).GetComponent<Conversar>().Con("Control", r);
+                Disparador("Localizar rama", rae.transform, 0.5f, typeof(Localizar_Rea)).GetComponent<Localizar_Rea>().Con("controlador", r);
+                var mira = Pieza<ParentConstraint>("Objetivo cabeza", rae.transform);
+                mira.transform.localPosition = new Vector3(0, 3.202f, 1.414f);
+                mira.SetSource(0, new ConstraintSource());
+                r.Con("cabeza_controlador", mira).Con("Cabeza", Pieza<Rig>("Rig cabeza", rae.transform).Con("m_Weight", 0f));
+                rae.GetComponentInChildren<CinemachineTargetGroup>(true).m_Targets = new[] { new CinemachineTargetGroup.Target { target = rae.transform, weight = 1 }, new CinemachineTargetGroup.Target() };
+                npc = PrefabNPC();
+            }
+
+            // the NPC's bubble, on its own canvas
+            var lienzo = Pieza<Canvas>("Lienzo NPC", null).transform;
+            var burbuja = Pieza<RectTransform>("Burbuja NPC", lienzo);
+            var texto = Texto("Dialogo NPC", burbuja.transform);
+            burbuja.gameObject.SetActive(false);
+
+            // the loader spawns the NPC at its start point with its data
+            var inicio = Nuevo("Posicion NPC", null).transform;
+            inicio.position = new Vector3(-6, 1, -10);
+            var acciones = Nuevo("Acciones NPC", null, typeof(Humano_generico)).GetComponent<Humano_generico>();
+            var dialogo = Dialogo("Aldeano").Con("accion", new List<string> { "inicio", "siguiente", "fin" });
+            var carga = Pieza<Cargar_NPC>("Cargar NPC", null)
+                .Con("Personaje", npc).Con("posicion_inicial", inicio).Con("dialogos", texto).Con("punto_dialogo", burbuja)
+                .Con("puntos", new List<Transform> { inicio }).Con("progre", Object.FindObjectOfType<Progresion>()).Con("acciones", acciones)
+                .Con("misiones", new List<MonoBehaviour>()).Con("D", new List<Dialogos> { dialogo })
+                .Con("ig", Dialogo("Aldeano ignorado")).Con("ad", Dialogo("Aldeano advertencia"));
+
+            // walking in here makes Rae talk with the NPC by herself
+            var llamar = Nuevo("Llamar jugador", null, typeof(BoxCollider), typeof(Llamar_jugador_automatico));
+            llamar.transform.position = new Vector3(-6, 1, -20);
+            llamar.transform.localScale = new Vector3(4, 3, 1);
+            llamar.GetComponent<BoxCollider>().isTrigger = true;
+            llamar.GetComponent<Llamar_jugador_automatico>().Con("n", carga);
+        }
+
+        static GameObject PrefabNPC()
+        {
+            var g = new GameObject("NPC", typeof(Rigidbody), typeof(CapsuleCollider), typeof(Animator), typeof(NPC_Base));
+            var t = g.transform;
+            var n = g.GetComponent<NPC_Base>();
+            g.GetComponent<Rigidbody>().isKinematic = true;
+            var cabeza = Nuevo("Cabeza NPC", t).transform;
+            cabeza.localPosition = new Vector3(0, 1.6f, 0);
+
+            // the talk collider carries the NPC's Datos (what Rae's Conversar reads)
+            var hablar = Disparador("Hablar", t, 1f, typeof(Datos));
+            hablar.gameObject.layer = 2; hablar.gameObject.tag = "personaje/cabeza";
+            var datos = hablar.GetComponent<Datos>().Con("cabeza", cabeza).Con("Quiere_hablar", true).Con("NPC", n);
+
+            // the head look: a rig and the target its head follows; the trigger that sees Rae coming
+            var objetivo = Nuevo("Objetivo cabeza NPC", t).transform;
+            objetivo.localPosition = new Vector3(0, 1.6f, 1);
+            Disparador("Te mira", t, 4f, typeof(NPC_te_mira)).GetComponent<NPC_te_mira>().Con("bases", n);
+            g.Serializar();
+            n.Con("Tipo_de_Personaje", NPC_Base.tipo_de_npc.gigente_medio).Con("Datos_principales", datos)
+             .Con("Zonas_golpes", new List<Zonas_de_golpes_NPC> { Nuevo("Zona golpes NPC", t, typeof(CapsuleCollider), typeof(Zonas_de_golpes_NPC)).GetComponent<Zonas_de_golpes_NPC>() });
+            n.huesos.Huesos_interior.Con("Cabeza_controlador", objetivo).Con("Cabeza", Pieza<Rig>("Rig cabeza NPC", t).Con("m_Weight", 0f))
+             .Con("posicion_oricinal_cabeza", objetivo.localPosition);
+            g.Serializar();
+            n.enabled = false;
+            return g;
+        }
+    }
+}
