@@ -44,16 +44,23 @@ namespace Juego
             var texto = Texto("Dialogo NPC", burbuja.transform);
             burbuja.gameObject.SetActive(false);
 
-            // the loader spawns the NPC at its start point with its data
+            // the NPC's progress (Progresion in NPC mode) turns its loader on and gives it its mission
             var inicio = Nuevo("Posicion NPC", null).transform;
             inicio.position = new Vector3(-6, 1, -10);
-            var acciones = Nuevo("Acciones NPC", null, typeof(Humano_generico)).GetComponent<Humano_generico>();
-            var dialogo = Dialogo("Aldeano").Con("accion", new List<string> { "inicio", "siguiente", "fin" });
+            var punto = Nuevo("Punto NPC", null).transform;
+            punto.position = new Vector3(-6, 1, -6);
+            var acciones = Nuevo("Acciones NPC", null, typeof(Rez_acciones)).GetComponent<Rez_acciones>();
+            var opciones = "ABCDEFG".Select(l => Frases("Aldeano", "Opcion " + l, "rez fin", "", "")).ToList();
+            var mision = Nuevo("Mision NPC", null, typeof(Rez_mision_1)).GetComponent<Rez_mision_1>().Con("Opciones", opciones);
+            var progreso = Nuevo("Progresion NPC", null, typeof(Progresion)).GetComponent<Progresion>();
             var carga = Pieza<Cargar_NPC>("Cargar NPC", null)
                 .Con("Personaje", npc).Con("posicion_inicial", inicio).Con("dialogos", texto).Con("punto_dialogo", burbuja)
-                .Con("puntos", new List<Transform> { inicio }).Con("progre", Object.FindObjectOfType<Progresion>()).Con("acciones", acciones)
-                .Con("misiones", new List<MonoBehaviour>()).Con("D", new List<Dialogos> { dialogo })
-                .Con("ig", Dialogo("Aldeano ignorado")).Con("ad", Dialogo("Aldeano advertencia"));
+                .Con("puntos", new List<Transform> { inicio, punto }).Con("progre", progreso).Con("acciones", acciones)
+                .Con("misiones", new List<MonoBehaviour> { mision }).Con("D", new List<Dialogos> { Frases("Aldeano", "Hola", "rez fin", "opcion", "") })
+                .Con("ig", Frases("Aldeano", "Ignorado", "", "", "")).Con("ad", Frases("Aldeano", "Cuidado", "no hablara", "", ""));
+            carga.enabled = false;
+            progreso.Con("es_npc", true).Con("Carga", carga).Con("nombre_del_archivo", "/npc_aldeano.save").Con("id", DatosEscena("Escena_1", 1))
+                .gameObject.Serializar();
 
             // walking in here makes Rae talk with the NPC by herself
             var llamar = Nuevo("Llamar jugador", null, typeof(BoxCollider), typeof(Llamar_jugador_automatico));
@@ -61,6 +68,24 @@ namespace Juego
             llamar.transform.localScale = new Vector3(4, 3, 1);
             llamar.GetComponent<BoxCollider>().isTrigger = true;
             llamar.GetComponent<Llamar_jugador_automatico>().Con("n", carga);
+
+            // the option zones: head colliders (layer 18) named for the branch they choose, in a row behind the talk spot
+            for (int i = 0; i < 7; i++)
+            {
+                var zona = Nuevo("Opcion " + "ABCDEFG"[i], null, typeof(BoxCollider));
+                zona.tag = "personaje/cabeza"; zona.layer = 18;
+                zona.transform.position = new Vector3(-9 + i, 1, -14);
+                zona.transform.localScale = new Vector3(0.8f, 2, 0.8f);
+                zona.GetComponent<BoxCollider>().isTrigger = true;
+            }
+        }
+
+        /// <summary>A three-line Dialogos: "texto n" in Spanish, "texto n (en)" in English, the three line actions.</summary>
+        static Dialogos Frases(string nombre, string texto, params string[] acciones)
+        {
+            var d = Dialogo(nombre, acciones.Length);
+            List<string> L(string s) => Enumerable.Range(1, acciones.Length).Select(i => texto + " " + i + s).ToList();
+            return d.Con("dialogos_esp", L("")).Con("dialogos_ingles", L(" (en)")).Con("accion", acciones.ToList());
         }
 
         static GameObject PrefabNPC()

@@ -1127,6 +1127,8 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
                             Dialogos_elegidos.activar_conversacion(false);
                             Acciones = null;
                             StopCoroutine(I_Ignorar);
+                            Se_activo_hablar = false;
+                            StopCoroutine(I_hab);
                             cabeza_controlador.constraintActive = false;
                             Mirar_suave = delegate
                             {
@@ -1178,6 +1180,8 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
                             Dialogos_elegidos.activar_conversacion(false);
                             Acciones = null;
                             StopCoroutine(I_Ignorar);
+                            Se_activo_hablar = false;
+                            StopCoroutine(I_hab);
                             cabeza_controlador.constraintActive = false;
                             Mirar_suave = delegate
                             {
