@@ -93,9 +93,12 @@ namespace Pruebas
             Assert.Equal("Cuidado 1 (en)", Texto("Dialogo"));
             // its first warning action ("no hablara") reached the NPC's actions script
             Assert.False(DatosNPC().Abierto_a_hablar());
-            Ordenes("esperar 2", "accion Conversacion/Siguiente", "esperar 2", "accion Conversacion/Siguiente");
+            // warnings: Siguiente every 2 s besides the line every 5 s; past the last one it closes
+            Ordenes("esperar 1.6", "accion Conversacion/Siguiente");
+            Assert.Equal("Cuidado 2 (en)", Texto("Dialogo"));
+            Ordenes("esperar 3.2");
             Assert.Equal("Cuidado 3 (en)", Texto("Dialogo"));
-            Ordenes("esperar 2", "accion Conversacion/Siguiente");
+            Ordenes("accion Conversacion/Siguiente");
             Assert.False(Conversando());
             // once only
             Ordenes("poner Rae(Clone) -6 1 -25", "esperar 0.5", "poner Rae(Clone) -6 1 -20", "esperar 0.5");
@@ -108,10 +111,12 @@ namespace Pruebas
         {
             Anfitrion.Iniciar();
             AlJuego();
-            // Rae up a tree: branch names that are not numbers follow no line
+            // Rae up a tree, an NPC following her lines: branch names that are not numbers follow no line
             var arbol = new GameObject("Arbol");
             arbol.SetActive(false);
             Cargar_datos.rae_base.Con("arbol", arbol.AddComponent<Planta_generica>());
+            var lineas = new System.Collections.Generic.List<int>();
+            Rae.On_seguir_linea += (i, e) => lineas.Add((int)i);
             Ordenes(JuntoAlNPC, "esperar 2.5", "poner Rae(Clone) -9 1 -14", "esperar 0.2");
             Assert.Equal("Hola 1", Texto("Dialogo"));
             Ordenes("poner Rae(Clone) -6 1 -12", "esperar 5");
@@ -121,6 +126,7 @@ namespace Pruebas
             Ordenes("poner Rae(Clone) -3 1 -14", "esperar 0.2");
             Assert.Equal("Opcion A 1", Texto("Dialogo"));
             Assert.True(Anfitrion.Buscar("Opcion G").activeSelf);
+            Assert.Empty(lineas);
             SinExcepciones();
         }
 
