@@ -1,7 +1,8 @@
 // Dialogue in the game scene: inside the Rae prefab, her talk trigger (Conversar), the branch finder
-// (Localizar_Rea) and her head look (rig and ParentConstraint); in the scene, a talking NPC spawned by
-// Cargar_NPC (NPC_Base with its Datos on the head collider, Humano_generico as its actions script, NPC_te_mira
-// turning its head), the automatic call zone (Llamar_jugador_automatico) and the option zones Opcion A–G.
+// (Localizar_Rea) and her head look (rig and ParentConstraint); in the scene, a talking NPC ("NPC(Clone)",
+// NPC_Base with its Datos on the head collider and NPC_te_mira turning its head) that its Progresion (NPC mode)
+// spawns through Cargar_NPC, with Rez_acciones answering its lines and Rez_mision_1 switching Rae's lines on a
+// choice; the automatic call zone (Llamar_jugador_automatico) and the option zones Opcion A–G.
 using System.Collections.Generic;
 using System.Linq;
 using Cinemachine;
