@@ -49,7 +49,6 @@ namespace Juego
             PausaYTutorial(rae);
             PuntosDeGuardado();
             Plataforma();
-            Misiones(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));
@@ -78,6 +77,7 @@ namespace Juego
                 .Con("Escena_inicial", false).Con("escena", (sbyte)2);
             Plantas(rae);
             Dialogo(rae);
+            Misiones(rae);
         }
 
         static GameObject PrefabConejo()

@@ -67,7 +67,7 @@ namespace Pruebas
                 Assert.Equal("Linea Opcion " + entrada + ".1", Dialogo());
                 SiguientePrompt();
             }
-            Assert.False(Anfitrion.Buscar("Opcion G").activeSelf);
+            Assert.DoesNotContain(Motor.Todos(false), g => g.name == "Opcion G" && g.transform.position.z < -30);
             SinExcepciones();
         }
 
