@@ -30,6 +30,12 @@ namespace Juego
                 rez = PrefabNPC("Rez", NPC_Base.tipo_de_npc.humano);
                 rez.GetComponent<NPC_Base>().Con("esta_pesacndo", true).Con("cantidad_comida", (sbyte)3);
                 guardia = PrefabNPC("Guardia", NPC_Base.tipo_de_npc.humano);
+                // the guard's alarm, two zones ahead of it (left in place on enable): the first one entered alerts it and removes both
+                var alarma2 = Zona("Alarma_2", new Vector3(0, 0, 18), new Vector3(4, 3, 2), guardia.transform);
+                var alarma = Zona("Alarma", new Vector3(0, 0, 14), new Vector3(4, 3, 2), guardia.transform);
+                alarma.AddComponent<Te_descubrieron>().Con("r", new List<MonoBehaviour> { guardia.GetComponent<NPC_Base>() })
+                    .Con("otros_detectores", new List<GameObject> { alarma2 });
+                guardia.GetComponent<NPC_Base>().Con("Objetos_a_desparentar", new List<Transform> { guardia.GetComponent<NPC_Base>().Estado_Mover.Agente.transform, alarma.transform, alarma2.transform });
                 aldeano = PrefabNPC("Aldeano", NPC_Base.tipo_de_npc.humano);
                 aldeano.GetComponent<NPC_Base>().Seguir_personaje = true;
                 pez = PrefabNPC("Pez", NPC_Base.tipo_de_npc.pez);
@@ -40,15 +46,10 @@ namespace Juego
             // Rez: route points named as the places Rez_acciones.Entrada knows (layer 21, tag "comida/papaya")
             Cargador(rez, typeof(Rez_acciones), new Vector3(-15, 1, -30), "/npc_rez.save",
                 new[] { "dormir", "mirar", "pesca", "sentarse", "tomar arma", "casa", "aretes", "fogata" });
-            var g = Cargador(guardia, typeof(Humano_generico), new Vector3(15, 1, -30), "/npc_guardia.save", new[] { "guardia 0", "guardia 1" });
+            Cargador(guardia, typeof(Humano_generico), new Vector3(15, 1, -30), "/npc_guardia.save", new[] { "guardia 0", "guardia 1" });
             Cargador(aldeano, typeof(Humano_generico), new Vector3(30, 1, -30), "/npc_aldeano.save", new[] { "aldeano 0", "aldeano 1" });
             Cargador(pez, typeof(pezgenerico), new Vector3(0, 1, -60), "/npc_pez.save", new[] { "pez 0", "pez 1", "pez 2" });
             Cargador(vaca, typeof(Vaca_acciones), new Vector3(-30, 1, -60), "/npc_vaca.save", new[] { "vaca 0", "vaca 1" });
-
-            // the guard's alarm: two zones, the first one entered alerts the guard and removes both
-            var alarma2 = Zona("Alarma 2", new Vector3(15, 1, -12), new Vector3(4, 3, 2));
-            Zona("Alarma", new Vector3(15, 1, -16), new Vector3(4, 3, 2)).AddComponent<Te_descubrieron>()
-                .Con("r", new List<MonoBehaviour> { g }).Con("otros_detectores", new List<GameObject> { alarma2 });
 
             // a bush to hide in (tag "Fogata", layer 18): Entrar_agua turns its rustling on
             var arbusto = Zona("Arbusto", new Vector3(4, 1, -30), new Vector3(12, 3, 4));
@@ -56,28 +57,29 @@ namespace Juego
             arbusto.AddComponent<AudioSource>();
             arbusto.AddComponent<arbusto>().Con("efectos", Sonidos("Sonidos arbusto", 3)).Con("efecto", arbusto.GetComponent<AudioSource>()).enabled = false;
 
-            // a stick (taken by an NPC from collider priority 1) and a rock, both loose
+            // a stick (taken by an NPC from collider priority 1) and a rock, loose; the rock is a falling hazard (attacking)
             Suelto("Palo", "armas/palo", Arma("palo", 1f), new Vector3(40, 0.5f, -30));
-            Suelto("Roca", "armas/roca", Arma("roca", 2f), new Vector3(40, 0.5f, -40));
+            Suelto("Roca", "armas/roca", Arma("roca", 2f), new Vector3(40, 0.5f, -40)).Con("Atacas", true);
         }
 
-        static GameObject Zona(string nombre, Vector3 pos, Vector3 tam)
+        static GameObject Zona(string nombre, Vector3 pos, Vector3 tam, Transform padre = null)
         {
-            var z = Nuevo(nombre, null, typeof(BoxCollider));
-            z.transform.position = pos; z.transform.localScale = tam;
+            var z = Nuevo(nombre, padre, typeof(BoxCollider));
+            z.transform.localPosition = pos; z.transform.localScale = tam;
             z.GetComponent<BoxCollider>().isTrigger = true;
             return z;
         }
 
-        static void Suelto(string nombre, string tag, Armas dato, Vector3 pos)
+        static Arma_generica Suelto(string nombre, string tag, Armas dato, Vector3 pos)
         {
             var a = Nuevo(nombre, null, typeof(Rigidbody), typeof(BoxCollider), typeof(ParentConstraint), typeof(Arma_generica));
             a.tag = tag; a.layer = 10;
+            a.Serializar();
             a.transform.position = pos;
             var c = a.GetComponent<BoxCollider>();
             c.layerOverridePriority = 1;
-            a.GetComponent<Arma_generica>().Con("e", dato).Con("impulso", a.GetComponent<Rigidbody>()).Con("equipar", a.GetComponent<ParentConstraint>())
-                .Con("golpe_base", c).Con("no_destruir", true).gameObject.Serializar();
+            return a.GetComponent<Arma_generica>().Con("e", dato).Con("impulso", a.GetComponent<Rigidbody>()).Con("equipar", a.GetComponent<ParentConstraint>())
+                .Con("golpe_base", c).Con("no_destruir", true);
         }
 
         /// <summary>The scene's Progresion for one NPC and its loader, with the route points, the bubble, the hour table and a mission.</summary>
