@@ -21,12 +21,14 @@ namespace Juego
     {
         static void NPCs(GameObject rae)
         {
-            GameObject rez, guardia, aldeano, pez, vaca;
+            GameObject rez, guardia, aldeano, gigante, pez, vaca;
             using (Motor.Prefabs())
             {
                 // Rae's Entrar_agua: its "Fogata" branch hides her in a bush (Rae.Rea_escondida)
                 rae.AddComponent<Entrar_agua>().Con("impulso", rae.GetComponent<Rigidbody>()).Con("estado", rae.GetComponent<Animator>())
                     .Con("seguir", rae.GetComponent<Rae>()).gameObject.Serializar();
+                // her hit zone's life is her own health bar (what an NPC's blow or rock takes from)
+                ((Lastimarse)rae.GetComponentInChildren<Zonas_de_golpes>().De("vida")).Con("vida", rae.GetComponent<Rae>().De("_vida"));
                 rez = PrefabNPC("Rez", NPC_Base.tipo_de_npc.humano);
                 rez.GetComponent<NPC_Base>().Con("esta_pesacndo", true).Con("cantidad_comida", (sbyte)3);
                 guardia = PrefabNPC("Guardia", NPC_Base.tipo_de_npc.humano);
@@ -38,6 +40,8 @@ namespace Juego
                 guardia.GetComponent<NPC_Base>().Con("Objetos_a_desparentar", new List<Transform> { guardia.GetComponent<NPC_Base>().Estado_Mover.Agente.transform, alarma.transform, alarma2.transform });
                 aldeano = PrefabNPC("Aldeano", NPC_Base.tipo_de_npc.humano);
                 aldeano.GetComponent<NPC_Base>().Seguir_personaje = true;
+                gigante = PrefabNPC("Gigante", NPC_Base.tipo_de_npc.gigante_alto);
+                gigante.GetComponent<NPC_Base>().Quiere_pelear = true;
                 pez = PrefabNPC("Pez", NPC_Base.tipo_de_npc.pez);
                 pez.GetComponent<Rigidbody>().useGravity = false;
                 vaca = PrefabNPC("Vaca", NPC_Base.tipo_de_npc.vaca);
@@ -48,6 +52,11 @@ namespace Juego
                 new[] { "dormir", "mirar", "pesca", "sentarse", "tomar arma", "casa", "aretes", "fogata" });
             Cargador(guardia, typeof(Humano_generico), new Vector3(15, 1, -30), "/npc_guardia.save", new[] { "guardia 0", "guardia 1" });
             Cargador(aldeano, typeof(Humano_generico), new Vector3(30, 1, -30), "/npc_aldeano.save", new[] { "aldeano 0", "aldeano 1" });
+            Cargador(gigante, typeof(Humano_generico), new Vector3(45, 1, -60), "/npc_gigante.save", new[] { "gigante 0", "gigante 1" });
+            // the giant presses itself down hard while it moves: deep ground under the NPCs' fields
+            var plataforma = Zona("Suelo NPC", new Vector3(15, -10, -60), new Vector3(120, 20, 100));
+            plataforma.GetComponent<BoxCollider>().isTrigger = false;
+            plataforma.tag = "suelo"; plataforma.layer = 7;
             Cargador(pez, typeof(pezgenerico), new Vector3(0, 1, -60), "/npc_pez.save", new[] { "pez 0", "pez 1", "pez 2" });
             Cargador(vaca, typeof(Vaca_acciones), new Vector3(-30, 1, -60), "/npc_vaca.save", new[] { "vaca 0", "vaca 1" });
 
@@ -57,9 +66,10 @@ namespace Juego
             arbusto.AddComponent<AudioSource>();
             arbusto.AddComponent<arbusto>().Con("efectos", Sonidos("Sonidos arbusto", 3)).Con("efecto", arbusto.GetComponent<AudioSource>()).enabled = false;
 
-            // a stick (taken by an NPC from collider priority 1) and a rock, loose; the rock is a falling hazard (attacking)
+            // a stick (taken by an NPC from collider priority 1) and a rock, loose, and a falling stone (attacking)
             Suelto("Palo", "armas/palo", Arma("palo", 1f), new Vector3(40, 0.5f, -30));
-            Suelto("Roca", "armas/roca", Arma("roca", 2f), new Vector3(40, 0.5f, -40)).Con("Atacas", true);
+            Suelto("Roca", "armas/roca", Arma("roca", 2f), new Vector3(40, 0.5f, -40));
+            Suelto("Piedra", "armas/roca", Arma("piedra", 2f), new Vector3(40, 0.5f, -45)).Con("Atacas", true);
         }
 
         static GameObject Zona(string nombre, Vector3 pos, Vector3 tam, Transform padre = null)
@@ -143,7 +153,7 @@ namespace Juego
             var controlCabeza = Hijo("Controlador cabeza", new Vector3(0, 1.6f, 1));
             var rigCabeza = Hijo("Rig cabeza", Vector3.zero, typeof(Rig)).GetComponent<Rig>();
             var interior = Hijo("Animacion", Vector3.zero, typeof(Animator)).GetComponent<Animator>();
-            var manita = Hijo("Manita", new Vector3(0.5f, 1, 0.3f), typeof(BoxCollider));
+            var manita = Hijo("Manita", new Vector3(1, 1.2f, 0.6f), typeof(BoxCollider));
             manita.GetComponent<BoxCollider>().isTrigger = true;
             var ia = Hijo("IA", Vector3.zero, typeof(NavMeshAgent));
             var agente = ia.GetComponent<NavMeshAgent>();
@@ -154,6 +164,7 @@ namespace Juego
             pies.GetComponent<BoxCollider>().size = new Vector3(0.8f, 0.4f, 0.8f);
             pies.Con("pie", true).Con("Es_detector", true).enabled = false;
             var zcab = Hijo("Zona cabeza", new Vector3(0, 1.7f, 0), typeof(BoxCollider), typeof(Zonas_de_golpes_NPC)).GetComponent<Zonas_de_golpes_NPC>();
+            zcab.GetComponent<BoxCollider>().size = new Vector3(0.6f, 0.6f, 0.6f);
             zcab.Con("Cabeza", true).Con("zona_delicada", true);
             pies.Con("Otras_zonas", new List<Zonas_de_golpes_NPC> { zcab });
             zcab.Con("Otras_zonas", new List<Zonas_de_golpes_NPC> { pies });

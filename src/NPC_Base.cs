@@ -639,7 +639,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
         // removal they would keep calling handlers on a destroyed object.
         Comida_generica.On_guardar -= Guardar_evento;
         arbusto.On_descubrir_escondite -= Te_escucha;
-        if (!(Tipo_de_Personaje is tipo_de_npc.pez) || !(Tipo_de_Personaje is tipo_de_npc.vaca))
+        if (!(Tipo_de_Personaje is tipo_de_npc.pez) && !(Tipo_de_Personaje is tipo_de_npc.vaca))
         {
             Datos_principales?.Activar_vurbuja_dialogo(false);
         }
@@ -1260,9 +1260,9 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
     {
         arma.arma.Soltar_sin_armar();
         Transform objetivo = arma.arma.obtener_impulso().transform;
-        Vector3 direccion = objetivo.position.normalized;
+        Vector3 direccion = objetivo.position;
         Vector3 posicion = Cargar_datos.Rea_posicion.transform.position;
-        direccion = direccion - posicion.normalized;
+        direccion = direccion - posicion;
         Vector3 forward = -direccion.normalized;
 
         // The rock gets a velocity change of 90. tiene_roca is cleared at once, but arma.arma
