@@ -152,6 +152,7 @@ namespace Juego
             var cabeza = Hijo("Cabeza", new Vector3(0, 1.6f, 0));
             var controlCabeza = Hijo("Controlador cabeza", new Vector3(0, 1.6f, 1));
             var rigCabeza = Hijo("Rig cabeza", Vector3.zero, typeof(Rig)).GetComponent<Rig>();
+            rigCabeza.weight = 0;
             var interior = Hijo("Animacion", Vector3.zero, typeof(Animator)).GetComponent<Animator>();
             var manita = Hijo("Manita", new Vector3(1, 1.2f, 0.6f), typeof(BoxCollider));
             manita.GetComponent<BoxCollider>().isTrigger = true;
@@ -196,6 +197,7 @@ namespace Juego
             var junta = brazo.GetComponent<ConfigurableJoint>();
             junta.connectedBody = rb;
             junta.xMotion = junta.yMotion = junta.zMotion = ConfigurableJointMotion.Limited;
+            brazo.GetComponent<TwoBoneIKConstraint>().weight = 0;
             var brazoFis = new atributos_de_objetos.ObjetoManipulable().Con("impulso", brazo.GetComponent<Rigidbody>());
             brazo.GetComponent<Gancho>().Con("objeto", brazoFis).Con("mano", brazo.GetComponent<ConfigurableJoint>()).Con("velocidad", 5f).enabled = false;
             var puntoDerecho = Hijo("Punto derecho", new Vector3(0.6f, 1.4f, 1));
