@@ -1,7 +1,7 @@
 // The game scene's NPCs, as the level would have them: each one a Progresion (es_npc) with its
 // loader Cargar_NPC (disabled until the Progresion loads), which spawns the NPC_Base prefab (disabled,
 // data injected, then enabled) with its route points, speech bubble, hour table and mission.
-// Rez (Rez_acciones, fishing), a guard (Humano_generico) with its alarm zone (Te_descubrieron), a
+// a fisherman (Rez_acciones, Rez's hour table: fishing), a guard (Humano_generico) with its alarm zone (Te_descubrieron), a
 // bush to hide in (arbusto), a hand-attack zone (Cerca_tuyo) and an arm shot (Disparar), a villager
 // who follows Rae (Humano_generico), a fish (pezgenerico) and a cow (Vaca_acciones); a stick and a
 // rock lie about. Art is blank.
@@ -29,7 +29,7 @@ namespace Juego
                     .Con("seguir", rae.GetComponent<Rae>()).gameObject.Serializar();
                 // her hit zone's life is her own health bar (what an NPC's blow or rock takes from)
                 ((Lastimarse)rae.GetComponentInChildren<Zonas_de_golpes>().De("vida")).Con("vida", rae.GetComponent<Rae>().De("_vida"));
-                rez = PrefabNPC("Rez", NPC_Base.tipo_de_npc.humano);
+                rez = PrefabNPC("Pescador", NPC_Base.tipo_de_npc.humano);
                 rez.GetComponent<NPC_Base>().Con("esta_pesacndo", true).Con("cantidad_comida", (sbyte)3);
                 guardia = PrefabNPC("Guardia", NPC_Base.tipo_de_npc.humano);
                 // the guard's alarm, two zones ahead of it (left in place on enable): the first one entered alerts it and removes both
@@ -47,8 +47,8 @@ namespace Juego
                 vaca = PrefabNPC("Vaca", NPC_Base.tipo_de_npc.vaca);
             }
 
-            // Rez: route points named as the places Rez_acciones.Entrada knows (layer 21, tag "comida/papaya")
-            Cargador(rez, typeof(Rez_acciones), new Vector3(-15, 1, -30), "/npc_rez.save",
+            // the fisherman: route points named as the places Rez_acciones.Entrada knows (layer 21, tag "comida/papaya")
+            Cargador(rez, typeof(Rez_acciones), new Vector3(-15, 1, -30), "/npc_pescador.save",
                 new[] { "dormir", "mirar", "pesca", "sentarse", "tomar arma", "casa", "aretes", "fogata" });
             Cargador(guardia, typeof(Humano_generico), new Vector3(15, 1, -30), "/npc_guardia.save", new[] { "guardia 0", "guardia 1" });
             Cargador(aldeano, typeof(Humano_generico), new Vector3(30, 1, -30), "/npc_aldeano.save", new[] { "aldeano 0", "aldeano 1" });
@@ -61,15 +61,15 @@ namespace Juego
             Cargador(vaca, typeof(Vaca_acciones), new Vector3(-30, 1, -60), "/npc_vaca.save", new[] { "vaca 0", "vaca 1" });
 
             // a bush to hide in (tag "Fogata", layer 18): Entrar_agua turns its rustling on
-            var arbusto = Zona("Arbusto", new Vector3(4, 1, -30), new Vector3(12, 3, 4));
+            var arbusto = Zona("Matorral", new Vector3(4, 1, -30), new Vector3(12, 3, 4));
             arbusto.tag = "Fogata"; arbusto.layer = 18;
             arbusto.AddComponent<AudioSource>();
             arbusto.AddComponent<arbusto>().Con("efectos", Sonidos("Sonidos arbusto", 3)).Con("efecto", arbusto.GetComponent<AudioSource>()).enabled = false;
 
             // a stick (taken by an NPC from collider priority 1) and a rock, loose, and a falling stone (attacking)
-            Suelto("Palo", "armas/palo", Arma("palo", 1f), new Vector3(40, 0.5f, -30));
-            Suelto("Roca", "armas/roca", Arma("roca", 2f), new Vector3(40, 0.5f, -40));
-            Suelto("Piedra", "armas/roca", Arma("piedra", 2f), new Vector3(40, 0.5f, -45)).Con("Atacas", true);
+            Suelto("Palo_NPC", "armas/palo", Arma("palo", 1f), new Vector3(40, 0.5f, -30));
+            Suelto("Roca_NPC", "armas/roca", Arma("roca", 2f), new Vector3(40, 0.5f, -40));
+            Suelto("Piedra_NPC", "armas/roca", Arma("piedra", 2f), new Vector3(40, 0.5f, -45)).Con("Atacas", true);
         }
 
         static GameObject Zona(string nombre, Vector3 pos, Vector3 tam, Transform padre = null)

@@ -27,19 +27,19 @@ namespace Pruebas
             Anfitrion.Iniciar();
             AlJuego();
             // each loader spawned its NPC with its data and enabled it
-            var rez = Npc("Rez");
+            var rez = Npc("Pescador");
             Assert.True(rez.enabled);
-            Assert.Equal("Rez 0", rez.Datos_base().Obtener_nombre());
+            Assert.Equal("Pescador 0", rez.Datos_base().Obtener_nombre());
             Assert.Same(Anfitrion.Buscar("dormir").transform, rez.Estado_Mover.obtener_objetivo());
             Assert.IsType<Rez_acciones>(rez.I_Acciones);
-            Assert.Equal(Pos("Inicio Rez"), Pos("Rez(Clone)"));
+            Assert.Equal(Pos("Inicio Pescador"), Pos("Pescador(Clone)"));
 
-            // the hour turns to 2: Rez goes fishing at its point 2, the fish swims to its point, the cow stays
+            // the hour turns to 2: the fisherman goes fishing at its point 2, the fish swims to its point, the cow stays
             var vaca = Pos("Vaca(Clone)");
             Ordenes("esperar 100");
             Assert.Equal(2, Sistema_de_dia_noche.hora_tiempo);
             Assert.True(rez.Quiere_pescar());
-            Assert.True(Vector3.Distance(Pos("pesca"), Pos("Rez(Clone)")) < 1f);
+            Assert.True(Vector3.Distance(Pos("pesca"), Pos("Pescador(Clone)")) < 1f);
             Assert.True(Vector3.Distance(Pos("pez 0"), Pos("Pez(Clone)")) < 1f);
             Assert.Equal(vaca, Pos("Vaca(Clone)"));
             Assert.Equal(1, rez.Datos_base().devolver_indice_dialogo());
@@ -58,7 +58,7 @@ namespace Pruebas
         {
             Anfitrion.Iniciar();
             AlJuego();
-            var rez = Npc("Rez");
+            var rez = Npc("Pescador");
             Transform Objetivo() => rez.Estado_Mover.obtener_objetivo();
 
             Hora(4);
@@ -134,21 +134,21 @@ namespace Pruebas
             Anfitrion.Iniciar();
             AlJuego();
             var g = Npc("Guardia");
-            Ordenes("poner Palo 15 1 -29", "esperar 2");
-            var palo = Componente<Arma_generica>("Palo");
+            Ordenes("poner Palo_NPC 15 1 -29", "esperar 2");
+            var palo = Componente<Arma_generica>("Palo_NPC");
             Assert.Same(palo, g.arma.arma);
             Assert.True(palo.esta_armado());
-            Assert.True(Vector3.Distance(Pos("Manita Guardia"), Pos("Palo")) < 0.1f);
+            Assert.True(Vector3.Distance(Pos("Manita Guardia"), Pos("Palo_NPC")) < 0.1f);
 
             // the giant takes the rock; when Rae walks off it throws it at her (the animation event lanzar)
-            Ordenes("poner Roca 46.5 1 -60", "esperar 1");
+            Ordenes("poner Roca_NPC 46.5 1 -60", "esperar 1");
             var gig = Npc("Gigante");
-            Assert.Same(Componente<Arma_generica>("Roca"), gig.arma.arma);
+            Assert.Same(Componente<Arma_generica>("Roca_NPC"), gig.arma.arma);
             Ordenes("poner Rae(Clone) 45 1 -58", "esperar 0.5", "poner Rae(Clone) 45 1 -30", "esperar 0.2", "evento Gigante(Clone) lanzar");
-            var hacia = (Pos("Rae(Clone)") - Pos("Roca")).normalized;
-            var v = Componente<Rigidbody>("Roca").velocity;
+            var hacia = (Pos("Rae(Clone)") - Pos("Roca_NPC")).normalized;
+            var v = Componente<Rigidbody>("Roca_NPC").velocity;
             Assert.True(Vector3.Dot(v.normalized, hacia) > 0.9f, v + " vs " + hacia);
-            Assert.True(Componente<Arma_generica>("Roca").Esta_atacando());
+            Assert.True(Componente<Arma_generica>("Roca_NPC").Esta_atacando());
             SinExcepciones();
         }
 
@@ -161,11 +161,11 @@ namespace Pruebas
             float[] vidas = { 0.7f, 0.4f, 0.1f };
             foreach (var v in vidas)
             {
-                Ordenes("poner Piedra " + P(Pos("Guardia(Clone)") + new Vector3(0, 2.2f, 0)), "esperar 0.1", "poner Piedra 40 0.5 -45", "esperar 3");
+                Ordenes("poner Piedra_NPC " + P(Pos("Guardia(Clone)") + new Vector3(0, 2.2f, 0)), "esperar 0.1", "poner Piedra_NPC 40 0.5 -45", "esperar 3");
                 Assert.Equal(v, Vida(g), 3);
                 Assert.True(g.enabled);
             }
-            Ordenes("poner Piedra " + P(Pos("Guardia(Clone)") + new Vector3(0, 2.2f, 0)), "esperar 0.1");
+            Ordenes("poner Piedra_NPC " + P(Pos("Guardia(Clone)") + new Vector3(0, 2.2f, 0)), "esperar 0.1");
             Assert.True(Vida(g) <= 0);
             Assert.False(g.enabled);
             Assert.False(Anfitrion.Buscar("IA Guardia").activeSelf);
@@ -195,11 +195,11 @@ namespace Pruebas
         {
             Anfitrion.Iniciar();
             AlJuego();
-            foreach (var n in new[] { "Pez", "Rez" }) Npc(n).Datos_base().Activar_vurbuja_dialogo(true);
-            Ordenes("evento Pez(Clone) Destruirse", "evento Rez(Clone) Destruirse", "esperar 0.1");
+            foreach (var n in new[] { "Pez", "Pescador" }) Npc(n).Datos_base().Activar_vurbuja_dialogo(true);
+            Ordenes("evento Pez(Clone) Destruirse", "evento Pescador(Clone) Destruirse", "esperar 0.1");
             Assert.Null(Anfitrion.Buscar("Pez(Clone)"));
             Assert.True(Anfitrion.Buscar("Burbuja Pez").activeSelf);
-            Assert.False(Anfitrion.Buscar("Burbuja Rez").activeSelf);
+            Assert.False(Anfitrion.Buscar("Burbuja Pescador").activeSelf);
             SinExcepciones();
         }
     }
