@@ -49,6 +49,7 @@ namespace Juego
             PausaYTutorial(rae);
             PuntosDeGuardado();
             Plataforma();
+            NPCs(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));
