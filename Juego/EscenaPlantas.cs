@@ -20,7 +20,7 @@ namespace Juego
             // inside the Rae prefab: her trigger handler (bush, palm) and the points birds follow around her head
             using (Motor.Prefabs())
             {
-                rae.AddComponent<Entrar_agua>();
+                if (rae.GetComponent<Entrar_agua>() == null) rae.AddComponent<Entrar_agua>();
                 var cabeza = rae.transform.Find("Cabeza");
                 rae.GetComponent<Datos>().Con("puntos", Enumerable.Range(0, 2).Select(i =>
                 { var p = Nuevo("Punto aves " + i, cabeza).transform; p.localPosition = new Vector3(i == 0 ? -0.6f : 0.6f, 0.8f, 0); return p; }).ToList());
