@@ -48,6 +48,7 @@ namespace Juego
             using (Motor.Prefabs()) { rae = PrefabRae(); conejo = PrefabConejo(); BotonGuardar(rae); }
             PausaYTutorial(rae);
             PuntosDeGuardado();
+            Combate(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));

@@ -663,8 +663,8 @@ public class Zonas_de_golpes_NPC : MonoBehaviour
 
                                     morir.Murio();
                                 }
-                                // This runs whether or not the NPC died, so Activar_Zonas is
-                                // scheduled in both cases.
+                                else
+                                {
                                 Desactivar_Zonas();
                                 foreach (Zonas_de_golpes_NPC otras_zonas in Otras_zonas)
                                 {
@@ -672,6 +672,7 @@ public class Zonas_de_golpes_NPC : MonoBehaviour
                                 }
 
                                 Invoke("Activar_Zonas", 1.5f);
+                                }
 
                             }
 
