@@ -979,9 +979,7 @@ public partial class Rae : MonoBehaviour, Interfaces_NPC.I_Llamar, interfaces_us
     }
     public void Activar_arma_lanzada()
     {
-        // Uses |, so both sides are evaluated; if only the temporary weapon exists,
-        // devolver_arma() is null and the next line throws.
-        if (control.devolver_arma() != null | control.Devolver_arma_temporal() != null)
+        if (control.devolver_arma() != null)
         {
             control.devolver_arma().Activar_ataque();
             control.devolver_arma().Equipar(false);
