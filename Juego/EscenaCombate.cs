@@ -162,7 +162,6 @@ namespace Juego
             // Rae's parts are on her layer (6), which the NPC zones' blast (Explocion_zona) passes over
             foreach (var c in g.GetComponentsInChildren<Collider>(true))
                 if (c.attachedRigidbody == rb) c.gameObject.layer = 6;
-            ((Yukari)r.De("yuka_amigo")).gameObject.layer = 6;
             zona.De("vida").Con("vida", r.De("_vida"));
             zona.Con("piel", new Material((Shader)null) { name = "Piel" })
                 .Con("pieles", Enumerable.Range(0, 4).Select(i => new Texture2D(4, 4) { name = "Piel " + i }).ToList());
