@@ -50,6 +50,7 @@ namespace Juego
             PuntosDeGuardado();
             Plataforma();
             NPCs(rae);
+            Combate(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));
