@@ -50,7 +50,6 @@ namespace Juego
             PuntosDeGuardado();
             Plataforma();
             NPCs(rae);
-            Combate(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));
@@ -79,6 +78,7 @@ namespace Juego
                 .Con("Escena_inicial", false).Con("escena", (sbyte)2);
             Plantas(rae);
             Dialogo(rae);
+            Combate(rae);
             Misiones(rae);
         }
 

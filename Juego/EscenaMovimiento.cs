@@ -7,7 +7,7 @@ namespace Juego
 {
     public static partial class Escenas
     {
-        /// <summary>Rae prefab: her body's mass, the ground and edge detectors at her feet (the capsule's bottom is 1 m below her origin).</summary>
+        /// <summary>Rae prefab: the ground and edge detectors at her feet (the capsule's bottom is 1 m below her origin).</summary>
         static void Pies(GameObject rae, Detector_orilla orilla)
         {
             // the jump detector reaches a little below the feet, so a landing is seen before the capsule stops
@@ -15,7 +15,6 @@ namespace Juego
             var caja = salto.GetComponent<BoxCollider>();
             caja.isTrigger = true; caja.center = new Vector3(0, -1.4f, 0); caja.size = new Vector3(0.6f, 1.2f, 0.6f);
             salto.GetComponent<Salto_detector>().Con("controlador", rae.GetComponent<Rae>());
-            rae.GetComponent<Rigidbody>().mass = 50;
             var borde = orilla.GetComponent<BoxCollider>();
             borde.center = new Vector3(0, -1.1f, 0); borde.size = new Vector3(0.8f, 0.4f, 0.8f);
         }
