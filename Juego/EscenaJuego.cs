@@ -47,6 +47,7 @@ namespace Juego
             GameObject rae, conejo;
             using (Motor.Prefabs()) { rae = PrefabRae(); conejo = PrefabConejo(); BotonGuardar(rae); }
             PausaYTutorial(rae);
+            Inventario(rae);
             PuntosDeGuardado();
 
             // camera tagged MainCamera
@@ -204,7 +205,7 @@ namespace Juego
               .Con("boton", Pieza<Button>("Boton pausa", h)).Con("boton_opcciones", Pieza<Button>("Boton opciones", h)).Con("boton_tomar", Pieza<Button>("Boton tomar", h))
               .Con("boton_inicial", Pieza<Button>("Boton inicial", h)).Con("boton_idioma", Pieza<Button>("Boton idioma", h))
               .Con("Cabello", Enumerable.Range(0, 4).Select(i => { var c = Nuevo("Cabello " + i, cabeza); c.SetActive(false); return c; }).ToList())
-              .Con("Cabello_I", L<RawImage>("Cabello icono", 5)).Con("ropas", L<RawImage>("Ropa icono", 8)).Con("Pieles", L<RawImage>("Piel icono", 2))
+              .Con("Cabello_I", L<RawImage>("Cabello icono", 5)).Con("ropas", L<RawImage>("Ropa icono", 8)).Con("Pieles", L<RawImage>("Piel icono", 4))
               .Con("botones_comida", L<Image>("Comida", 20)).Con("botones_comida_ext", L<Image>("Comida ext", 20))
               .Con("botones_ropa", L<Image>("Ropa", 8)).Con("botones_ropa_ext", L<Image>("Ropa ext", 8))
               .Con("botones_armas", L<Image>("Arma", 8)).Con("botones_armas_exr", L<Image>("Arma ext", 8)).Con("armas_boton", L<Image>("Arma boton", 8))
@@ -236,8 +237,8 @@ namespace Juego
             ScriptableObject.CreateInstance<Comida>().Con("ID", id).Con("_Recuperacion_energia", 0.1f).Con("_perdia_energia", 0.05f).Con("Vida", 0.1f)
                 .Con("Resistencia_Vida", 0.1f).Con("Resistencia_yukari", 0.1f).Con("Duracion", 30).Con("nombre", new List<string> { id, id }).Nombrar(id);
 
-        static readonly string[] Comidas = { "sandia", "sandia partida", "mango", "papaya", "pera", "coco", "coco cocido", "uva", "cebolla", "cebolla cocida",
-            "jitomate", "jitomate cocido", "agua", "huevo", "huevo cocido", "pez", "pescado cocido", "leche", "pan", "trigo" };
+        static readonly string[] Comidas = { "sandia", "sandia partida", "mango", "papaya", "pera", "coco", "coco cocido", "uvas", "cebolla", "cebolla cocida",
+            "jitomate", "jitomate cocido", "agua", "huevo", "huevo cocido", "pescado", "pescado cocido", "leche", "pan", "trigo" };
 
         static T Nombrar<T>(this T o, string n) where T : UnityEngine.Object { o.name = n; return o; }
 
