@@ -113,13 +113,15 @@ namespace Juego
             {
                 var l = Pieza<BoxCollider>("Ligadura", padre);
                 l.isTrigger = true; l.size = new Vector3(0.1f, 0.1f, 0.1f); l.enabled = ligaduras.Count < 2;
+                l.transform.localPosition = new Vector3(ligaduras.Count % 2 == 0 ? 0.7f : -0.7f, 1, 0.3f);   // clear of the body
                 ligaduras.Add(l);
             }
             var iconoGigantes = Nuevo("Manos gigantes icono", h); iconoGigantes.SetActive(false);
             ctl.Con("ligaduras", ligaduras).Con("brazalte", brazalete).Con("Brazalete_imagen", brazaleteIcono)
                .Con("mano_gigante", gigantes).Con("Manos_gigantes_imagen", iconoGigantes);
-            var espalda = Nuevo("Espalda", t).transform; espalda.localPosition = new Vector3(0, 1.2f, -0.3f);
-            ((Datos)r.De("Datos_rae")).Con("Manita", manos[1]).Con("Manota", gigantes[0].transform).Con("espalda", espalda)
+            var espalda = Nuevo("Espalda", t).transform; espalda.localPosition = new Vector3(0, 1.2f, -0.7f);
+            ((Lastimarse)((Zonas_de_golpes)((List<Zonas_de_golpes>)ctl.De("Z_Golpes"))[0]).De("vida")).Con("vida", r.De("_vida"));
+            ((Datos)r.De("Datos_rae")).Con("Manita", ligaduras[1].transform).Con("Manota", gigantes[0].transform).Con("espalda", espalda)
                 .Con("Manita_coll", ligaduras[1]).Con("Datos_base", ScriptableObject.CreateInstance<Personaje_datos>());
         }
 
@@ -140,6 +142,7 @@ namespace Juego
         {
             var g = Nuevo(nombre, null, typeof(Rigidbody), typeof(CapsuleCollider), typeof(BoxCollider), typeof(ParentConstraint), typeof(Arma_generica));
             g.layer = 10; g.tag = "armas/palo";
+            var cuerpo = g.GetComponent<CapsuleCollider>(); cuerpo.radius = 0.1f; cuerpo.height = 1;
             var zona = g.GetComponent<BoxCollider>();
             zona.isTrigger = true; zona.size = new Vector3(2, 2, 2); zona.layerOverridePriority = 1;
             g.Serializar().GetComponent<Arma_generica>().Con("e", dato).Con("impulso", g.GetComponent<Rigidbody>()).Con("equipar", g.GetComponent<ParentConstraint>())
