@@ -58,17 +58,17 @@ namespace Juego
                 return b;
             }
 
-            // clothes (row y = -2), foods (y = -3) and weapons (y = -4) on the pause canvas
+            // on the pause canvas, right of its first button: clothes (row y = 0), foods (y = -1), weapons (y = -2)
             var ropa = new (string, UnityEngine.Events.UnityAction)[] { ("toga", ps.Toga), ("falda", ps.Falda), ("vestido corto", ps.Vestido_corto), ("Ropa fresca", ps.ropa_fresca),
                 ("Anillo", ps.Anillo), ("Aretes", ps.Activar_Aretes), ("Sombrero viejo", ps.sombrero_viejo), ("Brazalete", ps.usar_Brazalete) };
-            for (int i = 0; i < ropa.Length; i++) Articulo(ropa[i].Item1, i, -2, ropa[i].Item2);
+            for (int i = 0; i < ropa.Length; i++) Articulo(ropa[i].Item1, 2 + i, 0, ropa[i].Item2);
             for (int i = 0; i < BotonesComida.Length; i++)
             {
                 var metodo = MetodosComida[i];
-                Articulo(BotonesComida[i], i, -3, () => ps.SendMessage(metodo));
+                Articulo(BotonesComida[i], 2 + i, -1, () => ps.SendMessage(metodo));
             }
             var armas = new (string, UnityEngine.Events.UnityAction)[] { ("Machete", ps.Machete), ("Martillo", ps.Martillo), ("Palo", ps.Palo), ("Barilla", ps.Barilla), ("troncos", ps.Tronco) };
-            for (int i = 0; i < armas.Length; i++) Articulo(armas[i].Item1, i, -4, armas[i].Item2);
+            for (int i = 0; i < armas.Length; i++) Articulo(armas[i].Item1, 2 + i, -2, armas[i].Item2);
 
             // the food options: eat, feed Yukari, drop (Comida_boton is the first one selected)
             var opcionesComida = ((Canvas)ps.De("Comida_opciones")).transform;
