@@ -3,7 +3,7 @@
 // and showing its description; the food options (Comer, Alimentar yukari, Soltar comida) and the weapon options
 // (Tomar arma, Equipar, Soltar arma); the food and weapon prefabs that pausa drops and spawns; the bracelet,
 // hat and skin pieces; Rae's stored-item report; Rae's hand bindings, back and Yukari's giant hands (what
-// storing, equipping and the bracelet go through). In the scene: a mango and a machete to store, the pieces
+// storing, equipping and the bracelet go through). In the scene: a watermelon and a machete to store, the pieces
 // anillo, brazalete and Aretes to pick up (Rae/Coger_Pieza), and the anti-gravity beam the bracelet switches on.
 using System.Collections.Generic;
 using System.Linq;
@@ -152,8 +152,8 @@ namespace Juego
 
         static void ObjetosInventario()
         {
-            // a mango and a machete to store, apart from the start along -z
-            ComidaSuelta("Mango suelto", ComidaDato("mango")).transform.position = new Vector3(20, 0.5f, -20);
+            // a watermelon and a machete to store, apart from the start along -z
+            ComidaSuelta("Sandia suelta", ComidaDato("sandia")).transform.position = new Vector3(20, 0.5f, -20);
             ArmaSuelta("Machete suelto", Arma("machete")).transform.position = new Vector3(25, 0.5f, -20);
 
             // the pieces Rae/Coger_Pieza takes (layer 10, "plataformas", priority 1), named as Desbloquear_Item reads them

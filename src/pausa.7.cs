@@ -32,7 +32,7 @@ public partial class pausa : MonoBehaviour
                     // Comida_generica. The prefab must carry that component or this call fails.
                     comida.GetComponent<Comida_generica>().Quien_tomo("Regalo Rea");
                     Sanida_cantidad.SetText(sandia.ToString());
-                    Sandida_partida_cantidad_plantilla.SetText(sandia.ToString());
+                    sandia_cantidad_plantilla.SetText(sandia.ToString());
                 }
                 break;
             case "sandia partida":
