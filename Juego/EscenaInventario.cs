@@ -95,7 +95,7 @@ namespace Juego
             var piel = new Material((Shader)null) { name = "Piel Rae" };
             ps.Con("Brazalete", brazalete).Con("Brazalete_I", brazaleteIcono).Con("Sombreo_V", Pieza<RawImage>("Sombrero icono", h))
               .Con("Rae_piel", piel).Con("piel_", new Texture2D(4, 4) { name = "Piel" }).Con("piel_maya", new Texture2D(4, 4) { name = "Piel maya" });
-            r.Con("brazalete", brazalete);
+            r.Con("brazalete", brazalete).Con("piel", piel).Con("color_original", Color.white);
 
             // Rae's report of a stored item: text, count and picture (foods 0-19, tools 20-24, pieces 25-29)
             var informe = Nuevo("Informe", h); informe.SetActive(false);

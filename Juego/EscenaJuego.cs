@@ -205,7 +205,7 @@ namespace Juego
               .Con("boton", Pieza<Button>("Boton pausa", h)).Con("boton_opcciones", Pieza<Button>("Boton opciones", h)).Con("boton_tomar", Pieza<Button>("Boton tomar", h))
               .Con("boton_inicial", Pieza<Button>("Boton inicial", h)).Con("boton_idioma", Pieza<Button>("Boton idioma", h))
               .Con("Cabello", Enumerable.Range(0, 4).Select(i => { var c = Nuevo("Cabello " + i, cabeza); c.SetActive(false); return c; }).ToList())
-              .Con("Cabello_I", L<RawImage>("Cabello icono", 5)).Con("ropas", L<RawImage>("Ropa icono", 8)).Con("Pieles", L<RawImage>("Piel icono", 4))
+              .Con("Cabello_I", L<RawImage>("Cabello icono", 7)).Con("ropas", L<RawImage>("Ropa icono", 8)).Con("Pieles", L<RawImage>("Piel icono", 4))
               .Con("botones_comida", L<Image>("Comida", 20)).Con("botones_comida_ext", L<Image>("Comida ext", 20))
               .Con("botones_ropa", L<Image>("Ropa", 8)).Con("botones_ropa_ext", L<Image>("Ropa ext", 8))
               .Con("botones_armas", L<Image>("Arma", 8)).Con("botones_armas_exr", L<Image>("Arma ext", 8)).Con("armas_boton", L<Image>("Arma boton", 8))
