@@ -4,11 +4,13 @@
 // (Tomar arma, Equipar, Soltar arma); the food and weapon prefabs that pausa drops and spawns; the bracelet,
 // hat and skin pieces; Rae's stored-item report; Rae's hand bindings, back and Yukari's giant hands (what
 // storing, equipping and the bracelet go through). In the scene: a watermelon and a machete to store, the pieces
-// anillo, brazalete and Aretes to pick up (Rae/Coger_Pieza), and the anti-gravity beam the bracelet switches on.
+// anillo, brazalete and Aretes to pick up (Rae/Coger_Pieza), a bird
+// that follows her when the ring lets her hair loose, and the anti-gravity beam the bracelet switches on.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.Animations;
+using UnityEngine.Splines;
 using UnityEngine.UI;
 
 namespace Juego
@@ -119,10 +121,12 @@ namespace Juego
             var iconoGigantes = Nuevo("Manos gigantes icono", h); iconoGigantes.SetActive(false);
             ctl.Con("ligaduras", ligaduras).Con("brazalte", brazalete).Con("Brazalete_imagen", brazaleteIcono)
                .Con("mano_gigante", gigantes).Con("Manos_gigantes_imagen", iconoGigantes);
+            var punto = Nuevo("Punto ave Rae", t).transform; punto.localPosition = new Vector3(0.5f, 2.2f, -0.5f);   // where a bird follows her
             var espalda = Nuevo("Espalda", t).transform; espalda.localPosition = new Vector3(0, 1.2f, -0.7f);
             ((Lastimarse)((Zonas_de_golpes)((List<Zonas_de_golpes>)ctl.De("Z_Golpes"))[0]).De("vida")).Con("vida", r.De("_vida"));
             ((Datos)r.De("Datos_rae")).Con("Manita", ligaduras[1].transform).Con("Manota", gigantes[0].transform).Con("espalda", espalda)
-                .Con("Manita_coll", ligaduras[1]).Con("Datos_base", ScriptableObject.CreateInstance<Personaje_datos>());
+                .Con("Manita_coll", ligaduras[1]).Con("Datos_base", ScriptableObject.CreateInstance<Personaje_datos>())
+                .Con("puntos", new List<Transform> { punto });
         }
 
         /// <summary>A food prefab: a solid body on the ground and, on layer 18, the pick-up zone Rae answers.</summary>
@@ -167,6 +171,22 @@ namespace Juego
                 p.transform.position = new Vector3(x, 1, -20); x += 5;
                 p.Serializar().GetComponent<Objeto_iterativo>().Con("impulso", p.GetComponent<Rigidbody>()).Con("nom", ComidaDato(n)).Con("accion", p.GetComponent<Objetos_acciones>());
             }
+
+            // a bird that, once Rae has come by, follows her point when the ring lets her hair loose (On_evento_anillo)
+            var ave = Nuevo("Ave anillo", null, typeof(Rigidbody), typeof(SphereCollider), typeof(ConstantForce), typeof(Animator), typeof(Datos), typeof(SplineAnimate));
+            ave.transform.position = new Vector3(45, 1, -20);
+            var arb = ave.GetComponent<Rigidbody>(); arb.isKinematic = true; arb.drag = 3;
+            var asc = ave.GetComponent<SphereCollider>(); asc.isTrigger = true; asc.radius = 1.5f;
+            var nido = Enumerable.Range(0, 3).Select(i => { var n = Nuevo("Punto ave " + i, null).transform; n.position = new Vector3(45 + i, 3, -24); return n; }).ToList();
+            ave.GetComponent<Datos>().Con("puntos", nido);
+            var pico = Nuevo("Pico", ave.transform, typeof(Rigidbody), typeof(Arma_generica));
+            pico.GetComponent<Rigidbody>().isKinematic = true;
+            pico.Serializar().GetComponent<Arma_generica>().Con("e", Arma("pico")).Con("impulso", pico.GetComponent<Rigidbody>());
+            var a = ave.AddComponent<Ave>();
+            ave.Serializar();
+            a.Con("datos_base", ave.GetComponent<Datos>()).Con("animar", ave.GetComponent<SplineAnimate>()).Con("estado", ave.GetComponent<Animator>())
+             .Con("direccion", "abajo").Con("pico", pico.GetComponent<Arma_generica>()).Con("fuerza_arriba_al_volar", 1f);
+            a.De("impulso").Con("impulso", arb).Con("fuerza", ave.GetComponent<ConstantForce>()).Con("velocidad_atraccion", 2f);
 
             // the anti-gravity beam: fields that grow when the bracelet is put on
             var rayo = Nuevo("Rayo antigravedad", null, typeof(AudioReverbZone), typeof(ParticleSystem));

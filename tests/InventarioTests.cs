@@ -143,7 +143,8 @@ namespace Pruebas
             try
             {
                 Ordenes("esperar 2.2", "clic Jugar", "clic Continuar", "esperar 20");
-                Ordenes("poner Rae(Clone) 40 1 -19", "esperar 0.5", "accion Rae/Coger_Pieza", "soltar Rae/Coger_Pieza", "esperar 1", "accion Menu/Pausa");
+                Ordenes("poner Rae(Clone) 40 1 -19", "esperar 0.5", "accion Rae/Coger_Pieza", "soltar Rae/Coger_Pieza", "esperar 1");
+                Ordenes("poner Rae(Clone) 45 1 -19", "esperar 0.5", "accion Menu/Pausa");   // Rae comes by the bird
                 // the earrings (worn after this load): off, then on again with wall-walking (Rae's gravity-side callback)
                 var rae = Componente<Rae>("Rae(Clone)");
                 Assert.True(Anfitrion.Buscar("Arete L").activeSelf);
@@ -170,6 +171,14 @@ namespace Pruebas
                 bool puesto = ((System.Collections.Generic.List<GameObject>)Pausa().De("ropa"))[4].activeSelf;
                 Assert.Equal(!puesto, siguen);
                 Assert.Equal(!puesto, Control().Obtener_control().Rae.Lanzar_aves.enabled);
+                if (puesto) Ordenes("clic Anillo");   // off again: the bird follows her
+                Ordenes("accion Menu/Pausa", "esperar 0.5");
+                var ave = Anfitrion.Buscar("Ave anillo").transform;
+                var punto = Anfitrion.Buscar("Punto ave Rae").transform;
+                float lejos = Vector3.Distance(ave.position, punto.position);
+                Ordenes("esperar 2");
+                Assert.True(Vector3.Distance(ave.position, punto.position) < lejos - 1, ave.position + " " + punto.position + " " + lejos);
+                Ordenes("accion Menu/Pausa");
 
                 // selecting an item shows its description in the current language
                 Ordenes("navegar Right");
