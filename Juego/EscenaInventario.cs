@@ -115,7 +115,7 @@ namespace Juego
             {
                 var l = Pieza<BoxCollider>("Ligadura", padre);
                 l.isTrigger = true; l.size = new Vector3(0.1f, 0.1f, 0.1f); l.enabled = ligaduras.Count < 2;
-                l.transform.localPosition = new Vector3(ligaduras.Count % 2 == 0 ? 0.7f : -0.7f, 1, 0.3f);   // clear of the body
+                l.transform.localPosition = new Vector3(ligaduras.Count % 2 == 0 ? 0.9f : -0.9f, 1, 0.9f);   // ahead, clear of the body
                 ligaduras.Add(l);
             }
             var iconoGigantes = Nuevo("Manos gigantes icono", h); iconoGigantes.SetActive(false);
