@@ -4,8 +4,8 @@
 // (Tomar arma, Equipar, Soltar arma); the food and weapon prefabs that pausa drops and spawns; the bracelet,
 // hat and skin pieces; Rae's stored-item report; Rae's hand bindings, back and Yukari's giant hands (what
 // storing, equipping and the bracelet go through). In the scene: a watermelon and a machete to store, the pieces
-// anillo, brazalete and Aretes to pick up (Rae/Coger_Pieza), a bird
-// that follows her when the ring lets her hair loose, and the anti-gravity beam the bracelet switches on.
+// anillo, brazalete and Aretes to pick up (Rae/Coger_Pieza), a bird that follows her when the ring lets her hair
+// loose, and the anti-gravity beam the bracelet switches on.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -17,7 +17,7 @@ namespace Juego
 {
     public static partial class Escenas
     {
-        /// <summary>pausa's food buttons by index (the names Seleccionar switches on) and the prefab field of each.</summary>
+        /// <summary>pausa's foods by index: the button names Seleccionar switches on, the pausa method each button calls, the prefab field.</summary>
         static readonly string[] BotonesComida = { "sandia", "sandia Partida", "mango", "papaya", "Pera", "Coco", "Coco cocido", "Uvas", "Cebolla", "Cebolla cocida",
             "jitomate", "jitomate cocido", "Agua", "Huevos", "Huevo cocido", "Pescado", "Pescado cocido", "Leche", "Pan", "Trigo" };
         static readonly string[] MetodosComida = { "Sandia", "Sandia_partida", "Mango", "Papaya", "Pera", "Coco", "Coco_cocido", "Uvas", "Cebolla", "Cebolla_cocida",
@@ -86,10 +86,10 @@ namespace Juego
             Boton("Soltar arma", opcionesArmas, ps.Soltar_arma);
 
             // the food that pausa drops in front of Rae, and the weapons it spawns for her
-            for (int i = 0; i < PrefabsComida.Length; i++) ps.Con(PrefabsComida[i] + "_prefab", ComidaSuelta("Comida " + comidas[i].id, comidas[i]));
-            ps.Con("Arma_1", ArmaSuelta("Arma machete", Arma("machete"))).Con("Arma_2", ArmaSuelta("Arma martillo", Arma("martillo")))
-              .Con("Arma_3", ArmaSuelta("Arma palo", Arma("palo"))).Con("Arma_4", ArmaSuelta("Arma barilla", Arma("barilla")))
-              .Con("tronco", ArmaSuelta("Arma tronco", Arma("tronco")));
+            for (int i = 0; i < PrefabsComida.Length; i++) ps.Con(PrefabsComida[i] + "_prefab", ComidaInventario("Comida " + comidas[i].id, comidas[i]));
+            ps.Con("Arma_1", ArmaInventario("Arma machete", Arma("machete"))).Con("Arma_2", ArmaInventario("Arma martillo", Arma("martillo")))
+              .Con("Arma_3", ArmaInventario("Arma palo", Arma("palo"))).Con("Arma_4", ArmaInventario("Arma barilla", Arma("barilla")))
+              .Con("tronco", ArmaInventario("Arma tronco", Arma("tronco")));
 
             // the bracelet (pausa, Rae's telekinesis and the giant hands read the same piece), hat icon, skin
             var brazalete = Nuevo("Brazalete puesto", t); brazalete.SetActive(false);
@@ -130,7 +130,7 @@ namespace Juego
         }
 
         /// <summary>A food prefab: a solid body on the ground and, on layer 18, the pick-up zone Rae answers.</summary>
-        static GameObject ComidaSuelta(string nombre, Comida dato)
+        static GameObject ComidaInventario(string nombre, Comida dato)
         {
             var g = Nuevo(nombre, null, typeof(Rigidbody), typeof(SphereCollider), typeof(BoxCollider), typeof(Comida_generica));
             g.layer = 18; g.tag = "comida/coco";
@@ -142,7 +142,7 @@ namespace Juego
         }
 
         /// <summary>A weapon prefab: a body, the pick-up zone of layer 10 ("armas/palo") and the constraint that holds it to a hand or the back.</summary>
-        static GameObject ArmaSuelta(string nombre, Armas dato)
+        static GameObject ArmaInventario(string nombre, Armas dato)
         {
             var g = Nuevo(nombre, null, typeof(Rigidbody), typeof(CapsuleCollider), typeof(BoxCollider), typeof(ParentConstraint), typeof(Arma_generica));
             g.layer = 10; g.tag = "armas/palo";
@@ -157,8 +157,8 @@ namespace Juego
         static void ObjetosInventario()
         {
             // a watermelon and a machete to store, apart from the start along -z
-            ComidaSuelta("Sandia suelta", ComidaDato("sandia")).transform.position = new Vector3(20, 0.5f, -20);
-            ArmaSuelta("Machete suelto", Arma("machete")).transform.position = new Vector3(25, 0.5f, -20);
+            ComidaInventario("Sandia suelta", ComidaDato("sandia")).transform.position = new Vector3(20, 0.5f, -20);
+            ArmaInventario("Machete suelto", Arma("machete")).transform.position = new Vector3(25, 0.5f, -20);
 
             // the pieces Rae/Coger_Pieza takes (layer 10, "plataformas", priority 1), named as Desbloquear_Item reads them
             float x = 30;
