@@ -133,7 +133,7 @@ namespace Pruebas
         [Fact]
         public void Aretes_sombrero_y_anillo_cambian_lo_que_Rae_lleva()
         {
-            // a saved game at level 3 (long hair) with the ring, earrings and hat unlocked
+            // a saved game at level 3 (long hair) with the ring and earrings unlocked
             using (var f = File.Create(Path.Combine(carpeta, "datosjuego.json")))
                 new BinaryFormatter().Serialize(f, new Datos_Guardados { lenguaje = 0, Nivel_juego = 3, LL_anillo = true, LL_aretes = true, Rea_vida = 1, Interfaz_activada = true });
             int avisos = 0; bool siguen = false;
