@@ -50,6 +50,7 @@ namespace Juego
             PuntosDeGuardado();
             Plataforma();
             Misiones(rae);
+            Yukari(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));

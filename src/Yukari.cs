@@ -1541,10 +1541,10 @@ public class Yukari : MonoBehaviour,I_jugador_cerca
         switch (Dirigir_piso)
         {
             case "frente":
-                fisicas.propiedad_fisica().velocity = new Vector3(0, fisicas.propiedad_fisica().velocity.y, 0);
+                fisicas.propiedad_fisica().velocity = new Vector3(0, 0, fisicas.propiedad_fisica().velocity.z);
                 break;
             case "atras":
-                fisicas.propiedad_fisica().velocity = new Vector3(0, fisicas.propiedad_fisica().velocity.y, 0);
+                fisicas.propiedad_fisica().velocity = new Vector3(0, 0, fisicas.propiedad_fisica().velocity.z);
                 break;
             case "derecha":
                 fisicas.propiedad_fisica().velocity = new Vector3(fisicas.propiedad_fisica().velocity.x, 0, 0);
@@ -1553,10 +1553,10 @@ public class Yukari : MonoBehaviour,I_jugador_cerca
                 fisicas.propiedad_fisica().velocity = new Vector3(fisicas.propiedad_fisica().velocity.x, 0, 0);
                 break;
             case "arriba":
-                fisicas.propiedad_fisica().velocity = new Vector3(0, 0, fisicas.propiedad_fisica().velocity.z);
+                fisicas.propiedad_fisica().velocity = new Vector3(0, fisicas.propiedad_fisica().velocity.y, 0);
                 break;
             case "abajo":
-                fisicas.propiedad_fisica().velocity = new Vector3(0, 0, fisicas.propiedad_fisica().velocity.z);
+                fisicas.propiedad_fisica().velocity = new Vector3(0, fisicas.propiedad_fisica().velocity.y, 0);
                 break;
             case "salida":
                 fisicas.propiedad_fisica().velocity = new Vector3(0, fisicas.propiedad_fisica().velocity.y, 0);
