@@ -56,7 +56,14 @@ namespace Pruebas
             Ordenes("accion Yukari/moverse 0 1", "esperar 0.2", "soltar Yukari/moverse");
             Assert.True(Pos("Yukari").z - antes.z > 1f, Pos("Yukari") + " " + antes);
             Assert.InRange(Energia(), 0.5f, 0.8f);
+            // back to Rae: the bar keeps what is left
+            Ordenes("accion Cambiar_personaje/Cambio -1 0", "soltar Cambiar_personaje/Cambio");
+            Assert.False(Yuka().Yukari_jugable());
+            Assert.True(Activa("Rae/moverse"));
+            float queda = Energia();
             Ordenes("esperar 1");
+            Assert.Equal(queda, Energia());
+            Ordenes("accion Cambiar_personaje/Cambio 1 0", "soltar Cambiar_personaje/Cambio", "esperar 1");
             Assert.Equal(0f, Energia());
             Assert.False(Yuka().Yukari_jugable());
             Assert.True(Activa("Rae/moverse"));
