@@ -51,6 +51,8 @@ namespace Juego
             PuntosDeGuardado();
             Plataforma();
             NPCs(rae);
+            Misiones(rae);
+            Yukari(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));
