@@ -112,6 +112,7 @@ namespace Juego
              .Con("Zonas_golpes", new List<Zonas_de_golpes_NPC> { Nuevo("Zona golpes NPC", t, typeof(CapsuleCollider), typeof(Zonas_de_golpes_NPC)).GetComponent<Zonas_de_golpes_NPC>() });
             n.huesos.Huesos_interior.Con("Cabeza_controlador", objetivo).Con("Cabeza", Pieza<Rig>("Rig cabeza NPC", t).Con("m_Weight", 0f))
              .Con("posicion_oricinal_cabeza", objetivo.localPosition);
+            n.Estado.Con("estado_base", g.GetComponent<Animator>());
             g.Serializar();
             n.enabled = false;
             return g;

@@ -51,8 +51,6 @@ namespace Juego
             PuntosDeGuardado();
             Plataforma();
             NPCs(rae);
-            Misiones(rae);
-            Yukari(rae);
 
             // camera tagged MainCamera
             var camara = Nuevo("Main Camera", null, typeof(Camera), typeof(CinemachineBrain));
@@ -62,7 +60,7 @@ namespace Juego
             // the ground and the water
             var suelo = Nuevo("Suelo", null, typeof(BoxCollider));
             suelo.tag = "suelo"; suelo.layer = 7;
-            suelo.transform.localScale = new Vector3(2000, 20, 2000); suelo.transform.position = new Vector3(0, -10, 0);
+            suelo.transform.localScale = new Vector3(2000, 8, 2000); suelo.transform.position = new Vector3(0, -4, 0);
             var agua = Nuevo("Agua", null);
             agua.transform.position = new Vector3(0, -20, 0);
             var mar = Pieza<ParentConstraint>("Mar", null);
@@ -83,6 +81,7 @@ namespace Juego
             Dialogo(rae);
             Combate(rae);
             Misiones(rae);
+            Yukari(rae);
         }
 
         static GameObject PrefabConejo()

@@ -85,6 +85,7 @@ namespace Juego
                 npc.Objeto_fisico.Con("impulso", rrb).Con("cuerpos", new List<Rigidbody> { rrb }).Con("Colliciones_Cuerpo", new List<Collider> { rez.GetComponent<CapsuleCollider>() });
                 npc.Detectores.Con("mano", Rayos(rez.transform, 1));
                 npc.huesos.Huesos_interior.Con("Cabeza_controlador", Nuevo("Controlador cabeza Rez", rez.transform).transform).Con("Cabeza", Pieza<Rig>("Rig cabeza Rez", rez.transform));
+                npc.Estado.Con("estado_base", rez.GetComponent<Animator>());
                 npc.animo.cambiar_estado_de_animo(atributos_de_objetos.Estado_de_animo.Animo.neutro);
                 npc.enabled = false;
             }
