@@ -137,9 +137,9 @@ namespace Juego
             foreach (var c in g.GetComponents<Component>())
             {
                 if (c is Transform) continue;
-                if (c is Behaviour b && !b.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
+                if (c is Behaviour b && !b.enabled || c is Collider k && !k.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
                 s += "\n  " + c.GetType().Name;
-                foreach (var nom in new[] { "text", "value", "isOn", "isPlaying", "interactable" })
+                foreach (var nom in new[] { "text", "value", "isOn", "isPlaying", "interactable", "fillAmount", "sharedMaterial" })
                 {
                     var pr = c.GetType().GetProperty(nom, BindingFlags.Public | BindingFlags.Instance);
                     if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";

@@ -47,6 +47,7 @@ namespace Juego
             GameObject rae, conejo;
             using (Motor.Prefabs()) { rae = PrefabRae(); conejo = PrefabConejo(); BotonGuardar(rae); }
             PausaYTutorial(rae);
+            Supervivencia(rae);
             PuntosDeGuardado();
 
             // camera tagged MainCamera

@@ -262,7 +262,7 @@ public class Comida_generica : MonoBehaviour //es el scrip se usa en elemento de
                         case 1:
                             if (comida_preparada != null)
                             {
-                                Hornear = true;
+                                Hornear = false;
                                 StopCoroutine(I_hornear);
                             }
                             break;
