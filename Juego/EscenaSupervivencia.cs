@@ -99,6 +99,7 @@ namespace Juego
 
             // stamina: the inspector's rates (the code's defaults) and its colour
             ((Energia)ctl.De("controlar_energia")).Con("perdida_energia", Energia.perdida_default).Con("ganancia_energia", Energia.ganancia_default);
+            ((TMPro.TextMeshProUGUI)ctl.De("tiempo_comida")).enabled = false;   // the food timer shows only while a food works
 
             // the weather and fire icons, the fire and drops on her, the skin and its textures, her burnable clothes
             r.sol = Pieza<Image>("Icono sol", h); r.calor = Pieza<Image>("Icono calor", h); r.lluvia = Pieza<Image>("Icono lluvia", h); r.fuego = Pieza<Image>("Icono fuego", h);
@@ -126,7 +127,7 @@ namespace Juego
             {
                 var g = Nuevo(derecha ? "Mano_grande_derecha" : "Mano_grande_izquierda", t, typeof(Rigidbody), typeof(SphereCollider), typeof(Manos));
                 g.tag = "mano"; g.layer = 6;
-                g.transform.localPosition = new Vector3(derecha ? -1.2f : 1.2f, 1, 1.2f);
+                g.transform.localPosition = new Vector3(derecha ? -1.2f : 1.2f, -0.5f, 1.2f);
                 g.GetComponent<Rigidbody>().isKinematic = true;
                 var esfera = g.GetComponent<SphereCollider>(); esfera.radius = 0.4f; esfera.layerOverridePriority = 1;
                 g.GetComponent<Manos>().Con("Manos_atributos", Arma("mano grande")).Con("Es_derecho", derecha);

@@ -325,6 +325,8 @@ namespace UnityEngine
         static void Integrar(Rigidbody r, Vector3 pos, Quaternion rot, float dt)
         {
             var t = r.transform;
+            // a kinematic body is where its transform is: a child one goes with its parent, as in the engine
+            if (r.isKinematic) { pos = t.position; rot = t.rotation; }
             if (r.destinoPos.HasValue) { pos = r.destinoPos.Value; r.destinoPos = null; }
             if (r.destinoRot.HasValue) { rot = r.destinoRot.Value; r.destinoRot = null; }
             r.TomarFuerzas(out Vector3 acel, out Vector3 dv, out Vector3 acelAng, out Vector3 dw);

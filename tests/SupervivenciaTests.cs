@@ -1,0 +1,149 @@
+using Juego;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Pruebas
+{
+    public class SupervivenciaTests : Comun
+    {
+        /// <summary>A new game, with Rae's control on (after the intro lock).</summary>
+        static void Jugando() { InicioJuegoTests.NuevaPartida(); Ordenes("esperar 18"); }
+        static float Vida => Componente<Image>("Vida").fillAmount;
+        static float Energia => Componente<Image>("Energia").fillAmount;
+        static Control_Principal.Control_Rae Control => (Control_Principal.Control_Rae)Anfitrion.Buscar("Rae(Clone)").GetComponent<Rae>().De("control");
+        static Comida_generica Comida(string nombre) => Componente<Comida_generica>(nombre);
+        static bool Encendido(string nombre) => Componente<Collider>(nombre).enabled;
+
+        [Fact]
+        public void Comer_aplica_la_comida_y_correr_cansa_a_su_ritmo_hasta_que_acaba_el_efecto()
+        {
+            Jugando();
+            // the mango (Comida: energy gain 0.1, loss 0.05, life 0.1, 30 s) is taken and eaten (the clip's event: Recuperarse)
+            Ordenes("poner Rae(Clone) -20 1 -20", "esperar 0.1", "accion Rae/Tomar", "esperar 1.5", "accion Rae/comer");
+            Assert.Equal("tiempo: 30", Componente<TMPro.TextMeshProUGUI>("Tiempo comida").text);
+            Ordenes("evento Rae(Clone) Recuperarse", "soltar Rae/comer", "esperar 0.1");
+            Assert.Equal(0.75f + 0.1f, Vida, 3);
+            Assert.Null(Anfitrion.Buscar("Mango"));
+
+            // running drains and rest refills the stamina at the food's rates
+            Ordenes("accion Rae/Correr", "accion Rae/moverse 0 1", "esperar 2", "soltar Rae/moverse", "soltar Rae/Correr");
+            Assert.Equal(1 - 0.05f * 2, Energia, 2);
+            Ordenes("esperar 0.5");
+            Assert.Equal(1 - 0.05f * 2 + 0.1f * 0.5f, Energia, 2);
+
+            // when the timer ends the code's defaults come back: 0.2 a second running, 0.186 resting
+            Ordenes("esperar 30");
+            Assert.False(Componente<TMPro.TextMeshProUGUI>("Tiempo comida").enabled);
+            Ordenes("accion Rae/Correr", "accion Rae/moverse 0 1", "esperar 2", "soltar Rae/moverse", "soltar Rae/Correr");
+            Assert.Equal(1 - 0.2f * 2, Energia, 2);
+            Ordenes("esperar 1");
+            Assert.Equal(1 - 0.2f * 2 + 0.186f, Energia, 2);
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void Calor_frio_fuego_y_aguas_termales_cambian_la_vida_a_su_ritmo()
+        {
+            Jugando();
+            // heat: 0.05 every 10 s, with the heat icon
+            Ordenes("poner Rae(Clone) -30 1 -10", "esperar 9.9");
+            Assert.Equal(0.75f, Vida, 3);
+            Ordenes("esperar 0.2");
+            Assert.Equal(0.70f, Vida, 3);
+            Assert.True(Componente<Image>("Icono calor").enabled);
+            // cold: 0.08 every 30 s, with the rain icon; leaving the heat stops its loop
+            Ordenes("poner Rae(Clone) -40 1 -10", "esperar 30.1");
+            Assert.Equal(0.62f, Vida, 3);
+            Assert.True(Componente<Image>("Icono lluvia").enabled);
+            Assert.False(Componente<Image>("Icono calor").enabled);
+            // a hot spring heals 0.02 every 0.4 s while the bar is below 1
+            Ordenes("poner Rae(Clone) -50 1 -10", "esperar 4.3");
+            Assert.Equal(0.82f, Vida, 3);
+            Ordenes("esperar 10");
+            Assert.Equal(1f, Vida, 3);
+            // the campfire's flames burn 0.1 a second and push her out
+            Ordenes("poner Rae(Clone) -30 1 -25", "esperar 1.05");
+            Assert.Equal(0.9f, Vida, 3);
+            Assert.NotEqual(-25f, Anfitrion.Buscar("Rae(Clone)").transform.position.z);
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void Sin_vida_Rae_muere_y_el_panel_de_perdiste_sale_3_s_despues()
+        {
+            Jugando();
+            Componente<Image>("Vida").fillAmount = 0.1f;
+            Ordenes("poner Rae(Clone) -30 1 -10", "esperar 20.1");
+            Assert.Equal(0f, Vida);
+            Assert.False(Anfitrion.Buscar("Rae(Clone)").GetComponent<Rae>().enabled);
+            Ordenes("esperar 2.8");
+            Assert.False(Anfitrion.Buscar("Perdiste").activeSelf);
+            Ordenes("esperar 0.2");
+            Assert.True(Anfitrion.Buscar("Perdiste").activeSelf);
+            Assert.False(Control.Obtener_control().Rae.Correr.enabled);
+        }
+
+        [Fact]
+        public void El_cansancio_quita_02_cada_300_s()
+        {
+            Jugando();
+            float antes = Vida;
+            Ordenes("esperar 240");
+            Assert.Equal(antes, Vida);
+            Ordenes("esperar 60");
+            Assert.Equal(antes - 0.2f, Vida, 3);
+        }
+
+        [Fact]
+        public void Comer_sin_nada_en_la_mano_no_come_nada()
+        {
+            Jugando();
+            Ordenes("accion Rae/comer", "evento Rae(Clone) Recuperarse");
+            Assert.Equal(0.75f, Vida);
+            Assert.Equal(Sistema_de_vida.Energia_Base.ganancia_default, Control.controlar_energia.Obtener_ganancia());
+            Assert.False(Componente<TMPro.TextMeshProUGUI>("Tiempo comida").enabled);
+            // with the action on and nothing held, the press applies no food and its timer ends at once
+            Control.Activar_comer();
+            Ordenes("accion Rae/comer", "esperar 0.1");
+            Assert.Equal(0.75f, Vida);
+            Assert.Equal(Sistema_de_vida.Energia_Base.ganancia_default, Control.controlar_energia.Obtener_ganancia());
+            Assert.False(Componente<TMPro.TextMeshProUGUI>("Tiempo comida").enabled);
+            SinExcepciones();
+        }
+
+        /// <summary>Yukari's giant hands out and striking (the step where Yukari, beside Rae, lets combate/coger_amigo on is job 12's).</summary>
+        static void Manos_grandes()
+        {
+            Control.Activar_Tomar_yukari();
+            Ordenes("accion combate/coger_amigo", "esperar 0.5", "accion combate/activar_modo_pelea", "soltar combate/activar_modo_pelea",
+                "accion combate/golpear", "soltar combate/golpear", "esperar 0.5", "accion combate/Martillar");
+        }
+
+        [Fact]
+        public void La_mano_grande_parte_la_fruta_y_hace_fogata_la_lenia_que_luego_se_apaga()
+        {
+            Jugando();
+            Manos_grandes();
+            Ordenes("poner Rae(Clone) -29.2 1 -18.8", "esperar 0.1");
+            Assert.Null(Anfitrion.Buscar("Sandia"));
+            Assert.Equal("sandia partida", Comida("Sandia partida(Clone)").Obtener_Id());
+
+            // the same strike on the firewood leaves a campfire (not permanent) in its place
+            Ordenes("poner Rae(Clone) -37.2 1 -28.8", "esperar 0.1");
+            Assert.Null(Anfitrion.Buscar("Lenia"));
+            var fogata = Anfitrion.Buscar("Fogata(Clone)");
+            Assert.Equal(new Vector2(-36, -30), new Vector2(fogata.transform.position.x, fogata.transform.position.z));
+            Ordenes("esperar 2");
+            Assert.True(Encendido("Fogata(Clone)"));
+            // it burns out after 240 s (flames off), and is gone 10 s later
+            Ordenes("esperar 237.8");
+            Assert.True(Encendido("Fogata(Clone)"));
+            Ordenes("esperar 0.2");
+            Assert.False(Encendido("Fogata(Clone)"));
+            Ordenes("esperar 10");
+            Assert.Null(Anfitrion.Buscar("Fogata(Clone)"));
+            SinExcepciones();
+        }
+    }
+}
