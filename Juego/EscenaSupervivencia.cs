@@ -141,6 +141,11 @@ namespace Juego
             lig[2].enabled = lig[3].enabled = false;
             var imagen = Nuevo("Manos gigantes", h); imagen.SetActive(false);
             ctl.Con("ligaduras", lig).Con("mano_gigante", gigantes).Con("Manos_gigantes_imagen", imagen);
+            // what putting the hands away reads (the bracelet and its icon) and releasing coger_amigo (the head look), if not yet wired
+            if (ctl.De("brazalte") == null) ctl.Con("brazalte", t.Find("Brazalete").gameObject);
+            if (ctl.De("Brazalete_imagen") == null) ctl.Con("Brazalete_imagen", Pieza<RawImage>("Brazalete icono", h));
+            if (r.De("cabeza_controlador") == null) r.Con("cabeza_controlador", Pieza<UnityEngine.Animations.ParentConstraint>("Control cabeza", t));
+            if (r.De("Cabeza") == null) r.Con("Cabeza", Pieza<UnityEngine.Animations.Rigging.Rig>("Rig cabeza", t));
         }
 
         static GameObject Volumen(string nombre, string tag, Vector3 p)

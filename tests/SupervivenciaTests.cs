@@ -136,10 +136,10 @@ namespace Pruebas
             Assert.Equal(new Vector2(-36, -30), new Vector2(fogata.transform.position.x, fogata.transform.position.z));
             Ordenes("esperar 2");
             Assert.True(Encendido("Fogata(Clone)"));
-            // it burns out after 240 s (flames off), and is gone 10 s later
-            Ordenes("esperar 237.8");
+            // it burns out 240 s after its flames came on, and is gone 10 s later
+            Ordenes("esperar 239.8");
             Assert.True(Encendido("Fogata(Clone)"));
-            Ordenes("esperar 0.2");
+            Ordenes("esperar 0.3");
             Assert.False(Encendido("Fogata(Clone)"));
             Ordenes("esperar 10");
             Assert.Null(Anfitrion.Buscar("Fogata(Clone)"));
