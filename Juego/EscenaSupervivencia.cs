@@ -217,16 +217,16 @@ namespace Juego
             }
             Comer("Mango", "mango");
             Comer("Coco", "coco", "coco cocido");
-            Comer("Sandia partida", "sandia partida");
-            Comer("Sandia", "sandia").GetComponent<Comida_generica>().Con("comida_partida_prefap", c["Sandia partida"]);
+            Comer("Sandia_partida", "sandia partida");
+            Comer("Sandia", "sandia").GetComponent<Comida_generica>().Con("comida_partida_prefap", c["Sandia_partida"]);
             Comer("Pan", "pan");
             Comer("Masa", "masa").GetComponent<Comida_generica>().Con("comida_preparada", c["Pan"]);
             Comer("Leche", "leche");
-            Comer("Agua caliente", "agua caliente");
-            Comer("Agua", "agua").GetComponent<Comida_generica>().Con("agua_caliente", c["Agua caliente"]);
+            Comer("Agua_caliente", "agua caliente");
+            Comer("Agua", "agua").GetComponent<Comida_generica>().Con("agua_caliente", c["Agua_caliente"]);
             var jarron = Comer("Jarron", "jarron vacio").GetComponent<Comida_generica>();
             // dirty water drips out (5 s, then 7 s) and leaves the jar empty again
-            var sucia = Comer("Agua sucia", "agua sucia");
+            var sucia = Comer("Agua_sucia", "agua sucia");
             var plano = Nuevo("Agua plano", sucia.transform);
             sucia.GetComponent<Comida_generica>().Con("es_agua_sucia", true).Con("agua_plano", plano)
                 .Con("gotas", Pieza<ParticleSystem>("Gotas", sucia.transform)).Con("agua", c["Agua"]).Con("agua_sucia", sucia).Con("leche", c["Leche"]);

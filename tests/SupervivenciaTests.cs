@@ -1,3 +1,4 @@
+using System.Linq;
 using Juego;
 using UnityEngine;
 using UnityEngine.UI;
@@ -127,7 +128,7 @@ namespace Pruebas
             Manos_grandes();
             Ordenes("poner Rae(Clone) -29.2 1 -18.8", "esperar 0.1");
             Assert.Null(Anfitrion.Buscar("Sandia"));
-            Assert.Equal("sandia partida", Comida("Sandia partida(Clone)").Obtener_Id());
+            Assert.Equal("sandia partida", Comida("Sandia_partida(Clone)").Obtener_Id());
 
             // the same strike on the firewood leaves a campfire (not permanent) in its place
             Ordenes("poner Rae(Clone) -37.2 1 -28.8", "esperar 0.1");
@@ -143,6 +144,89 @@ namespace Pruebas
             Assert.False(Encendido("Fogata(Clone)"));
             Ordenes("esperar 10");
             Assert.Null(Anfitrion.Buscar("Fogata(Clone)"));
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void Un_jarron_se_llena_de_agua_limpia_sucia_o_caliente_y_la_fogata_usada_se_apaga()
+        {
+            Jugando();
+            // clean and dirty ponds fill an empty jar 3 s after it falls in
+            Ordenes("poner Jarron -70 1 -10", "poner Jarron_2 -80 1 -10", "esperar 2.9");
+            Assert.NotNull(Anfitrion.Buscar("Jarron"));
+            Ordenes("esperar 0.2");
+            Assert.Null(Anfitrion.Buscar("Jarron"));
+            Assert.Equal("agua", Comida("Agua(Clone)").Obtener_Id());
+            Assert.Equal("agua sucia", Comida("Agua_sucia(Clone)").Obtener_Id());
+            // dirty water drips out (5 s, then 7 s) and the jar is empty again: the clean pond fills it
+            Ordenes("esperar 12.1");
+            Assert.Null(Anfitrion.Buscar("Agua plano"));
+            Ordenes("poner Agua_sucia(Clone) -70 1 -10", "esperar 3.1");
+            Assert.Equal(2, Motor.Todos(false).Count(g => g.name == "Agua(Clone)"));
+
+            // water at the campfire: the jar sits on it and is hot 10 s later; the fire used goes out 9 s after, and is gone 10 s later
+            var agua = Anfitrion.Buscar("Agua(Clone)");
+            agua.transform.position = new Vector3(-30, 0.5f, -25);
+            Ordenes("esperar 0.6");
+            Assert.True(Componente<Comida_generica>("Agua(Clone)").Se_esta_calentando());
+            Ordenes("esperar 8.5");
+            Assert.False(Encendido("Fogata"));
+            Ordenes("esperar 1.5");
+            Assert.Equal("agua caliente", Comida("Agua_caliente(Clone)").Obtener_Id());
+            Ordenes("esperar 9");
+            Assert.Null(Anfitrion.Buscar("Fogata"));
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void La_fogata_cuece_la_comida_y_la_lenia_encendida_abre_el_horno_que_hornea_el_pan()
+        {
+            Jugando();
+            Ordenes("poner Coco -30 0.5 -25", "esperar 6.9");
+            Assert.Equal("coco", Comida("Coco").Obtener_Id());
+            Ordenes("esperar 0.2");
+            Assert.Equal("coco cocido", Comida("Coco").Obtener_Id());
+
+            // firewood taken out of the flames before 5 s does not catch; 5 s in them lights it
+            Ordenes("poner Lenia -30 0.5 -25", "esperar 4", "poner Lenia -36 0.5 -30", "esperar 2");
+            Assert.False(Anfitrion.Buscar("Zona_quemar").activeSelf);
+            Ordenes("poner Lenia -30 0.5 -25", "esperar 5.1");
+            Assert.True(Anfitrion.Buscar("Zona_quemar").activeSelf);
+
+            // burning wood in the oven opens its baking zone; dough there 10 s becomes bread, even after leaving and coming back
+            Ordenes("poner Lenia -65.4 0.5 -30", "esperar 0.1");
+            Assert.True(Encendido("Zona_horno"));
+            Ordenes("poner Lenia -36 0.5 -30", "esperar 0.1");
+            Assert.False(Encendido("Zona_horno"));
+            Ordenes("poner Lenia -65.4 0.5 -30", "esperar 0.1");
+            Assert.True(Encendido("Zona_horno"));
+            Ordenes("poner Masa -62.7 0.5 -30", "esperar 5", "poner Masa -62.7 0.5 -20", "esperar 6");
+            Assert.NotNull(Anfitrion.Buscar("Masa"));
+            Ordenes("poner Masa -62.7 0.5 -30", "esperar 9.9");
+            Assert.NotNull(Anfitrion.Buscar("Masa"));
+            Ordenes("esperar 0.2");
+            Assert.Null(Anfitrion.Buscar("Masa"));
+            Assert.Equal("pan", Comida("Pan(Clone)").Obtener_Id());
+
+            // the wood burns 15 s, then is burnt: flames out, burnt weapon and material
+            Assert.False(Anfitrion.Buscar("Zona_quemar").activeSelf);
+            Assert.Equal("lenia quemada", Componente<Arma_generica>("Lenia").ID());
+            Assert.Equal("Lenia quemada", Componente<MeshRenderer>("Lenia").sharedMaterial.name);
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void El_gas_se_enciende_en_cadena()
+        {
+            Jugando();
+            Ordenes("poner Lenia -30 0.5 -25", "esperar 5.1", "poner Lenia -40 0.5 -40", "esperar 0.1");
+            foreach (var n in new[] { "Gas_1", "Gas_2", "Gas_3" })
+            {
+                var g = Anfitrion.Buscar(n);
+                Assert.True(g.GetComponentsInChildren<BoxCollider>()[1].enabled);
+                Assert.False(g.GetComponent<BoxCollider>().enabled);
+                Assert.True(g.GetComponentInChildren<Light>().enabled);
+            }
             SinExcepciones();
         }
     }
