@@ -229,5 +229,31 @@ namespace Pruebas
             }
             SinExcepciones();
         }
+
+        [Fact]
+        public void Descansar_en_la_cama_de_la_fogata_oscurece_pasa_al_dia_siguiente_y_cura_solo_entre_las_10_y_las_24()
+        {
+            Jugando();
+            var fundido = Componente<Animator>("Transicion juego");
+            // at hour 5 she only dozes: no fade, no new day
+            Sistema_de_dia_noche.hora_tiempo = 5;
+            int dia = pausa.dia_pelo_progreso;
+            Ordenes("poner Rae(Clone) -12 1 0", "esperar 0.1", "accion Rae/deslizarse", "soltar Rae/deslizarse", "esperar 3.5");
+            Assert.False(fundido.GetBool("Fin"));
+            Assert.Equal(dia, pausa.dia_pelo_progreso);
+            Assert.Equal(0.75f, Vida);
+
+            Sistema_de_dia_noche.hora_tiempo = 12;
+            Ordenes("accion Rae/deslizarse");
+            Assert.True(fundido.GetBool("Fin"));
+            Ordenes("esperar 1.6");
+            Assert.Equal(dia + 1, pausa.dia_pelo_progreso);
+            Assert.Equal(1, Sistema_de_dia_noche.hora_tiempo);
+            Ordenes("esperar 1.5");
+            Assert.False(fundido.GetBool("Fin"));
+            Assert.Equal(1f, Vida);
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(carpeta, "datosjuego.json")));
+            SinExcepciones();
+        }
     }
 }
