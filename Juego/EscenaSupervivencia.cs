@@ -120,7 +120,7 @@ namespace Juego
                 .Con("detector_", rae.transform.Find("Detector orilla").GetComponent<BoxCollider>()).Con("punto_mas_bajo", t);
 
             // hold points: 0 and 1 on Rae's hands, 2 and 3 on Yukari's giant hands, shown by combate/activar_modo_pelea
-            BoxCollider Ligadura(Transform mano) { var b = Nuevo("Ligadura", mano, typeof(BoxCollider)).GetComponent<BoxCollider>(); b.isTrigger = true; b.size = Vector3.one * 0.2f; return b; }
+            BoxCollider Ligadura(Transform mano, float z) { var b = Nuevo("Ligadura", mano, typeof(BoxCollider)).GetComponent<BoxCollider>(); b.isTrigger = true; b.size = Vector3.one * 0.2f; b.transform.localPosition = new Vector3(0, 0, z); return b; }
             var manos = (List<Manos>)r.De("Manos_golpes");
             var gigantes = new List<GameObject>();
             foreach (var derecha in new[] { true, false })
@@ -137,7 +137,8 @@ namespace Juego
                 gigantes.Add(g);
             }
             manos.Add(gigantes[0].GetComponent<Manos>()); manos.Add(gigantes[1].GetComponent<Manos>());
-            var lig = new List<BoxCollider> { Ligadura(manos[1].transform), Ligadura(manos[0].transform), Ligadura(gigantes[1].transform), Ligadura(gigantes[0].transform) };
+            // Rae's hold points are in front of her, out of her body, so a held food does not push her
+            var lig = new List<BoxCollider> { Ligadura(manos[1].transform, 0.9f), Ligadura(manos[0].transform, 0.9f), Ligadura(gigantes[1].transform, 0), Ligadura(gigantes[0].transform, 0) };
             lig[2].enabled = lig[3].enabled = false;
             var imagen = Nuevo("Manos gigantes", h); imagen.SetActive(false);
             ctl.Con("ligaduras", lig).Con("mano_gigante", gigantes).Con("Manos_gigantes_imagen", imagen);
