@@ -21,7 +21,7 @@ namespace Pruebas
         {
             Jugando();
             // the mango (Comida: energy gain 0.1, loss 0.05, life 0.1, 30 s) is taken and eaten (the clip's event: Recuperarse)
-            Ordenes("poner Rae(Clone) -20 1 -20", "esperar 0.1", "accion Rae/Tomar", "esperar 1.5", "accion Rae/comer");
+            Ordenes("poner Rae(Clone) -20 1 -18.8", "esperar 0.1", "accion Rae/Tomar", "esperar 1.5", "accion Rae/comer");
             Assert.Equal("tiempo: 30", Componente<TMPro.TextMeshProUGUI>("Tiempo comida").text);
             Ordenes("evento Rae(Clone) Recuperarse", "soltar Rae/comer", "esperar 0.1");
             Assert.Equal(0.75f + 0.1f, Vida, 3);
