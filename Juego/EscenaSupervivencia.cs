@@ -2,8 +2,8 @@
 // and fire icons, the skin and its textures, the clothes that burn, the water handler (Entrar_agua) with its
 // heat and cold zones, the hold points (ligaduras) and Yukari's giant hands (mano_gigante, "mano grande").
 // In the scene, west of the start: heat and cold zones, a hot spring, a permanent campfire, foods (mango,
-// coconut that cooks, watermelon that the big hand breaks), a jar with clean and dirty ponds and an udder,
-// dough and an oven, firewood that becomes a campfire that burns out, and two gas vents that light each other.
+// coconut that cooks, watermelon that the big hand breaks), three empty jars with clean and dirty ponds and an
+// udder, dough and an oven, firewood that becomes a campfire that burns out, and three gas vents in a chain.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
