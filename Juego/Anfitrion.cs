@@ -143,7 +143,7 @@ namespace Juego
                 if (c is Behaviour b && !b.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
                 if (c is Collider co && !co.enabled) { s += $"\n  {c.GetType().Name} (apagado)"; continue; }
                 s += "\n  " + c.GetType().Name;
-                foreach (var nom in new[] { "text", "value", "isOn", "isPlaying", "interactable", "fillAmount" })
+                foreach (var nom in new[] { "text", "value", "isOn", "isPlaying", "interactable", "fillAmount", "sharedMaterial" })
                 {
                     var pr = c.GetType().GetProperty(nom, BindingFlags.Public | BindingFlags.Instance);
                     if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";

@@ -48,6 +48,7 @@ namespace Juego
             using (Motor.Prefabs()) { rae = PrefabRae(); conejo = PrefabConejo(); BotonGuardar(rae); }
             PausaYTutorial(rae);
             Inventario(rae);
+            Supervivencia(rae);
             PuntosDeGuardado();
             Plataforma();
             NPCs(rae);

@@ -25,8 +25,9 @@ namespace Juego
             using (Motor.Prefabs())
             {
                 // Rae's Entrar_agua: its "Fogata" branch hides her in a bush (Rae.Rea_escondida)
-                rae.AddComponent<Entrar_agua>().Con("impulso", rae.GetComponent<Rigidbody>()).Con("estado", rae.GetComponent<Animator>())
-                    .Con("seguir", rae.GetComponent<Rae>()).gameObject.Serializar();
+                if (rae.GetComponent<Entrar_agua>() == null)
+                    rae.AddComponent<Entrar_agua>().Con("impulso", rae.GetComponent<Rigidbody>()).Con("estado", rae.GetComponent<Animator>())
+                        .Con("seguir", rae.GetComponent<Rae>()).gameObject.Serializar();
                 // her hit zone's life is her own health bar (what an NPC's blow or rock takes from)
                 ((Lastimarse)rae.GetComponentInChildren<Zonas_de_golpes>().De("vida")).Con("vida", rae.GetComponent<Rae>().De("_vida"));
                 rez = PrefabNPC("Pescador", NPC_Base.tipo_de_npc.humano);
