@@ -1,0 +1,96 @@
+// Job 7, climbing, ledges, wall-walking and anti-gravity. In the Rae prefab: the climb camera's orbital
+// transposer, ray 0 looking ahead for walls (layers 8, 18, 21) and gravity surfaces (layer 9), the ledge
+// detectors Sujetarse_orilla (chest) and Detectar_zona_libre (over the head) on their own bodies held to her
+// by a locked joint (so their trigger messages stay theirs), the climb-up curve that Seguir_fisicas follows,
+// the anti-gravity force and Entrar_agua (its gravity-side and anti-gravity zones). In the game scene, at
+// x -60 to -100: a climbable wall ("palma", layer 8) with its climb zone, a gravity wall tagged "atras"
+// (layer 9), a water tube tagged "arriba" (layer 4), the anti-gravity beam and a prop.
+using System.Collections.Generic;
+using Cinemachine;
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.Splines;
+
+namespace Juego
+{
+    public static partial class Escenas
+    {
+        static void Escalar(GameObject rae)
+        {
+            using (Motor.Prefabs()) EscalarRae(rae);
+
+            // the climbable wall (z 9.5 to 10.5, 6 m high) and its climb zone 0.15 m deep in front of it
+            var pared = Caja("Pared escalar", new Vector3(-60, 3, 10), new Vector3(10, 6, 1), false);
+            pared.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+            var zona = Caja("Zona escalar", new Vector3(-60, 3, 10.075f), new Vector3(10, 6, 1.15f));
+            foreach (var c in new Collider[] { pared, zona }) { c.tag = "palma"; c.gameObject.layer = 8; c.layerOverridePriority = 1; }
+
+            // wall-walking: a wall whose side is "atras" (gravity toward -z), seen by ray 0
+            var atras = Caja("Pared atras", new Vector3(-80, 5, 30), new Vector3(10, 10, 1), false);
+            atras.tag = "atras"; atras.gameObject.layer = 9;
+
+            // a water tube whose gravity side is "arriba"
+            var tubo = Caja("Tubo arriba", new Vector3(-100, 3, 30), new Vector3(6, 6, 6));
+            tubo.tag = "arriba"; tubo.gameObject.layer = 4;
+
+            // the anti-gravity beam: its field (tag "armas/roca", layer 9) grows when the bracelet switches it on
+            var rayo = Nuevo("Rayo_antigravedad", null, typeof(AudioReverbZone), typeof(ParticleSystem));
+            rayo.transform.position = new Vector3(-60, 0, -10);
+            var campo = Caja("Campo antigravedad", new Vector3(-60, 5, -10), new Vector3(6, 10, 6));
+            campo.tag = "armas/roca"; campo.gameObject.layer = 9;
+            campo.transform.SetParent(rayo.transform, true);
+            campo.gameObject.SetActive(false);
+            Transform Marca(string n) => Nuevo("Marca " + n, rayo.transform).transform;
+            rayo.AddComponent<Rayo_antigravedad>().Con("campos", new List<Transform> { campo.transform })
+                .Con("abajo", Marca("abajo")).Con("arriba", Marca("arriba")).Con("derecha", Marca("derecha")).Con("izquierda", Marca("izquierda"))
+                .Con("frente", Marca("frente")).Con("atras", Marca("atras")).Con("text", new Material((Shader)null) { name = "Rayo" })
+                .Con("zona_sonido", rayo.GetComponent<AudioReverbZone>()).Con("distorcion", rayo.GetComponent<ParticleSystem>()).gameObject.Serializar();
+        }
+
+        /// <summary>Rae prefab: what climbing, ledges, wall-walking and anti-gravity read.</summary>
+        static void EscalarRae(GameObject rae)
+        {
+            var t = rae.transform; var r = rae.GetComponent<Rae>(); var rb = rae.GetComponent<Rigidbody>();
+            // the climb camera turns by its orbital transposer's heading
+            ((CinemachineVirtualCamera)r.De("camaras").De("camara_escalar")).AddCinemachineComponent<CinemachineOrbitalTransposer>();
+            // ray 0 looks ahead for walls and gravity surfaces
+            ((List<Detectores.Rayo_generico>)r.De("detectores").De("mano"))[0].Con("direccion", Vector3.forward)
+                .Con("ignorar_capa", (LayerMask)((1 << 8) | (1 << 9) | (1 << 18) | (1 << 21)));
+
+            // the ledge detectors, in front of her chest and over her head
+            T Detector<T>(string n, Vector3 p) where T : MonoBehaviour
+            {
+                var d = Nuevo(n, t, typeof(Rigidbody), typeof(BoxCollider), typeof(T));
+                d.transform.localPosition = p;
+                var c = d.GetComponent<BoxCollider>(); c.isTrigger = true; c.size = new Vector3(0.4f, 0.4f, 0.6f);
+                d.GetComponent<Rigidbody>().useGravity = false;
+                var j = d.AddComponent<ConfigurableJoint>(); j.connectedBody = rb;
+                j.xMotion = j.yMotion = j.zMotion = ConfigurableJointMotion.Locked;
+                return d.GetComponent<T>();
+            }
+            Detector<Sujetarse_orilla>("Sujetarse orilla", new Vector3(0, 0.6f, 0.6f)).Con("script_base", r).Con("es_jugador", true);
+            Detector<Detectar_zona_libre>("Detector zona libre", new Vector3(0, 1.6f, 0.6f)).Con("C_base", r);
+
+            // climbing up a ledge: the curve (left at the scene's root on spawn) and its point, which Seguir_fisicas follows
+            var curva = Pieza<SplineContainer>("Curva subirse", t);
+            curva.Spline = new Spline(new[] { new BezierKnot(new float3(0, 0, 0)), new BezierKnot(new float3(0, 2.5f, 0)), new BezierKnot(new float3(0, 2.5f, 1.5f)) });
+            var punto = Pieza<SplineAnimate>("Punto curva", curva.transform);
+            punto.Container = curva; punto.PlayOnAwake = false; punto.Loop = SplineAnimate.LoopMode.Once; punto.Duration = 1f;
+            var seguir = rae.AddComponent<Seguir_fisicas>().Con("cuerpo", r.De("objeto_fisico")).Con("objetivo", punto.transform).Con("velocidad", (sbyte)10);
+            seguir.enabled = false;
+            var desparentar = rae.GetComponent<Desparentar_objetos>();
+            if (desparentar != null) ((List<Transform>)desparentar.De("objetos")).Add(curva.transform);
+
+            // anti-gravity: a second constant force, off until a field
+            var antigravedad = rae.AddComponent<ConstantForce>(); antigravedad.enabled = false;
+            r.Con("seguir", seguir).Con("curva", curva.transform).Con("punto_de_la_curva", punto).Con("fuerza_antigravedad", antigravedad);
+
+            // the hit zone reads her health when a palma touches it (climbing)
+            t.Find("Zona de golpes").GetComponent<Zonas_de_golpes>().De("vida").Con("vida", r.De("_vida"));
+
+            // her trigger handler Entrar_agua (already in the prefab): the zones by tag (gravity sides, anti-gravity field)
+            (rae.GetComponent<Entrar_agua>() ?? rae.AddComponent<Entrar_agua>()).Con("impulso", rb).Con("estado", rae.GetComponent<Animator>()).Con("seguir", r)
+                    .Con("detector_", t.Find("Detector orilla").GetComponent<BoxCollider>()).Con("resistencia", 0.5f).gameObject.Serializar();
+        }
+    }
+}
