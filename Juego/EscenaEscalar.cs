@@ -19,8 +19,8 @@ namespace Juego
         {
             using (Motor.Prefabs()) EscalarRae(rae);
 
-            // the climbable wall (z 9.5 to 10.5, 6 m high) and its climb zone 0.15 m deep in front of it
-            var pared = Caja("Pared escalar", new Vector3(-60, 3, 10), new Vector3(10, 6, 1), false);
+            // the climbable wall (z 7.5 to 10.5, 6 m high) and its climb zone 0.15 m deep in front of it
+            var pared = Caja("Pared escalar", new Vector3(-60, 3, 9), new Vector3(10, 6, 3), false);
             pared.gameObject.AddComponent<Rigidbody>().isKinematic = true;
             var zona = Caja("Zona escalar", new Vector3(-60, 3, 10.075f), new Vector3(10, 6, 1.15f));
             foreach (var c in new Collider[] { pared, zona }) { c.tag = "palma"; c.gameObject.layer = 8; c.layerOverridePriority = 1; }
@@ -33,18 +33,37 @@ namespace Juego
             var tubo = Caja("Tubo arriba", new Vector3(-100, 3, 30), new Vector3(6, 6, 6));
             tubo.tag = "arriba"; tubo.gameObject.layer = 4;
 
-            // the anti-gravity beam: its field (tag "armas/roca", layer 9) grows when the bracelet switches it on
+            // the anti-gravity beam: its fields grow when the bracelet switches it on: the anti-gravity field
+            // (tag "armas/roca", layer 9; its scale grows from 0 to 1, so its size is the collider's) and a
+            // column whose gravity side is "arriba", where a prop (Arma_generica) rests
             var rayo = Nuevo("Rayo_antigravedad", null, typeof(AudioReverbZone), typeof(ParticleSystem));
-            rayo.transform.position = new Vector3(-60, 0, -10);
-            var campo = Caja("Campo antigravedad", new Vector3(-60, 5, -10), new Vector3(6, 10, 6));
-            campo.tag = "armas/roca"; campo.gameObject.layer = 9;
-            campo.transform.SetParent(rayo.transform, true);
-            campo.gameObject.SetActive(false);
+            rayo.transform.position = new Vector3(-56, 0, -10);
+            BoxCollider Campo(string n, string etiqueta, Vector3 pos, Vector3 tam)
+            {
+                var c = Caja(n, pos, Vector3.one); c.size = tam; c.tag = etiqueta; c.gameObject.layer = 9;
+                c.transform.SetParent(rayo.transform, true); c.gameObject.SetActive(false);
+                return c;
+            }
+            var campos = new List<Transform> { Campo("Campo antigravedad", "armas/roca", new Vector3(-60, 5, -10), new Vector3(6, 10, 6)).transform,
+                Campo("Columna arriba", "arriba", new Vector3(-52, 5, -10), new Vector3(4, 10, 4)).transform };
             Transform Marca(string n) => Nuevo("Marca " + n, rayo.transform).transform;
-            rayo.AddComponent<Rayo_antigravedad>().Con("campos", new List<Transform> { campo.transform })
+            rayo.AddComponent<Rayo_antigravedad>().Con("campos", campos)
                 .Con("abajo", Marca("abajo")).Con("arriba", Marca("arriba")).Con("derecha", Marca("derecha")).Con("izquierda", Marca("izquierda"))
                 .Con("frente", Marca("frente")).Con("atras", Marca("atras")).Con("text", new Material((Shader)null) { name = "Rayo" })
                 .Con("zona_sonido", rayo.GetComponent<AudioReverbZone>()).Con("distorcion", rayo.GetComponent<ParticleSystem>()).gameObject.Serializar();
+            var palo = Nuevo("Palo flotante", null, typeof(Rigidbody), typeof(BoxCollider), typeof(Arma_generica));
+            palo.transform.position = new Vector3(-52, 0.5f, -10); palo.transform.localScale = new Vector3(0.2f, 0.2f, 1);
+            palo.GetComponent<Arma_generica>().Con("impulso", palo.GetComponent<Rigidbody>()).gameObject.Serializar();
+
+            // Mirar_pared: a beetle by the climbable wall whose ray 0 keeps it going along the wall
+            var bicho = Nuevo("Bicho pared", null, typeof(Rigidbody), typeof(SphereCollider), typeof(Mirar_pared));
+            bicho.transform.position = new Vector3(-57, 0.5f, 11.5f); bicho.transform.rotation = Quaternion.Euler(0, 180, 0);
+            bicho.GetComponent<SphereCollider>().radius = 0.3f;
+            var mira = bicho.GetComponent<Mirar_pared>();
+            bicho.Serializar();
+            mira.Con("direccion", new Vector2(1, 0)).Con("Detectores", new Controlar_detectores().Con("mano", new List<Detectores.Rayo_generico> {
+                new Detectores.Rayo_generico().Con("distancia", (sbyte)2).Con("direccion", Vector3.forward).Con("Punto", bicho.transform).Con("ignorar_capa", (LayerMask)((1 << 8) | (1 << 18))) }));
+            mira.Objeto_fisico.Con("impulso", bicho.GetComponent<Rigidbody>());
         }
 
         /// <summary>Rae prefab: what climbing, ledges, wall-walking and anti-gravity read.</summary>
@@ -73,7 +92,7 @@ namespace Juego
 
             // climbing up a ledge: the curve (left at the scene's root on spawn) and its point, which Seguir_fisicas follows
             var curva = Pieza<SplineContainer>("Curva subirse", t);
-            curva.Spline = new Spline(new[] { new BezierKnot(new float3(0, 0, 0)), new BezierKnot(new float3(0, 2.5f, 0)), new BezierKnot(new float3(0, 2.5f, 1.5f)) });
+            curva.Spline = new Spline(new[] { new BezierKnot(new float3(0, 0, 0)), new BezierKnot(new float3(0, 2.5f, 0)), new BezierKnot(new float3(0, 2.5f, 2f)) });
             var punto = Pieza<SplineAnimate>("Punto curva", curva.transform);
             punto.Container = curva; punto.PlayOnAwake = false; punto.Loop = SplineAnimate.LoopMode.Once; punto.Duration = 1f;
             var seguir = rae.AddComponent<Seguir_fisicas>().Con("cuerpo", r.De("objeto_fisico")).Con("objetivo", punto.transform).Con("velocidad", (sbyte)10);
@@ -85,6 +104,8 @@ namespace Juego
             var antigravedad = rae.AddComponent<ConstantForce>(); antigravedad.enabled = false;
             r.Con("seguir", seguir).Con("curva", curva.transform).Con("punto_de_la_curva", punto).Con("fuerza_antigravedad", antigravedad);
 
+            // leaving a water zone plays her drops
+            r.Con("Gotas", Pieza<ParticleSystem>("Gotas", t));
             // the hit zone reads her health when a palma touches it (climbing)
             t.Find("Zona de golpes").GetComponent<Zonas_de_golpes>().De("vida").Con("vida", r.De("_vida"));
 
