@@ -2,9 +2,10 @@
 // transposer, ray 0 looking ahead for walls (layers 8, 18, 21) and gravity surfaces (layer 9), the ledge
 // detectors Sujetarse_orilla (chest) and Detectar_zona_libre (over the head) on their own bodies held to her
 // by a locked joint (so their trigger messages stay theirs), the climb-up curve that Seguir_fisicas follows,
-// the anti-gravity force and Entrar_agua (its gravity-side and anti-gravity zones). In the game scene, at
-// x -60 to -100: a climbable wall ("palma", layer 8) with its climb zone, a gravity wall tagged "atras"
-// (layer 9), a water tube tagged "arriba" (layer 4), the anti-gravity beam and a prop.
+// the anti-gravity force, Entrar_agua (its gravity-side and anti-gravity zones), her drops and the hit zone's
+// health. In the game scene, at x -50 to -100: a climbable wall ("palma", layer 8) with its climb zone, a
+// gravity wall tagged "atras" (layer 9), a water tube tagged "arriba" (layer 4), the anti-gravity beam with
+// its fields and a prop, and a beetle that follows a wall (Mirar_pared).
 using System.Collections.Generic;
 using Cinemachine;
 using Unity.Mathematics;
