@@ -83,6 +83,7 @@ namespace Juego
             Combate(rae);
             Misiones(rae);
             Yukari(rae);
+            Escalar(rae);
         }
 
         static GameObject PrefabConejo()
