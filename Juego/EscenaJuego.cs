@@ -77,6 +77,7 @@ namespace Juego
                 .Con("agua", agua.transform).Con("posicion_inicial", inicio).Con("mar", mar)
                 .Con("Escena_inicial", false).Con("escena", (sbyte)2);
             Plantas(rae);
+            Agua(rae);
         }
 
         static GameObject PrefabConejo()

@@ -1,0 +1,118 @@
+// Job 8, water (game scene, east of the start, x 60 to 135): a lake (tag "abajo", layer 4, its
+// RippleEffect), a hot spring (RippleEffect.Son_termales), a river (tag "rio") on a CinemachinePath,
+// a hot and a cold zone (tags "calor", "frio"), a Yuka that floats through Entrar_agua_NPC and a
+// floating coconut (Objeto_iterativo) in the lake, the underwater camera effects (Camara on the main
+// camera), and Recargar_objetos swapping the water meshes. In Rae's prefab: her trigger handler
+// Entrar_agua (added by the plants' job) wired, her buoyancy (mecanicas.Flotar), the chain Grillete,
+// her drops and the heat/cold icons; the swim state's StateMachineBehaviour nadar on her Animator.
+using System.Collections.Generic;
+using System.Linq;
+using Cinemachine;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Juego
+{
+    public static partial class Escenas
+    {
+        static void Agua(GameObject rae)
+        {
+            using (Motor.Prefabs())
+            {
+                var t = rae.transform;
+                var r = rae.GetComponent<Rae>();
+                var h = t.Find("Plantilla");
+                var rb = rae.GetComponent<Rigidbody>();
+                var anim = rae.GetComponent<Animator>();
+                var bajo = Nuevo("Punto mas bajo", t).transform; bajo.localPosition = new Vector3(0, -1, 0);
+                rae.GetComponent<Entrar_agua>().Con("resistencia", 1f).Con("impulso", rb).Con("punto_mas_bajo", bajo).Con("estado", anim)
+                    .Con("seguir", r).Con("detector_", t.Find("Detector salto").GetComponent<BoxCollider>());
+                // buoyancy: she floats with her chest at the surface (profundidad 1 m below it)
+                r.flotas.Con("impulso_hacia_arriba", 1f).Con("impulso_hacia_abajo", 0f).Con("profundidad", 1f);
+                var grillete = Nuevo("Grillete", t); grillete.SetActive(false);
+                r.Con("Grillete", grillete).Con("Gotas", Pieza<ParticleSystem>("Gotas", t)).Con("Gotas_raspadas", Pieza<ParticleSystem>("Gotas raspadas", t))
+                 .Con("sol", Pieza<Image>("Sol icono", h)).Con("calor", Pieza<Image>("Calor icono", h)).Con("lluvia", Pieza<Image>("Lluvia icono", h))
+                 .Con("fuego", Pieza<Image>("Fuego icono", h))
+                 .Con("piel", new Material((Shader)null) { name = "Piel Rae" })
+                 .Con("pieles", Enumerable.Range(0, 4).Select(i => (Texture)new Texture2D(1, 1) { name = "Piel " + i }).ToList());
+                // a body that only turns when she steers (buoyancy pushes at the water's plane)
+                rb.constraints = RigidbodyConstraints.FreezeRotation;
+                // the cameras follow the follower (Seguir); the dive camera, off, looks from below the surface
+                var seguir = t.Find("Seguir");
+                var camaras = t.Find("Camaras");
+                foreach (var n in new[] { "Camara principal", "Camara agua", "Camara sumergirse" })
+                    camaras.Find(n).GetComponent<CinemachineFreeLook>().m_Follow = seguir;
+                var buceo = camaras.Find("Camara sumergirse").GetComponent<CinemachineFreeLook>();
+                buceo.m_Orbits = new[] { new CinemachineFreeLook.Orbit(-2f, 2f), new CinemachineFreeLook.Orbit(-2f, 2f), new CinemachineFreeLook.Orbit(-2f, 2f) };
+                buceo.enabled = false;
+                // the player's cameras outrank the helper ones (climb, look, Yukari's)
+                buceo.m_Priority = camaras.Find("Camara principal").GetComponent<CinemachineFreeLook>().m_Priority = 11;
+            }
+
+            // ---- the lake (x 70 to 110, z -20 to 20): its surface at y 3, 4 m deep down to the ground; a hot spring north of it
+            RippleEffect Agua(string nombre, string etiqueta, Vector3 superficie, Vector3 tam, bool termales)
+            {
+                var g = Nuevo(nombre, null, typeof(BoxCollider), typeof(RippleEffect));
+                g.tag = etiqueta; g.layer = 4;
+                g.transform.position = superficie;
+                var c = g.GetComponent<BoxCollider>(); c.isTrigger = true; c.size = tam; c.center = new Vector3(0, -tam.y / 2, 0);
+                g.Serializar();
+                return g.GetComponent<RippleEffect>().Con("Son_termales", termales).Con("ondas", Pieza<ParticleSystem>("Ondas " + nombre, g.transform));
+            }
+            var lago = Agua("Lago", "abajo", new Vector3(90, 3, 0), new Vector3(40, 4, 40), false);
+            Agua("Termales", "abajo", new Vector3(90, 3, 40), new Vector3(10, 4, 10), true);
+
+            // ---- the river: 10 m wide, flowing 60 m along +z and 2 m down its CinemachinePath (its surface)
+            var rio = Agua("Rio", "rio", new Vector3(130, 3, 0), new Vector3(10, 4, 60), false);
+            rio.GetComponent<BoxCollider>().center = new Vector3(0, -2, 30);
+            var camino = rio.gameObject.AddComponent<CinemachinePath>();
+            camino.m_Waypoints = new[] { new CinemachinePath.Waypoint { position = new Vector3(0, 0, -10) }, new CinemachinePath.Waypoint { position = new Vector3(0, -2, 70) } };
+
+            // ---- hot and cold zones (layer 4, tags "calor" and "frio"), low on the ground
+            foreach (var (nombre, etiqueta, x) in new[] { ("Zona calor", "calor", 60f), ("Zona frio", "frio", 70f) })
+            {
+                var z = Nuevo(nombre, null, typeof(BoxCollider));
+                z.tag = etiqueta; z.layer = 4;
+                z.transform.position = new Vector3(x, 1, 60);
+                var c = z.GetComponent<BoxCollider>(); c.isTrigger = true; c.size = new Vector3(6, 2, 6);
+            }
+
+            // ---- the underwater effects on the main camera: a small trigger with its own kinematic body
+            var camara = GameObject.FindWithTag("MainCamera");
+            var cc = camara.AddComponent<SphereCollider>(); cc.isTrigger = true; cc.radius = 0.2f;
+            var crb = camara.AddComponent<Rigidbody>(); crb.isKinematic = true; crb.useGravity = false;
+            var distorcion = Pieza<MeshRenderer>("Distorcion", camara.transform); distorcion.enabled = false;
+            camara.AddComponent<Camara>().Con("distorcion", distorcion).Con("burbujas", Pieza<ParticleSystem>("Burbujas", camara.transform));
+
+            // ---- a Yuka in the lake: Entrar_agua_NPC on its lower contact point hands the water to it
+            var yuka = Nuevo("Yuka agua", null, typeof(ConstantForce), typeof(Datos), typeof(AudioSource), typeof(SphereCollider));
+            yuka.transform.position = new Vector3(85, 6, -5);
+            var yrb = yuka.AddComponent<Rigidbody>();
+            var yk = yuka.AddComponent<Yuka>();
+            yuka.Serializar();
+            yk.Con("Datos_base", yuka.GetComponent<Datos>()).Con("direccion", "abajo").Con("sonidos", yuka.GetComponent<AudioSource>());
+            yk.De("Impulso").Con("impulso", yrb).Con("cuerpos", new List<Rigidbody> { yrb }).Con("fuerza", yuka.GetComponent<ConstantForce>()).Con("velocidad_normal", 2f);
+            yk.De("flotas").Con("impulso_hacia_arriba", 0.5f).Con("profundidad", 0.3f);
+            var punto = Nuevo("Punto bajo yuka", yuka.transform, typeof(SphereCollider));
+            punto.transform.localPosition = new Vector3(0, -0.4f, 0);
+            punto.GetComponent<SphereCollider>().isTrigger = true; punto.GetComponent<SphereCollider>().radius = 0.1f;
+            punto.AddComponent<Entrar_agua_NPC>().Con("flotar", yk);
+
+            // ---- a coconut floating in the lake (Objeto_iterativo)
+            var coco = Nuevo("Coco", null, typeof(SphereCollider), typeof(Objetos_acciones));
+            coco.tag = "comida/coco"; coco.layer = 21;
+            coco.transform.position = new Vector3(90, 6, 5);
+            coco.GetComponent<SphereCollider>().radius = 0.3f;
+            var corb = coco.AddComponent<Rigidbody>();
+            var oi = coco.AddComponent<Objeto_iterativo>();
+            coco.Serializar();
+            oi.Con("impulso", corb).Con("Funcion_del_objeto", "comida").Con("nom", ComidaDato("coco")).Con("accion", coco.GetComponent<Objetos_acciones>());
+            oi.De("Flotar").Con("impulso_hacia_arriba", 0.2f).Con("profundidad", 0f);
+
+            // ---- Recargar_objetos: a second after the scene starts the lake's water mesh becomes the flat plane
+            var malla = lago.gameObject.AddComponent<MeshFilter>();
+            malla.mesh = new Mesh { name = "Olas" };
+            Pieza<Recargar_objetos>("Recargar agua", null).Con("plano", new Mesh { name = "Plano" }).Con("agua", new List<MeshFilter> { malla });
+        }
+    }
+}
