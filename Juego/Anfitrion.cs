@@ -149,6 +149,10 @@ namespace Juego
                     if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";
                 }
                 if (c is Animator an) s += $" estado={an.GetInteger("estado")}";
+                // water: a body's drag and velocity, the swim flag Nadas (false while swimming), the fog a camera sees
+                if (c is Rigidbody cu) s += $" drag={cu.drag:0.##} velocity={cu.velocity}";
+                if (c is Animator na) s += $" Nadas={na.GetBool("Nadas")}";
+                if (c is Camera) s += $" fogDensity={RenderSettings.fogDensity}";
                 // the clip a source holds; a light's intensity and colour, and with the sun's the fog and ambient colours
                 if (c is AudioSource au && au.clip != null) s += " clip=" + au.clip.name;
                 if (c is Light lu) s += $" intensity={lu.intensity:0.##} color={lu.color}"

@@ -45,6 +45,17 @@ namespace Juego
                 var buceo = camaras.Find("Camara sumergirse").GetComponent<CinemachineFreeLook>();
                 buceo.m_Orbits = new[] { new CinemachineFreeLook.Orbit(-2f, 2f), new CinemachineFreeLook.Orbit(-2f, 2f), new CinemachineFreeLook.Orbit(-2f, 2f) };
                 buceo.enabled = false;
+                // Yukari is Rae's friend (layer 13, tag "amigo"): near her, Rae can take her (combate/coger_amigo) and arm her giant hands
+                // (combate/activar_modo_pelea), which Rae/Saltar_del_agua needs
+                var yukari = t.Find("Yukari").gameObject;
+                if (yukari.layer == 0) { yukari.layer = 13; yukari.tag = "amigo"; }
+                var ctl = r.De("control");
+                if (ctl.De("Manos_gigantes_imagen") == null)
+                    ctl.Con("Manos_gigantes_imagen", Nuevo("Manos gigantes imagen", h)).Con("mano_gigante", new List<GameObject> { Nuevo("Mano gigante derecha", t), Nuevo("Mano gigante izquierda", t) })
+                       .Con("brazalte", Nuevo("Brazalete", t)).Con("Brazalete_imagen", Pieza<RawImage>("Brazalete imagen", h));
+                // the swim state of her Animator Controller (the host's part): its behaviour nadar plays the pause sound
+                var sonidoPausa = Pieza<AudioSource>("Sonidos pausa", t);
+                rae.AddComponent<EstadoNadar>().Con("estado", anim).Con("comportamiento", ScriptableObject.CreateInstance<nadar>().Con("Sonidos_pausa", sonidoPausa));
                 // the player's cameras outrank the helper ones (climb, look, Yukari's)
                 buceo.m_Priority = camaras.Find("Camara principal").GetComponent<CinemachineFreeLook>().m_Priority = 11;
             }
@@ -109,10 +120,41 @@ namespace Juego
             oi.Con("impulso", corb).Con("Funcion_del_objeto", "comida").Con("nom", ComidaDato("coco")).Con("accion", coco.GetComponent<Objetos_acciones>());
             oi.De("Flotar").Con("impulso_hacia_arriba", 0.2f).Con("profundidad", 0f);
 
+            // ---- the chain (a piece to pick up, layer 10, tag "plataformas", priority 1): Rae/Coger_Pieza unlocks Rae/Sumergirse
+            var cadena = Nuevo("cadena", null, typeof(BoxCollider), typeof(Objetos_acciones), typeof(Objeto_iterativo));
+            cadena.tag = "plataformas"; cadena.layer = 10;
+            cadena.transform.position = new Vector3(64, 1, 10);
+            var cb = cadena.GetComponent<BoxCollider>(); cb.isTrigger = true; cb.size = new Vector3(2, 2, 2); cb.layerOverridePriority = 1;
+            cadena.Serializar();
+            cadena.GetComponent<Objeto_iterativo>().Con("nom", ComidaDato("cadena")).Con("accion", cadena.GetComponent<Objetos_acciones>());
+
             // ---- Recargar_objetos: a second after the scene starts the lake's water mesh becomes the flat plane
             var malla = lago.gameObject.AddComponent<MeshFilter>();
             malla.mesh = new Mesh { name = "Olas" };
             Pieza<Recargar_objetos>("Recargar agua", null).Con("plano", new Mesh { name = "Plano" }).Con("agua", new List<MeshFilter> { malla });
+        }
+    }
+
+    /// <summary>
+    /// The host's part of Rae's Animator Controller for water: the swim state is entered when "estado" turns 3
+    /// with "Nadas" off (its StateMachineBehaviour nadar is told), and the swim clip's curve "velocidad_curva"
+    /// (a flat placeholder of 1, as the clip is missing) scales her strokes while she is in it.
+    /// </summary>
+    public class EstadoNadar : MonoBehaviour
+    {
+        [SerializeField] Animator estado;
+        [SerializeField] StateMachineBehaviour comportamiento;
+        bool nadando;
+
+        void Awake() => estado.AgregarComportamiento(comportamiento);
+
+        void LateUpdate()
+        {
+            bool ahora = estado.GetInteger("estado") == 3 && !estado.GetBool("Nadas");
+            if (ahora == nadando) return;
+            nadando = ahora;
+            if (ahora) estado.Estado("nadar");
+            estado.SetFloat("velocidad_curva", ahora ? 1f : 0f);
         }
     }
 }
