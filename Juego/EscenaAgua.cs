@@ -1,10 +1,11 @@
 // Job 8, water (game scene, east of the start, x 60 to 135): a lake (tag "abajo", layer 4, its
 // RippleEffect), a hot spring (RippleEffect.Son_termales), a river (tag "rio") on a CinemachinePath,
-// a hot and a cold zone (tags "calor", "frio"), a Yuka that floats through Entrar_agua_NPC and a
-// floating coconut (Objeto_iterativo) in the lake, the underwater camera effects (Camara on the main
-// camera), and Recargar_objetos swapping the water meshes. In Rae's prefab: her trigger handler
-// Entrar_agua (added by the plants' job) wired, her buoyancy (mecanicas.Flotar), the chain Grillete,
-// her drops and the heat/cold icons; the swim state's StateMachineBehaviour nadar on her Animator.
+// a hot and a cold zone (tags "calor", "frio"), a fisherman (the Rez script) floating through
+// Entrar_agua_NPC on his feet and a floating coconut (Objeto_iterativo) in the lake, the chain that
+// unlocks diving, the underwater effects (Camara on the main camera), Recargar_objetos swapping the
+// water mesh. In Rae's prefab: her trigger handler Entrar_agua (added by the plants' job) wired, her
+// buoyancy (mecanicas.Flotar), the chain Grillete, her drops, the heat and cold icons, the cameras'
+// follow target, and the host's part of her Animator Controller for the swim state (nadar).
 using System.Collections.Generic;
 using System.Linq;
 using Cinemachine;
@@ -17,6 +18,9 @@ namespace Juego
     {
         static void Agua(GameObject rae)
         {
+            // the swim state's StateMachineBehaviour and the sound source it names (outside Rae)
+            var sonidoPausa = Pieza<AudioSource>("Sonidos pausa", null); sonidoPausa.clip = AudioClip.Create("Pausa", 88200, 1, 44100, false);
+            var comportamientoNadar = ScriptableObject.CreateInstance<nadar>().Con("Sonidos_pausa", sonidoPausa);
             using (Motor.Prefabs())
             {
                 var t = rae.transform;
@@ -25,7 +29,7 @@ namespace Juego
                 var rb = rae.GetComponent<Rigidbody>();
                 var anim = rae.GetComponent<Animator>();
                 var bajo = Nuevo("Punto mas bajo", t).transform; bajo.localPosition = new Vector3(0, -1, 0);
-                rae.GetComponent<Entrar_agua>().Con("resistencia", 1f).Con("impulso", rb).Con("punto_mas_bajo", bajo).Con("estado", anim)
+                rae.GetComponent<Entrar_agua>().Con("resistencia", 0.5f).Con("impulso", rb).Con("punto_mas_bajo", bajo).Con("estado", anim)
                     .Con("seguir", r).Con("detector_", t.Find("Detector salto").GetComponent<BoxCollider>());
                 // buoyancy: she floats with her chest at the surface (profundidad 1 m below it)
                 r.flotas.Con("impulso_hacia_arriba", 1f).Con("impulso_hacia_abajo", 0f).Con("profundidad", 1f);
@@ -53,9 +57,8 @@ namespace Juego
                 if (ctl.De("Manos_gigantes_imagen") == null)
                     ctl.Con("Manos_gigantes_imagen", Nuevo("Manos gigantes imagen", h)).Con("mano_gigante", new List<GameObject> { Nuevo("Mano gigante derecha", t), Nuevo("Mano gigante izquierda", t) })
                        .Con("brazalte", Nuevo("Brazalete", t)).Con("Brazalete_imagen", Pieza<RawImage>("Brazalete imagen", h));
-                // the swim state of her Animator Controller (the host's part): its behaviour nadar plays the pause sound
-                var sonidoPausa = Pieza<AudioSource>("Sonidos pausa", t);
-                rae.AddComponent<EstadoNadar>().Con("estado", anim).Con("comportamiento", ScriptableObject.CreateInstance<nadar>().Con("Sonidos_pausa", sonidoPausa));
+                // the swim state of her Animator Controller (the host's part); its behaviour nadar (an asset) plays the pause sound
+                rae.AddComponent<EstadoNadar>().Con("estado", anim).Con("comportamiento", comportamientoNadar);
                 // the player's cameras outrank the helper ones (climb, look, Yukari's)
                 buceo.m_Priority = camaras.Find("Camara principal").GetComponent<CinemachineFreeLook>().m_Priority = 11;
             }
@@ -95,19 +98,24 @@ namespace Juego
             var distorcion = Pieza<MeshRenderer>("Distorcion", camara.transform); distorcion.enabled = false;
             camara.AddComponent<Camara>().Con("distorcion", distorcion).Con("burbujas", Pieza<ParticleSystem>("Burbujas", camara.transform));
 
-            // ---- a Yuka in the lake: Entrar_agua_NPC on its lower contact point hands the water to it
-            var yuka = Nuevo("Yuka agua", null, typeof(ConstantForce), typeof(Datos), typeof(AudioSource), typeof(SphereCollider));
-            yuka.transform.position = new Vector3(85, 6, -5);
-            var yrb = yuka.AddComponent<Rigidbody>();
-            var yk = yuka.AddComponent<Yuka>();
-            yuka.Serializar();
-            yk.Con("Datos_base", yuka.GetComponent<Datos>()).Con("direccion", "abajo").Con("sonidos", yuka.GetComponent<AudioSource>());
-            yk.De("Impulso").Con("impulso", yrb).Con("cuerpos", new List<Rigidbody> { yrb }).Con("fuerza", yuka.GetComponent<ConstantForce>()).Con("velocidad_normal", 2f);
-            yk.De("flotas").Con("impulso_hacia_arriba", 0.5f).Con("profundidad", 0.3f);
-            var punto = Nuevo("Punto bajo yuka", yuka.transform, typeof(SphereCollider));
-            punto.transform.localPosition = new Vector3(0, -0.4f, 0);
-            punto.GetComponent<SphereCollider>().isTrigger = true; punto.GetComponent<SphereCollider>().radius = 0.1f;
-            punto.AddComponent<Entrar_agua_NPC>().Con("flotar", yk);
+            // ---- Rez's fellow fisherman (the Rez script) in the lake: Entrar_agua_NPC on each of his two feet counts them
+            // in and out of the water and hands it to him (I_flotar_agua)
+            var pescador = Nuevo("Pescador", null, typeof(CapsuleCollider), typeof(Datos));
+            pescador.transform.position = new Vector3(100, 6, -12);
+            var prb = pescador.AddComponent<Rigidbody>();
+            prb.constraints = RigidbodyConstraints.FreezeRotation;
+            var rz = pescador.AddComponent<Rez>();
+            pescador.Serializar();
+            rz.Con("Rez_datos", pescador.GetComponent<Datos>());
+            rz.Impulso.Con("impulso", prb).Con("cuerpos", new List<Rigidbody> { prb });
+            rz.De("flotar").Con("impulso_hacia_arriba", 0.5f).Con("profundidad", 0.5f);
+            foreach (var (nombre, x) in new[] { ("Pie izquierdo pescador", -0.2f), ("Pie derecho pescador", 0.2f) })
+            {
+                var pie = Nuevo(nombre, pescador.transform, typeof(SphereCollider), typeof(Entrar_agua_NPC));
+                pie.transform.localPosition = new Vector3(x, -0.9f, 0);
+                pie.GetComponent<SphereCollider>().isTrigger = true; pie.GetComponent<SphereCollider>().radius = 0.1f;
+                pie.GetComponent<Entrar_agua_NPC>().Con("flotar", rz);
+            }
 
             // ---- a coconut floating in the lake (Objeto_iterativo)
             var coco = Nuevo("Coco", null, typeof(SphereCollider), typeof(Objetos_acciones));
