@@ -1,0 +1,200 @@
+using Cinemachine;
+using Juego;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Pruebas
+{
+    public class AguaTests : Comun
+    {
+        static void AlJuego()
+        {
+            Anfitrion.Iniciar();
+            Ordenes("esperar 2.2", "clic Espanol", "clic Jugar", "clic Continuar", "esperar 30");
+        }
+        static Vector3 Pos(string objeto = "Rae(Clone)") => Anfitrion.Buscar(objeto).transform.position;
+        static Animator Anim() => Componente<Animator>("Rae(Clone)");
+        static Control_juego.RaeActions Acciones() => Componente<Rae>("Rae(Clone)").obtener_control().Rae;
+        static float Vida() => Componente<Image>("Vida").fillAmount;
+
+        [Fact]
+        public void Rae_entra_al_lago_caminando_nada_con_el_stick_y_sale_caminando()
+        {
+            AlJuego();
+            var rb = Componente<Rigidbody>("Rae(Clone)");
+            Ordenes("poner Rae(Clone) 66 1 0", "esperar 0.5", "accion Rae/moverse 1 0", "esperar 0.8");
+            // in the water: the swim state (estado 3, Nadas off), the water's drag, the swim actions instead of walking
+            Assert.True(Entrar_agua.activado);
+            Assert.Equal(3, Anim().GetInteger("estado"));
+            Assert.False(Anim().GetBool("Nadas"));
+            Assert.Equal(0.5f, rb.drag);
+            Assert.False(Acciones().moverse.enabled);
+            Assert.True(Acciones().nadar.enabled);
+            Assert.True(Componente<AudioSource>("Sonidos pausa").isPlaying);
+            Ordenes("soltar Rae/moverse", "esperar 5");
+            // buoyancy holds her near the surface (y 3), above the lake's bed
+            for (int i = 0; i < 10; i++) { Ordenes("esperar 0.1"); Assert.InRange(Pos().y, 1.8f, 2.6f); }
+            // Recargar_objetos flattened the lake's mesh and went away
+            Assert.Equal("Plano", Componente<MeshFilter>("Lago").mesh.name);
+            Assert.Null(Anfitrion.Buscar("Recargar agua"));
+
+            var antes = Pos();
+            Ordenes("accion Rae/nadar 0 1", "esperar 1", "soltar Rae/nadar");
+            Assert.True(Pos().z - antes.z > 5, (Pos() - antes).ToString());
+            Assert.Equal(antes.x, Pos().x, 1);
+            // swimming on past the shore (z 20): walking is back
+            Ordenes("accion Rae/nadar 0 1", "esperar 2", "soltar Rae/nadar", "esperar 3");
+            Assert.True(Pos().z > 20);
+            Assert.False(Entrar_agua.activado);
+            Assert.True(Anim().GetBool("Nadas"));
+            Assert.Equal(0f, rb.drag);
+            Assert.True(Acciones().moverse.enabled);
+            Assert.False(Acciones().nadar.enabled);
+            antes = Pos();
+            Ordenes("accion Rae/moverse 0 1", "esperar 0.5", "soltar Rae/moverse", "esperar 3");
+            Assert.True(Pos().z - antes.z > 7);
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void Sumergirse_con_la_cadena_baja_la_camara_bajo_el_agua_con_niebla_y_fuera_del_agua_no_hace_nada()
+        {
+            AlJuego();
+            Assert.False(Acciones().Sumergirse.enabled);
+            // the chain unlocks diving
+            Ordenes("poner Rae(Clone) 64 1 10", "esperar 0.5", "accion Rae/Coger_Pieza", "soltar Rae/Coger_Pieza", "esperar 1");
+            Assert.Null(Anfitrion.Buscar("cadena"));
+            Assert.True(Acciones().Sumergirse.enabled);
+            var grillete = Anfitrion.Buscar("Grillete");
+            var buceo = Componente<CinemachineFreeLook>("Camara sumergirse");
+            float niebla = RenderSettings.fogDensity;
+
+            // out of the water it changes nothing
+            Ordenes("accion Rae/Sumergirse", "soltar Rae/Sumergirse", "esperar 1");
+            Assert.False(grillete.activeSelf);
+            Assert.False(buceo.enabled);
+            Assert.Equal(niebla, RenderSettings.fogDensity);
+
+            // in the lake: the chain on, the dive camera below the surface, underwater fog, distortion and bubbles
+            Ordenes("poner Rae(Clone) 90 2 0", "esperar 2", "accion Rae/Sumergirse", "soltar Rae/Sumergirse", "esperar 1");
+            Assert.True(grillete.activeSelf);
+            Assert.True(buceo.enabled);
+            Assert.True(Camera.main.transform.position.y < 3, Camera.main.transform.position.ToString());
+            Assert.Equal(0.004f, RenderSettings.fogDensity);
+            Assert.True(Componente<MeshRenderer>("Distorcion").enabled);
+            Assert.True(Componente<ParticleSystem>("Burbujas").isPlaying);
+
+            // again: back to the surface
+            Ordenes("accion Rae/Sumergirse", "soltar Rae/Sumergirse", "esperar 1");
+            Assert.False(grillete.activeSelf);
+            Assert.False(buceo.enabled);
+            Assert.True(Camera.main.transform.position.y > 3);
+            Assert.Equal(0.0002f, RenderSettings.fogDensity);
+            Assert.False(Componente<MeshRenderer>("Distorcion").enabled);
+            Assert.False(Componente<ParticleSystem>("Burbujas").isPlaying);
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void Las_termales_curan_mientras_esta_dentro_y_el_lago_no()
+        {
+            AlJuego();
+            Ordenes("poner Rae(Clone) 0 60 0", "esperar 5");
+            float herida = Vida();
+            Assert.True(herida < 1);
+            Ordenes("poner Rae(Clone) 90 2 0", "esperar 3");
+            Assert.Equal(herida, Vida());
+            Ordenes("poner Rae(Clone) 90 2 40", "esperar 2.1");
+            Assert.Equal(herida + 0.1f, Vida(), 3);
+            Ordenes("poner Rae(Clone) 100 1 60", "esperar 3");
+            Assert.Equal(herida + 0.1f, Vida(), 3);
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void El_calor_y_el_frio_gastan_la_vida_mientras_esta_en_sus_zonas()
+        {
+            AlJuego();
+            var r = Componente<Rae>("Rae(Clone)");
+            Ordenes("poner Rae(Clone) 60 1 60", "esperar 0.5");
+            Assert.True(Entrar_agua.estas_en_el_calor);
+            Assert.True(r.calor.enabled);
+            float v = Vida();
+            Ordenes("esperar 10");
+            Assert.Equal(v - 0.05f, Vida(), 3);
+            Ordenes("poner Rae(Clone) 60 1 75", "esperar 0.5");
+            Assert.False(Entrar_agua.estas_en_el_calor);
+            Assert.True(r.sol.enabled);
+            v = Vida();
+            Ordenes("esperar 11");
+            Assert.Equal(v, Vida());
+
+            Ordenes("poner Rae(Clone) 70 1 60", "esperar 0.5");
+            Assert.True(Entrar_agua.estas_en_el_frio);
+            Assert.True(r.lluvia.enabled);
+            v = Vida();
+            Ordenes("esperar 30");
+            Assert.Equal(v - 0.08f, Vida(), 3);
+            Ordenes("poner Rae(Clone) 70 1 75", "esperar 0.5");
+            Assert.False(Entrar_agua.estas_en_el_frio);
+            v = Vida();
+            Ordenes("esperar 31");
+            Assert.Equal(v, Vida());
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void El_rio_la_lleva_a_lo_largo_de_su_camino()
+        {
+            AlJuego();
+            Ordenes("poner Rae(Clone) 130 2 5", "esperar 1");
+            Assert.True(Entrar_agua.activado);
+            var antes = Pos();
+            Ordenes("esperar 30");
+            var d = Pos() - antes;
+            Assert.True(d.z > 1 && Mathf.Abs(d.x) < 0.1f, d.ToString());
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void Saltar_del_agua_pide_a_Yukari_armada_y_al_salir_vuelve_a_caminar()
+        {
+            AlJuego();
+            Ordenes("poner Rae(Clone) 90 2 0", "esperar 2");
+            Assert.False(Acciones().Saltar_del_agua.enabled);
+            // out of the water, Rae takes Yukari and arms her giant hands
+            Ordenes("poner Rae(Clone) 0 1 0", "esperar 1", "poner Rae(Clone) 0 1 8", "esperar 0.1");
+            var y = Pos("Yukari");
+            Ordenes($"poner Rae(Clone) {y.x} 1 {y.z}", "esperar 0.1", "accion combate/coger_amigo", "soltar combate/coger_amigo", "esperar 1",
+                "accion combate/activar_modo_pelea", "soltar combate/activar_modo_pelea", "esperar 1");
+            Assert.False(Acciones().Saltar_del_agua.enabled);
+            Ordenes("poner Rae(Clone) 90 2 0", "esperar 2");
+            Assert.True(Acciones().Saltar_del_agua.enabled);
+            Ordenes("accion Rae/Saltar_del_agua", "esperar 0.3");
+            Assert.True(Pos().y > 10);
+            Assert.False(Entrar_agua.activado);
+            Assert.False(Acciones().Saltar_del_agua.enabled);
+            Assert.True(Acciones().moverse.enabled);
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void El_pescador_y_el_coco_flotan_en_el_lago_y_fuera_caen_al_suelo()
+        {
+            AlJuego();
+            // both were dropped above the lake (y 6): they float at its surface (y 3)
+            Assert.InRange(Pos("Pescador").y, 2.3f, 3.6f);
+            Assert.InRange(Pos("Coco").y, 2.3f, 3.6f);
+            Assert.Equal(0.9f, Componente<Rigidbody>("Coco").drag);
+            Ordenes("poner Pescador 100 1 40", "poner Coco 104 1 40", "esperar 3");
+            Assert.Equal(1f, Pos("Pescador").y, 1);
+            Assert.Equal(0.3f, Pos("Coco").y, 1);
+            Assert.Equal(0f, Componente<Rigidbody>("Coco").drag);
+            // back on the lake's bed: up to the surface again
+            Ordenes("poner Pescador 100 1 -12", "esperar 3");
+            Assert.InRange(Pos("Pescador").y, 2.3f, 3.6f);
+            SinExcepciones();
+        }
+    }
+}
