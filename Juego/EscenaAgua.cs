@@ -1,11 +1,12 @@
 // Job 8, water (game scene, east of the start, x 60 to 135): a lake (tag "abajo", layer 4, its
 // RippleEffect), a hot spring (RippleEffect.Son_termales), a river (tag "rio") on a CinemachinePath,
 // a hot and a cold zone (tags "calor", "frio"), a fisherman (the Rez script) floating through
-// Entrar_agua_NPC on his feet and a floating coconut (Objeto_iterativo) in the lake, the chain that
-// unlocks diving, the underwater effects (Camara on the main camera), Recargar_objetos swapping the
-// water mesh. In Rae's prefab: her trigger handler Entrar_agua (added by the plants' job) wired, her
-// buoyancy (mecanicas.Flotar), the chain Grillete, her drops, the heat and cold icons, the cameras'
-// follow target, and the host's part of her Animator Controller for the swim state (nadar).
+// Entrar_agua_NPC (his body and feet) and a floating coconut (Objeto_iterativo) in the lake, the
+// chain that unlocks diving, the underwater effects (Camara on the main camera), Recargar_objetos
+// swapping the water mesh. In Rae's prefab: her trigger handler Entrar_agua (added by the plants'
+// job) wired, her buoyancy (mecanicas.Flotar), the chain Grillete, her drops, the heat and cold
+// icons, the cameras' follow target, Yukari as her friend (for the water jump), and the host's part
+// of her Animator Controller for the swim state (nadar).
 using System.Collections.Generic;
 using System.Linq;
 using Cinemachine;
@@ -98,8 +99,8 @@ namespace Juego
             var distorcion = Pieza<MeshRenderer>("Distorcion", camara.transform); distorcion.enabled = false;
             camara.AddComponent<Camara>().Con("distorcion", distorcion).Con("burbujas", Pieza<ParticleSystem>("Burbujas", camara.transform));
 
-            // ---- Rez's fellow fisherman (the Rez script) in the lake: Entrar_agua_NPC on each of his two feet counts them
-            // in and out of the water and hands it to him (I_flotar_agua)
+            // ---- Rez's fellow fisherman (the Rez script) in the lake: Entrar_agua_NPC on his body counts his lower points
+            // (body and feet) in and out of the water and hands it to him (I_flotar_agua)
             var pescador = Nuevo("Pescador", null, typeof(CapsuleCollider), typeof(Datos));
             pescador.transform.position = new Vector3(100, 6, -12);
             var prb = pescador.AddComponent<Rigidbody>();
@@ -109,12 +110,12 @@ namespace Juego
             rz.Con("Rez_datos", pescador.GetComponent<Datos>());
             rz.Impulso.Con("impulso", prb).Con("cuerpos", new List<Rigidbody> { prb });
             rz.De("flotar").Con("impulso_hacia_arriba", 0.5f).Con("profundidad", 0.5f);
+            pescador.AddComponent<Entrar_agua_NPC>().Con("flotar", rz);
             foreach (var (nombre, x) in new[] { ("Pie izquierdo pescador", -0.2f), ("Pie derecho pescador", 0.2f) })
             {
-                var pie = Nuevo(nombre, pescador.transform, typeof(SphereCollider), typeof(Entrar_agua_NPC));
+                var pie = Nuevo(nombre, pescador.transform, typeof(SphereCollider));
                 pie.transform.localPosition = new Vector3(x, -0.9f, 0);
                 pie.GetComponent<SphereCollider>().isTrigger = true; pie.GetComponent<SphereCollider>().radius = 0.1f;
-                pie.GetComponent<Entrar_agua_NPC>().Con("flotar", rz);
             }
 
             // ---- a coconut floating in the lake (Objeto_iterativo)

@@ -187,6 +187,9 @@ namespace Pruebas
             Assert.InRange(Pos("Pescador").y, 2.3f, 3.6f);
             Assert.InRange(Pos("Coco").y, 2.3f, 3.6f);
             Assert.Equal(0.9f, Componente<Rigidbody>("Coco").drag);
+            // at the shore (x 110) with his body in and his feet out he still floats; all out, he falls
+            Ordenes("poner Pescador 110.3 3 -12", "esperar 2");
+            Assert.InRange(Pos("Pescador").y, 2.3f, 3.6f);
             Ordenes("poner Pescador 100 1 40", "poner Coco 104 1 40", "esperar 3");
             Assert.Equal(1f, Pos("Pescador").y, 1);
             Assert.Equal(0.3f, Pos("Coco").y, 1);
