@@ -32,14 +32,16 @@ namespace Juego
                 var bajo = Nuevo("Punto mas bajo", t).transform; bajo.localPosition = new Vector3(0, -1, 0);
                 rae.GetComponent<Entrar_agua>().Con("resistencia", 0.5f).Con("impulso", rb).Con("punto_mas_bajo", bajo).Con("estado", anim)
                     .Con("seguir", r).Con("detector_", t.Find("Detector salto").GetComponent<BoxCollider>());
-                // buoyancy: she floats with her chest at the surface (profundidad 1 m below it)
+                // buoyancy: she floats with her middle 1 m below the surface (profundidad)
                 r.flotas.Con("impulso_hacia_arriba", 1f).Con("impulso_hacia_abajo", 0f).Con("profundidad", 1f);
                 var grillete = Nuevo("Grillete", t); grillete.SetActive(false);
-                r.Con("Grillete", grillete).Con("Gotas", Pieza<ParticleSystem>("Gotas", t)).Con("Gotas_raspadas", Pieza<ParticleSystem>("Gotas raspadas", t))
-                 .Con("sol", Pieza<Image>("Sol icono", h)).Con("calor", Pieza<Image>("Calor icono", h)).Con("lluvia", Pieza<Image>("Lluvia icono", h))
-                 .Con("fuego", Pieza<Image>("Fuego icono", h))
-                 .Con("piel", new Material((Shader)null) { name = "Piel Rae" })
-                 .Con("pieles", Enumerable.Range(0, 4).Select(i => (Texture)new Texture2D(1, 1) { name = "Piel " + i }).ToList());
+                r.Con("Grillete", grillete);
+                // her drops, and the weather icons and skin that heat, cold and the hot spring change, where the prefab lacks them
+                if (r.De("Gotas") == null) r.Con("Gotas", Pieza<ParticleSystem>("Gotas", t)).Con("Gotas_raspadas", Pieza<ParticleSystem>("Gotas raspadas", t));
+                if (r.sol == null)
+                    r.Con("sol", Pieza<Image>("Sol icono", h)).Con("calor", Pieza<Image>("Calor icono", h)).Con("lluvia", Pieza<Image>("Lluvia icono", h))
+                     .Con("fuego", Pieza<Image>("Fuego icono", h)).Con("piel", new Material((Shader)null) { name = "Piel Rae" })
+                     .Con("pieles", Enumerable.Range(0, 4).Select(i => (Texture)new Texture2D(1, 1) { name = "Piel " + i }).ToList());
                 // a body that only turns when she steers (buoyancy pushes at the water's plane)
                 rb.constraints = RigidbodyConstraints.FreezeRotation;
                 // the cameras follow the follower (Seguir); the dive camera, off, looks from below the surface
