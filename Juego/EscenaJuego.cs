@@ -84,6 +84,7 @@ namespace Juego
             Misiones(rae);
             Yukari(rae);
             Escalar(rae);
+            Agua(rae);
         }
 
         static GameObject PrefabConejo()
