@@ -121,7 +121,7 @@ namespace Juego
             }
 
             // a fish to catch: food Rae can take (layer 18, "comida/coco") whose storing tells Rez ("rez pesca")
-            var pez = Nuevo("Pescado", null, typeof(BoxCollider), typeof(Rigidbody), typeof(Comida_generica));
+            var pez = Nuevo("Pescado de Rez", null, typeof(BoxCollider), typeof(Rigidbody), typeof(Comida_generica));
             pez.layer = 18; pez.tag = "comida/coco";
             pez.transform.position = new Vector3(-20, 0.5f, -30);
             var pc = pez.GetComponent<BoxCollider>(); pc.isTrigger = true; pc.layerOverridePriority = 1;

@@ -33,7 +33,7 @@ namespace Pruebas
 
             // catching the fish: take it, store it
             Ordenes("poner Rae(Clone) -20 1 -30", "esperar 0.5", "accion Rae/Tomar", "esperar 1", "accion Rae/Guardar_objeto", "esperar 1");
-            Assert.Null(Anfitrion.Buscar("Pescado"));
+            Assert.Null(Anfitrion.Buscar("Pescado de Rez"));
             Assert.Equal(3, Rez().Datos_base().devolver_indice_dialogo());
             Assert.True(Rez().Datos_base().Abierto_a_hablar());
 
