@@ -80,6 +80,7 @@ namespace Juego
             Dialogo(rae);
             Combate(rae);
             Misiones(rae);
+            Criaturas(rae);
         }
 
         static GameObject PrefabConejo()

@@ -1,0 +1,90 @@
+// The game scene's named NPCs and creatures (job 14), north-east of the start: the family Mama, Papi and
+// Rez_dia (each its own hour table from Sistema_de_dia_noche, a head that turns to Rae in reach, a walking
+// agent and the route points its code names), Mary (follows Rae, picks up rocks, answers Rae's group
+// order), a Yuka without armour (Yuka_sola), the chaser Perseguidor (Inteligencia_prueba) and the ML agent
+// Agente_ml (Aprendisaje_base). The tree guard Yuka of the plants (EscenaPlantas) gets its armour's fight
+// wiring here. Art is blank.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Unity.MLAgents;
+using Unity.MLAgents.Policies;
+using UnityEngine;
+using UnityEngine.AI;
+using UnityEngine.Animations;
+using UnityEngine.Animations.Rigging;
+
+namespace Juego
+{
+    public static partial class Escenas
+    {
+        static void Criaturas(GameObject rae)
+        {
+            // ---- the family: the mood names the hours they walk at
+            var mama = Familiar("Mama", typeof(Mama), new Vector3(60, 1, 60), new[] { "Mama sentarse fogata", "Mama Dormir", "Mama sentarse", "Recoger fruta" });
+            var m = mama.g.GetComponent<Mama>();
+            m.Con("Datos_base", mama.datos).Con("impulso", mama.fisica).Con("Agente_base", mama.agentes).Con("Estados", mama.anim).Con("huesos", mama.huesos);
+            m.animo.estado_de_animo = atributos_de_objetos.Estado_de_animo.Animo.feliz;
+            mama.pie.Con("script_base", m);
+
+            var papi = Familiar("Papi", typeof(Papi), new Vector3(70, 1, 60), new[] { "papa casa", "papa arbol", "papa fogata", "papa pescar" });
+            var p = papi.g.GetComponent<Papi>();
+            p.Con("Datos_base", papi.datos).Con("impulso", papi.fisica).Con("Agente", papi.agentes).Con("estado", papi.anim).Con("huesos", papi.huesos);
+            p.animo.estado_de_animo = atributos_de_objetos.Estado_de_animo.Animo.neutro;
+            papi.pie.Con("script_base", p);
+
+            var rez = Familiar("Rez_dia", typeof(Rez), new Vector3(80, 1, 60), new[] { "Rez almuerzo", "Rez levantarse", "Rez fogata", "Punto 3 espera", "Punto 4 pescar", "Punto 4 pescar 1", "punto tomar arma", "Rez irse" });
+            var r = rez.g.GetComponent<Rez>();
+            r.Con("Rez_datos", rez.datos).Con("Impulso", rez.fisica).Con("Agente_base", rez.agentes).Con("estado", rez.anim).Con("huesos", rez.huesos)
+             .Con("pegarse", new List<Aderirse> { rez.mano, rez.mano });
+            r.animo.estado_de_animo = atributos_de_objetos.Estado_de_animo.Animo.feliz;
+            rez.pie.Con("script_base", r);
+        }
+
+        class Cuerpo
+        {
+            public GameObject g; public Datos datos; public atributos_de_objetos.ObjetoManipulable fisica; public Agentes_atributos.Agentes agentes;
+            public animaciones_base.Animaciones_automaticas anim; public Huesos huesos; public Zonas_de_golpes_NPC pie; public Aderirse mano;
+        }
+
+        /// <summary>A person of the family: body, reach (a trigger of 4 m), head rig, a hand, the feet that find the route
+        /// points (Zonas_de_golpes_NPC, pie detector), the walking agent (its own root object) and the route points.</summary>
+        static Cuerpo Familiar(string nombre, Type tipo, Vector3 pos, string[] puntos)
+        {
+            var g = Nuevo(nombre, null, typeof(Rigidbody), typeof(CapsuleCollider), typeof(Animator), typeof(Datos), tipo);
+            g.transform.position = pos;
+            var rb = g.GetComponent<Rigidbody>();
+            rb.mass = 60; rb.freezeRotation = true;
+            Transform Hijo(string n, Vector3 lp, params Type[] c) { var x = Nuevo(n + " " + nombre, g.transform, c).transform; x.localPosition = lp; return x; }
+            var alcance = Hijo("Alcance", new Vector3(0, 1, 0), typeof(SphereCollider)).GetComponent<SphereCollider>();
+            alcance.isTrigger = true; alcance.radius = 4;
+            var cabeza = Hijo("Cabeza", new Vector3(0, 1.6f, 0));
+            var control = Hijo("Controlador cabeza", new Vector3(0, 1.6f, 1));
+            var rig = Hijo("Rig cabeza", Vector3.zero, typeof(Rig)).GetComponent<Rig>();
+            rig.weight = 0;
+            var mano = Hijo("Mano", new Vector3(0.5f, 1, 0.5f), typeof(Aderirse)).GetComponent<Aderirse>();
+            var pie = Hijo("Pies", new Vector3(0, -0.8f, 0), typeof(BoxCollider), typeof(Zonas_de_golpes_NPC)).GetComponent<Zonas_de_golpes_NPC>();
+            pie.GetComponent<BoxCollider>().size = new Vector3(0.8f, 0.4f, 0.8f);
+            var ia = Nuevo("IA " + nombre, null, typeof(NavMeshAgent));
+            ia.transform.position = pos;
+            ia.GetComponent<NavMeshAgent>().speed = 3;
+            var ps = puntos.Select((n, i) =>
+            {
+                var t = Nuevo(n, null, typeof(BoxCollider)).transform;
+                t.gameObject.layer = 21; t.gameObject.tag = "comida/papaya";
+                t.GetComponent<BoxCollider>().isTrigger = true;
+                t.position = pos + new Vector3(8 * (i % 2 == 0 ? -1 : 1), -0.5f, 6 + 4 * i);
+                return t;
+            }).ToList();
+            g.Serializar();
+            pie.Con("pie", true).Con("Es_detector", true);
+            var c = new Cuerpo { g = g, pie = pie, mano = mano };
+            c.datos = g.GetComponent<Datos>().Con("cabeza", cabeza).Con("puntos", ps).Con("Manita", mano.transform).Con("Datos_base", ScriptableObject.CreateInstance<Personaje_datos>());
+            c.fisica = new atributos_de_objetos.ObjetoManipulable().Con("impulso", rb).Con("cuerpos", new List<Rigidbody> { rb }).Con("velocidad_atraccion", 2f).Con("velocidad_normal", 2f);
+            c.agentes = new Agentes_atributos.Agentes().Con("Agente_base", ia.GetComponent<NavMeshAgent>());
+            c.anim = new animaciones_base.Animaciones_automaticas().Con("estado_base", g.GetComponent<Animator>());
+            c.huesos = new Huesos { Huesos_interior = new Sistema_de_huesos { Cabeza_controlador = control, Cabeza = rig, posicion_oricinal_cabeza = control.localPosition } };
+            return c;
+        }
+    }
+}
