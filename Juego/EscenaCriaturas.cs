@@ -39,6 +39,67 @@ namespace Juego
              .Con("pegarse", new List<Aderirse> { rez.mano, rez.mano });
             r.animo.estado_de_animo = atributos_de_objetos.Estado_de_animo.Animo.feliz;
             rez.pie.Con("script_base", r);
+
+            // ---- Mary: follows Rae once she has met her, picks up the rocks she comes across, answers Rae's group order
+            var mary = Nuevo("Mary", null, typeof(Rigidbody), typeof(CapsuleCollider), typeof(Animator), typeof(Datos), typeof(Mary_conversacion_1), typeof(Mary));
+            mary.transform.position = new Vector3(60, 1, 80);
+            var mrb = mary.GetComponent<Rigidbody>();
+            mrb.mass = 40; mrb.freezeRotation = true;
+            Transform DeMary(string n, Vector3 lp, params Type[] c) { var x = Nuevo(n + " Mary", mary.transform, c).transform; x.localPosition = lp; return x; }
+            var malcance = DeMary("Alcance", new Vector3(0, 1, 0), typeof(SphereCollider)).GetComponent<SphereCollider>();
+            malcance.isTrigger = true; malcance.radius = 3;
+            var mcabeza = DeMary("Cabeza", new Vector3(0, 1.5f, 0));
+            var mcontrol = DeMary("Controlador cabeza", new Vector3(0, 1.5f, 1));
+            var mrig = DeMary("Rig cabeza", Vector3.zero, typeof(Rig)).GetComponent<Rig>();
+            mrig.weight = 0;
+            var ojoR = DeMary("Ojo R", Vector3.zero, typeof(Rig)).GetComponent<Rig>();
+            var ojoL = DeMary("Ojo L", Vector3.zero, typeof(Rig)).GetComponent<Rig>();
+            ojoR.weight = ojoL.weight = 0;
+            var mmano = DeMary("Mano", new Vector3(0.8f, 1, 0.5f), typeof(Aderirse)).GetComponent<Aderirse>();
+            var minterior = DeMary("Animacion", Vector3.zero, typeof(Animator)).GetComponent<Animator>();
+            var mia = Nuevo("IA Mary", null, typeof(NavMeshAgent));
+            mia.transform.position = mary.transform.position;
+            mia.GetComponent<NavMeshAgent>().speed = 3;
+            mia.GetComponent<NavMeshAgent>().enabled = false;
+            mary.Serializar();
+            var my = mary.GetComponent<Mary>();
+            my.tipo_de_seguir = Mary.tipo_seguir.IA;
+            my.huesos = new Huesos { Huesos_interior = new Sistema_de_huesos { Cabeza_controlador = mcontrol, Cabeza = mrig, posicion_oricinal_cabeza = mcontrol.localPosition } };
+            my.Con("Impulso", new atributos_de_objetos.ObjetoManipulable().Con("impulso", mrb).Con("cuerpos", new List<Rigidbody> { mrb }))
+              .Con("Moverse_X_IA", new Movimientos_ia.Ia_moverse().Con("Ia_punto", mia.transform).Con("velocidad", (sbyte)1)
+                   .Con("Agente_principal", new Agentes_atributos.Agentes().Con("Agente_base", mia.GetComponent<NavMeshAgent>())))
+              .Con("Estados", new animaciones_base.Animaciones_automaticas().Con("estado_base", mary.GetComponent<Animator>()).Con("estado_interior", minterior))
+              .Con("seguir_personaje", true).Con("tomar_roca", true).Con("Direccion", "abajo").Con("I_Acciones", mary.GetComponent<Mary_conversacion_1>())
+              .Con("Datos_base", mary.GetComponent<Datos>().Con("cabeza", mcabeza).Con("Manita", mmano.transform).Con("Datos_base", ScriptableObject.CreateInstance<Personaje_datos>()))
+              .Con("ojoR", ojoR).Con("ojoL", ojoL);
+            my.De("Levantar").Con("pegarse", mmano);
+            mary.GetComponent<Mary_conversacion_1>().Con("Funciones_base", my);
+            // a rock on her way
+            Suelto("Roca_Mary", "armas/roca", Arma("roca mary", 2f), new Vector3(62.5f, 0.2f, 70)).transform.localScale = Vector3.one * 0.3f;
+
+            // ---- a Yuka without armour: defenceless, only pushed about when Rae comes
+            var sola = Nuevo("Yuka_sola", null, typeof(Rigidbody), typeof(SphereCollider), typeof(ConstantForce), typeof(Datos), typeof(AudioSource), typeof(Yuka));
+            sola.transform.position = new Vector3(90, 0.5f, 80);
+            var srb = sola.GetComponent<Rigidbody>();
+            var salcance = Nuevo("Alcance Yuka_sola", sola.transform, typeof(SphereCollider)).GetComponent<SphereCollider>();
+            salcance.isTrigger = true; salcance.radius = 2;
+            sola.Serializar();
+            var sy = sola.GetComponent<Yuka>().Con("Datos_base", sola.GetComponent<Datos>()).Con("direccion", "abajo").Con("sonidos", sola.GetComponent<AudioSource>());
+            sy.De("Impulso").Con("impulso", srb).Con("cuerpos", new List<Rigidbody> { srb }).Con("fuerza", sola.GetComponent<ConstantForce>()).Con("velocidad_normal", 2f);
+
+            // ---- the chaser: its agent and script wait off until Rae enters its trigger
+            var chaser = Nuevo("Perseguidor", null, typeof(SphereCollider), typeof(NavMeshAgent), typeof(Inteligencia_prueba));
+            chaser.transform.position = new Vector3(80, 0.5f, 80);
+            var ccoll = chaser.GetComponent<SphereCollider>();
+            ccoll.isTrigger = true; ccoll.radius = 4;
+            var cagente = chaser.GetComponent<NavMeshAgent>();
+            cagente.speed = 2; cagente.enabled = false;
+            chaser.GetComponent<Inteligencia_prueba>().Con("AI", cagente).Con("coll_base", ccoll).enabled = false;
+
+            // ---- the ML agent: a decision every 5 steps, no trainer (its heuristic acts)
+            var ml = Nuevo("Agente_ml", null, typeof(Rigidbody), typeof(BoxCollider), typeof(BehaviorParameters), typeof(DecisionRequester), typeof(Aprendisaje_base));
+            ml.transform.position = new Vector3(90, 0.5f, 60);
+            ml.GetComponent<Aprendisaje_base>().Con("impulso", ml.GetComponent<Rigidbody>());
         }
 
         class Cuerpo
