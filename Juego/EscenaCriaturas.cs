@@ -100,6 +100,50 @@ namespace Juego
             var ml = Nuevo("Agente_ml", null, typeof(Rigidbody), typeof(BoxCollider), typeof(BehaviorParameters), typeof(DecisionRequester), typeof(Aprendisaje_base));
             ml.transform.position = new Vector3(90, 0.5f, 60);
             ml.GetComponent<Aprendisaje_base>().Con("impulso", ml.GetComponent<Rigidbody>());
+
+            // ---- the tree guard Yuka (EscenaPlantas) and its armour, as the prefab has them: the armour (Mini_armadura) stands
+            // by with its script off; the Yuka (layer 21) that the tree calls walks into it, is held by it (ParentConstraint) and
+            // it chases Rae, its foot hurting; when its life ends the Yuka lets go, flees to its point and is gone 8 s later
+            var guardian = Motor.Todos(true).First(o => o.name == "Yuka");
+            var armadura = Motor.Todos(true).First(o => o.name == "Armadura yuka");
+            guardian.layer = 21;
+            var galcance = Nuevo("Alcance yuka", guardian.transform, typeof(SphereCollider)).GetComponent<SphereCollider>();
+            galcance.isTrigger = true; galcance.radius = 3;
+            var sujecion = guardian.AddComponent<ParentConstraint>();
+            sujecion.SetSource(0, new ConstraintSource { sourceTransform = armadura.transform, weight = 1 });
+            var huida = Nuevo("Huida yuka", null).transform;
+            huida.position = new Vector3(-16, 0.5f, -45);
+            guardian.GetComponent<Yuka>().Con("usar_armadura", sujecion).Con("colicion_base", guardian.GetComponent<SphereCollider>())
+                .Con("colisiones", new List<Collider>()).Con("Punto_objetivo", huida);
+            var arb = armadura.AddComponent<Rigidbody>();
+            arb.useGravity = false; arb.mass = 10; arb.drag = 5;
+            var acuerpo = armadura.AddComponent<BoxCollider>();
+            acuerpo.size = new Vector3(1.4f, 1.4f, 1.4f);
+            var adetector = armadura.AddComponent<SphereCollider>();
+            adetector.isTrigger = true; adetector.radius = 1.2f;
+            var afuerza = armadura.AddComponent<ConstantForce>();
+            afuerza.enabled = false;
+            var voz = armadura.AddComponent<AudioSource>();
+            var golpes = armadura.AddComponent<AudioSource>();
+            var piel = armadura.AddComponent<SkinnedMeshRenderer>();
+            // its foot is its body: a blow of the foot's power where it strikes Rae (layer 21, tag "mano", priority 1)
+            var apie = armadura.AddComponent<Pies>();
+            armadura.layer = 21; armadura.tag = "mano";
+            acuerpo.layerOverridePriority = 1;
+            var azona = Nuevo("Zona armadura", armadura.transform, typeof(BoxCollider), typeof(Zonas_de_golpes_NPC)).GetComponent<Zonas_de_golpes_NPC>();
+            azona.GetComponent<BoxCollider>().size = new Vector3(1.6f, 1.6f, 1.6f);
+            azona.GetComponent<BoxCollider>().layerOverridePriority = 1; azona.tag = "mano";
+            armadura.Serializar();
+            azona.Con("Tipo", Zonas_de_golpes_NPC.tipo_de_Personaje.armadura).Con("torzo", true);
+            apie.Con("cuerpo_base", arb).Con("pisadas", golpes).Con("sonidos", Sonidos("Pisadas armadura", 12)).Con("Pie_atributos", Arma("pie armadura", 0.2f)).Con("Script_principal", armadura.GetComponent<Armaduya_yuka>());
+            var arm = armadura.GetComponent<Armaduya_yuka>();
+            arm.Con("yuja_base", guardian.GetComponent<Yuka>()).Con("direccion", "abajo").Con("fuerza", afuerza).Con("pie", apie)
+               .Con("zonas", new List<Zonas_de_golpes_NPC> { azona }).Con("voz_armadura", voz).Con("golpes_sonido", golpes).Con("sonidos", Sonidos("Sonidos armadura", 3))
+               .Con("textura", new Material((Shader)null) { name = "Armadura" }).Con("material_armadura", piel).Con("colision_base", acuerpo)
+               .Con("coliciones_detectoras", new List<Collider> { adetector }).Con("Datos_base", guardian.GetComponent<Datos>());
+            arm.De("Impulso").Con("impulso", arb).Con("cuerpos", new List<Rigidbody> { arb }).Con("fuerza", afuerza).Con("velocidad_atraccion", 1f).Con("velocidad_normal", 1f);
+            arm.enabled = false;
+            armadura.SetActive(true);
         }
 
         class Cuerpo
