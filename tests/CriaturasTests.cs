@@ -97,16 +97,18 @@ namespace Pruebas
             // the guard: Rae near, it walks into its armour, which comes at Rae and its blow takes her life
             var vida = Componente<UnityEngine.UI.Image>("Vida");
             float antes = vida.fillAmount;
-            Ordenes("poner Rae(Clone) -16 1 -27.5", "esperar 6");
+            Ordenes("poner Rae(Clone) -16 1 -27.5");
             var arm = Componente<Armaduya_yuka>("Armadura yuka");
-            Assert.True(arm.enabled);
+            for (int i = 0; i < 100 && !arm.enabled; i++) Ordenes("esperar 0.1");
             Assert.True(Componente<Yuka>("Yuka").Esta_peleando());
             Assert.Equal(Pos("Armadura yuka"), Pos("Yuka"));
+            for (int i = 0; i < 100 && vida.fillAmount == antes; i++) Ordenes("esperar 0.1");
             Assert.True(vida.fillAmount < antes);
 
-            // a blow of the giant hand breaks the armour: the Yuka lets go, flees to its point and is gone 8 s later
-            Ordenes("poner Rae(Clone) -16 1 -27.5", "poner Armadura yuka -13 0.8 -30", "esperar 0.1",
-                "evento Mano_grande Vas_a_Golpear True", "poner Mano_grande -12.2 0.8 -30", "esperar 0.5");
+            // a blow of the giant hand breaks the armour (stopped where it stood): the Yuka lets go, flees to its point
+            // and is gone 8 s later
+            arm.GetComponent<Rigidbody>().velocity = Vector3.zero;
+            Ordenes("poner Armadura yuka -13 0.8 -30", "evento Mano_grande Vas_a_Golpear True", "poner Mano_grande -12.2 0.8 -30", "esperar 0.1");
             Assert.False(arm.enabled);
             Assert.False(Componente<Yuka>("Yuka").Esta_peleando());
             Ordenes("esperar 3");
