@@ -85,6 +85,7 @@ namespace Juego
             Yukari(rae);
             Escalar(rae);
             Agua(rae);
+            Criaturas(rae);
         }
 
         static GameObject PrefabConejo()
