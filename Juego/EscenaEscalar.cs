@@ -36,7 +36,7 @@ namespace Juego
 
             // the anti-gravity beam: its fields grow when the bracelet switches it on: the anti-gravity field
             // (tag "armas/roca", layer 9; its scale grows from 0 to 1, so its size is the collider's) and a
-            // column whose gravity side is "arriba", where a prop (Arma_generica) rests
+            // column whose gravity side is "arriba", where a prop (Arma_generica) rests (both clear of the hot spring, x -53 to -47)
             var rayo = Nuevo("Rayo_antigravedad", null, typeof(AudioReverbZone), typeof(ParticleSystem));
             rayo.transform.position = new Vector3(-56, 0, -10);
             BoxCollider Campo(string n, string etiqueta, Vector3 pos, Vector3 tam)
@@ -46,14 +46,14 @@ namespace Juego
                 return c;
             }
             var campos = new List<Transform> { Campo("Campo antigravedad", "armas/roca", new Vector3(-60, 5, -10), new Vector3(6, 10, 6)).transform,
-                Campo("Columna arriba", "arriba", new Vector3(-52, 5, -10), new Vector3(4, 10, 4)).transform };
+                Campo("Columna arriba", "arriba", new Vector3(-55, 5, -10), new Vector3(3, 10, 3)).transform };
             Transform Marca(string n) => Nuevo("Marca " + n, rayo.transform).transform;
             rayo.AddComponent<Rayo_antigravedad>().Con("campos", campos)
                 .Con("abajo", Marca("abajo")).Con("arriba", Marca("arriba")).Con("derecha", Marca("derecha")).Con("izquierda", Marca("izquierda"))
                 .Con("frente", Marca("frente")).Con("atras", Marca("atras")).Con("text", new Material((Shader)null) { name = "Rayo" })
                 .Con("zona_sonido", rayo.GetComponent<AudioReverbZone>()).Con("distorcion", rayo.GetComponent<ParticleSystem>()).gameObject.Serializar();
             var palo = Nuevo("Palo flotante", null, typeof(Rigidbody), typeof(BoxCollider), typeof(Arma_generica));
-            palo.transform.position = new Vector3(-52, 0.5f, -10); palo.transform.localScale = new Vector3(0.2f, 0.2f, 1);
+            palo.transform.position = new Vector3(-55, 0.5f, -10); palo.transform.localScale = new Vector3(0.2f, 0.2f, 1);
             palo.GetComponent<Arma_generica>().Con("impulso", palo.GetComponent<Rigidbody>()).gameObject.Serializar();
 
             // Mirar_pared: a beetle by the climbable wall whose ray 0 keeps it going along the wall

@@ -13,7 +13,10 @@ namespace Pruebas
         static int Estado() => Componente<Animator>("Rae(Clone)").GetInteger("estado");
         static Rigidbody Cuerpo() => Componente<Rigidbody>("Rae(Clone)");
         static bool Activa(string accion) => Rae().obtener_control().asset.FindAction(accion).enabled;
-        static ConfigurableJoint Union(string parte) => Componente<ConfigurableJoint>(parte);
+        /// <summary>Rae's part's grip on what it touched: its joint to another body than hers (a strike hand is also held to her by its own
+        /// joint; an NPC has a "Mano izquierda" too).</summary>
+        static ConfigurableJoint Union(string parte) =>
+            Anfitrion.Buscar("Rae(Clone)").transform.Find(parte).GetComponents<ConfigurableJoint>().FirstOrDefault(j => j.connectedBody != Cuerpo());
 
         /// <summary>Rae lands in front of the climbable wall (a landing counts her steps on the ground), facing it.</summary>
         static void AnteLaPared() => Ordenes("poner Rae(Clone) -60 3 11.1", "esperar 1");
