@@ -73,7 +73,9 @@ namespace Juego
                     Motor.Paso();
                     break;
                 case "clic":
-                    var boton = Buscar(resto)?.GetComponent<UnityEngine.UI.Button>();
+                    // the Button on the object so named (a scene object may share a menu button's name)
+                    var boton = Motor.Todos(false).Concat(Motor.Todos(true)).Where(g => g.name == resto)
+                        .Select(g => g.GetComponent<UnityEngine.UI.Button>()).FirstOrDefault(b => b != null);
                     if (boton == null) Console.WriteLine("Sin boton: " + resto);
                     else boton.Clic();
                     Motor.Paso();

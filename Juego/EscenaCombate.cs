@@ -90,48 +90,21 @@ namespace Juego
             manos[0].Con("Manos_atributos", ArmaDato("mano chica", 0.1f, 5));
             for (int i = 1; i < 4; i++) manos[i].Con("Manos_atributos", manos[0].De("Manos_atributos"));
 
-            // the bindings: [0] [1] Rae's hands, [2] [3] Yukari's giant hands; a weapon is held at the right one (Datos' manita)
-            BoxCollider Ligadura(string n, Transform padre, bool activa)
-            {
-                var b = Pieza<BoxCollider>(n, padre);
-                b.isTrigger = true; b.size = Vector3.one * 0.2f; b.enabled = activa;
-                return b;
-            }
-            var gigantes = new List<GameObject>();
-            foreach (var lado in new[] { "derecha", "izquierda" })
-            {
-                var gm = Nuevo("Mano gigante " + lado, t, typeof(SphereCollider), typeof(Rigidbody), typeof(Manos));
-                gm.tag = "mano"; gm.layer = 6;
-                gm.transform.localPosition = new Vector3(lado == "derecha" ? 0.6f : -0.6f, 0.6f, 0.4f);
-                gm.GetComponent<SphereCollider>().radius = 0.3f;
-                gm.GetComponent<Rigidbody>().useGravity = false;
-                gm.GetComponent<Manos>().Con("Manos_atributos", ArmaDato("mano grande", 0.3f, 5)).Con("Es_derecho", lado == "derecha").Con("sonidos", manos[0].De("sonidos"));
-                var j = gm.AddComponent<ConfigurableJoint>();
-                j.connectedBody = rb;
-                j.xMotion = j.yMotion = j.zMotion = ConfigurableJointMotion.Limited;
-                gm.SetActive(false);
-                gigantes.Add(gm);
-            }
-            var ligaduras = new List<BoxCollider> { Ligadura("Ligadura izquierda", manos[1].transform, true), Ligadura("Ligadura derecha", manos[0].transform, true),
-                Ligadura("Ligadura gigante derecha", gigantes[0].transform, false), Ligadura("Ligadura gigante izquierda", gigantes[1].transform, false) };
+            // the bindings: [0] [1] Rae's hands, [2] [3] Yukari's giant hands (the shared set); a weapon is held at the right one (Datos' manita)
+            var gigantes = ManosGigantes(g);
+            var ligaduras = (List<BoxCollider>)ctl.De("ligaduras");
             // the extendable arm: Yukari's right giant hand on its joint, reaching at speed 5
-            var gancho = gigantes[0].AddComponent<Gancho>().Con("mano", gigantes[0].GetComponent<ConfigurableJoint>()).Con("velocidad", 5f);
+            var gancho = gigantes[0].GetComponent<Gancho>() ?? gigantes[0].AddComponent<Gancho>().Con("mano", gigantes[0].GetComponent<ConfigurableJoint>()).Con("velocidad", 5f);
             gancho.Con("objeto", new ObjetoManipulable().Con("impulso", gigantes[0].GetComponent<Rigidbody>()));
             ((Datos)r.De("Datos_rae")).Con("Manita", ligaduras[1].transform).Con("Manota", ligaduras[2].transform).Con("espalda", Nuevo("Espalda", t).transform)
                 .Con("Manita_coll", ligaduras[1]).Con("Datos_base", ScriptableObject.CreateInstance<Personaje_datos>().Nombrar("Datos Rae"));
 
-            // the bracelet (the worn one pausa shows) and telekinesis: the point the object is pulled to, the arm rig
-            var brazalete = t.Find("Brazalete").gameObject;
-            var brazaleteI = Pieza<RawImage>("Brazalete icono", h);
+            // the bracelet (the worn one pausa shows, in the giant hands' set) and telekinesis: the point the object is pulled to, the arm rig
             var punto = Nuevo("Punto telequinesis", t).transform;
             punto.localPosition = new Vector3(0, 1.5f, 3f);
-            r.Con("brazalete", brazalete).Con("punto_a_controlar", punto).Con("mano_controlador_derecho", Nuevo("Control mano derecha", t).transform)
+            r.Con("punto_a_controlar", punto).Con("mano_controlador_derecho", Nuevo("Control mano derecha", t).transform)
              .Con("brazo_derecho", Pieza<Rig>("Brazo derecho", t));
-            ps.Con("Brazalete", brazalete).Con("Brazalete_I", brazaleteI);
-            var iconoManos = Nuevo("Manos gigantes icono", h);
-            iconoManos.SetActive(false);
-            ctl.Con("ligaduras", ligaduras).Con("mano_gigante", gigantes).Con("gancho_derecho", gancho).Con("brazalte", brazalete)
-               .Con("Brazalete_imagen", brazaleteI).Con("Manos_gigantes_imagen", iconoManos);
+            ctl.Con("gancho_derecho", gancho);
 
             // Yukari within reach (her "amigo" trigger, layer 13, inside Rae's talk detector: Conversar) lets Rae take her
             // to the head (combate/coger_amigo), which brings the fight mode (combate/activar_modo_pelea: the giant hands)

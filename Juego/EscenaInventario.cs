@@ -91,13 +91,12 @@ namespace Juego
               .Con("Arma_3", ArmaInventario("Arma palo", Arma("palo"))).Con("Arma_4", ArmaInventario("Arma barilla", Arma("barilla")))
               .Con("tronco", ArmaInventario("Arma tronco", Arma("tronco")));
 
-            // the bracelet (pausa, Rae's telekinesis and the giant hands read the same piece), hat icon, skin
-            var brazalete = Nuevo("Brazalete puesto", t); brazalete.SetActive(false);
-            var brazaleteIcono = Pieza<RawImage>("Brazalete icono", h);
+            // the bracelet (pausa, Rae's telekinesis and the giant hands read the same piece: Yukari's giant hands' set), hat icon, skin
+            var gigantes = ManosGigantes(rae);
             var piel = new Material((Shader)null) { name = "Piel Rae" };
-            ps.Con("Brazalete", brazalete).Con("Brazalete_I", brazaleteIcono).Con("Sombreo_V", Pieza<RawImage>("Sombrero icono", h))
+            ps.Con("Sombreo_V", Pieza<RawImage>("Sombrero icono", h))
               .Con("Rae_piel", piel).Con("piel_", new Texture2D(4, 4) { name = "Piel" }).Con("piel_maya", new Texture2D(4, 4) { name = "Piel maya" });
-            r.Con("brazalete", brazalete).Con("piel", piel).Con("color_original", Color.white);
+            r.Con("piel", piel).Con("color_original", Color.white);
 
             // Rae's report of a stored item: text, count and picture (foods 0-19, tools 20-24, pieces 25-29)
             var informe = Nuevo("Informe", h); informe.SetActive(false);
@@ -107,20 +106,8 @@ namespace Juego
              .Con("Informacion_plantilla", ScriptableObject.CreateInstance<Dialogos>().Con("dialogos_ingles", new List<string> { "Stored: ", "Stored tool: " })
                   .Con("dialogos_esp", new List<string> { "Guardaste: ", "Guardaste herramienta: " }));
 
-            // the hand bindings (0, 1 Rae's hands; 2, 3 Yukari's giant hands), the back, the giant hands
-            var manos = ((List<Aderirse>)ctl.De("mano")).Take(2).Select(a => a.transform).ToList();
-            var gigantes = Enumerable.Range(0, 2).Select(i => { var m = Nuevo("Mano gigante " + i, t); m.transform.localPosition = new Vector3(i == 0 ? 1 : -1, 1, 0.5f); m.SetActive(false); return m; }).ToList();
-            var ligaduras = new List<BoxCollider>();
-            foreach (var padre in manos.Concat(gigantes.Select(g => g.transform)))
-            {
-                var l = Pieza<BoxCollider>("Ligadura", padre);
-                l.isTrigger = true; l.size = new Vector3(0.1f, 0.1f, 0.1f); l.enabled = ligaduras.Count < 2;
-                l.transform.localPosition = new Vector3(ligaduras.Count % 2 == 0 ? 0.9f : -0.9f, 1, 0.9f);   // ahead, clear of the body
-                ligaduras.Add(l);
-            }
-            var iconoGigantes = Nuevo("Manos gigantes icono", h); iconoGigantes.SetActive(false);
-            ctl.Con("ligaduras", ligaduras).Con("brazalte", brazalete).Con("Brazalete_imagen", brazaleteIcono)
-               .Con("mano_gigante", gigantes).Con("Manos_gigantes_imagen", iconoGigantes);
+            // the hand bindings (0, 1 Rae's hands; 2, 3 Yukari's giant hands) come with the giant hands; the back
+            var ligaduras = (List<BoxCollider>)ctl.De("ligaduras");
             var punto = Nuevo("Punto ave Rae", t).transform; punto.localPosition = new Vector3(0.5f, 2.2f, -0.5f);   // where a bird follows her
             var espalda = Nuevo("Espalda", t).transform; espalda.localPosition = new Vector3(0, 1.2f, -0.7f);
             ((Lastimarse)((Zonas_de_golpes)((List<Zonas_de_golpes>)ctl.De("Z_Golpes"))[0]).De("vida")).Con("vida", r.De("_vida"));
@@ -173,7 +160,7 @@ namespace Juego
             }
 
             // a bird that, once Rae has come by, follows her point when the ring lets her hair loose (On_evento_anillo)
-            var ave = Nuevo("Ave anillo", null, typeof(Rigidbody), typeof(SphereCollider), typeof(ConstantForce), typeof(Animator), typeof(Datos), typeof(SplineAnimate));
+            var ave = Nuevo("Ave anillo", null, typeof(Rigidbody), typeof(SphereCollider), typeof(ConstantForce), typeof(Animator), typeof(AudioSource), typeof(Datos), typeof(SplineAnimate));
             ave.transform.position = new Vector3(45, 1, -20);
             var arb = ave.GetComponent<Rigidbody>(); arb.isKinematic = true; arb.drag = 3;
             var asc = ave.GetComponent<SphereCollider>(); asc.isTrigger = true; asc.radius = 1.5f;
@@ -185,7 +172,8 @@ namespace Juego
             var a = ave.AddComponent<Ave>();
             ave.Serializar();
             a.Con("datos_base", ave.GetComponent<Datos>()).Con("animar", ave.GetComponent<SplineAnimate>()).Con("estado", ave.GetComponent<Animator>())
-             .Con("direccion", "abajo").Con("pico", pico.GetComponent<Arma_generica>()).Con("fuerza_arriba_al_volar", 1f);
+             .Con("direccion", "abajo").Con("pico", pico.GetComponent<Arma_generica>()).Con("fuerza_arriba_al_volar", 1f)
+             .Con("volar", ave.GetComponent<AudioSource>());   // its wings' sound, played when the hour moves it (Sistema_de_dia_noche)
             a.De("impulso").Con("impulso", arb).Con("fuerza", ave.GetComponent<ConstantForce>()).Con("velocidad_atraccion", 2f);
 
             // the anti-gravity beam: fields that grow when the bracelet is put on

@@ -119,31 +119,13 @@ namespace Juego
             rae.AddComponent<Entrar_agua>().Con("resistencia", 1f).Con("impulso", rb).Con("estado", rae.GetComponent<Animator>()).Con("seguir", r)
                 .Con("detector_", rae.transform.Find("Detector orilla").GetComponent<BoxCollider>()).Con("punto_mas_bajo", t);
 
-            // hold points: 0 and 1 on Rae's hands, 2 and 3 on Yukari's giant hands, shown by combate/activar_modo_pelea
-            BoxCollider Ligadura(Transform mano, float z) { var b = Nuevo("Ligadura", mano, typeof(BoxCollider)).GetComponent<BoxCollider>(); b.isTrigger = true; b.size = Vector3.one * 0.2f; b.transform.localPosition = new Vector3(0, 0, z); return b; }
+            // Yukari's giant hands ("mano grande", shown by combate/activar_modo_pelea) and the hold points: the shared set;
+            // they strike with Rae's strike hands, so they break the watermelon and make the firewood a campfire
             var manos = (List<Manos>)r.De("Manos_golpes");
-            var gigantes = new List<GameObject>();
-            foreach (var derecha in new[] { true, false })
-            {
-                var g = Nuevo(derecha ? "Mano_grande_derecha" : "Mano_grande_izquierda", t, typeof(Rigidbody), typeof(SphereCollider), typeof(Manos));
-                g.tag = "mano"; g.layer = 6;
-                g.transform.localPosition = new Vector3(derecha ? -1.2f : 1.2f, -0.5f, 1.2f);
-                g.GetComponent<Rigidbody>().isKinematic = true;
-                var esfera = g.GetComponent<SphereCollider>(); esfera.radius = 0.4f; esfera.layerOverridePriority = 1;
-                g.GetComponent<Manos>().Con("Manos_atributos", Arma("mano grande")).Con("Es_derecho", derecha);
-                g.Serializar();
-                g.GetComponent<Manos>().De("sonidos").Con("sonido_efectos", new List<AudioSource> { g.AddComponent<AudioSource>() }).Con("sonidos", Sonidos("Sonidos mano grande"));
-                g.SetActive(false);
-                gigantes.Add(g);
-            }
-            // Rae's hold points are in front of her, out of her body, so a held food does not push her
-            var lig = new List<BoxCollider> { Ligadura(manos[1].transform, 0.9f), Ligadura(manos[0].transform, 0.9f), Ligadura(gigantes[1].transform, 0), Ligadura(gigantes[0].transform, 0) };
-            lig[2].enabled = lig[3].enabled = false;
-            var imagen = Nuevo("Manos gigantes", h); imagen.SetActive(false);
-            ctl.Con("ligaduras", lig).Con("mano_gigante", gigantes).Con("Manos_gigantes_imagen", imagen);
-            // what putting the hands away reads (the bracelet and its icon) and releasing coger_amigo (the head look), if not yet wired
-            if (ctl.De("brazalte") == null) ctl.Con("brazalte", t.Find("Brazalete").gameObject);
-            if (ctl.De("Brazalete_imagen") == null) ctl.Con("Brazalete_imagen", Pieza<RawImage>("Brazalete icono", h));
+            foreach (var g in ManosGigantes(rae))
+                if (g.GetComponent<GolpeManoGigante>() == null)
+                    g.AddComponent<GolpeManoGigante>().Con("mano", g.GetComponent<Manos>()).Con("golpes", manos);
+            // releasing coger_amigo (the head look), if not yet wired
             if (r.De("cabeza_controlador") == null) r.Con("cabeza_controlador", Pieza<UnityEngine.Animations.ParentConstraint>("Control cabeza", t));
             if (r.De("Cabeza") == null) r.Con("Cabeza", Pieza<UnityEngine.Animations.Rigging.Rig>("Rig cabeza", t));
         }

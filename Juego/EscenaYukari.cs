@@ -91,11 +91,8 @@ namespace Juego
             var interfaz = new List<GameObject> { ((Image)ctl.De("Yukari_energia")).gameObject, ((RawImage)ctl.De("Yukari_sano")).gameObject, ((RawImage)ctl.De("Yukari_agotado")).gameObject };
             ps.Con("Yukari_control", entrada).Con("interfaz_yukari", interfaz);
 
-            // the giant hands and the bracelet
-            var manos = Nuevo("Manos gigantes", h);
-            ctl.Con("Manos_gigantes_imagen", manos).Con("mano_gigante", new List<GameObject> { Nuevo("Mano gigante derecha", t), Nuevo("Mano gigante izquierda", t) })
-               .Con("brazalte", Nuevo("Brazalete", t)).Con("Brazalete_imagen", Pieza<RawImage>("Brazalete imagen", h));
-            foreach (var g in ((List<GameObject>)ctl.De("mano_gigante")).Append(manos).Append((GameObject)ctl.De("brazalte"))) g.SetActive(false);
+            // the giant hands and the bracelet (the shared set, off until combate/activar_modo_pelea and pausa.usar_Brazalete)
+            ManosGigantes(rae);
 
             // the recruiting event: listener 0 of "Eventos yukari", its response 1 turns Yukari on
             var activar = new UnityEvent();
