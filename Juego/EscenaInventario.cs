@@ -173,11 +173,11 @@ namespace Juego
             }
 
             // a bird that, once Rae has come by, follows her point when the ring lets her hair loose (On_evento_anillo)
-            var ave = Nuevo("Ave anillo", null, typeof(Rigidbody), typeof(SphereCollider), typeof(ConstantForce), typeof(Animator), typeof(Datos), typeof(SplineAnimate));
+            var ave = Nuevo("Ave anillo", null, typeof(Rigidbody), typeof(SphereCollider), typeof(ConstantForce), typeof(Animator), typeof(AudioSource), typeof(Datos), typeof(SplineAnimate));
             ave.transform.position = new Vector3(45, 1, -20);
             var arb = ave.GetComponent<Rigidbody>(); arb.isKinematic = true; arb.drag = 3;
             var asc = ave.GetComponent<SphereCollider>(); asc.isTrigger = true; asc.radius = 1.5f;
-            var nido = Enumerable.Range(0, 3).Select(i => { var n = Nuevo("Punto ave " + i, null).transform; n.position = new Vector3(45 + i, 3, -24); return n; }).ToList();
+            var nido = Enumerable.Range(0, 3).Select(i => { var n = Nuevo("Punto ave anillo " + i, null).transform; n.position = new Vector3(45 + i, 3, -24); return n; }).ToList();
             ave.GetComponent<Datos>().Con("puntos", nido);
             var pico = Nuevo("Pico", ave.transform, typeof(Rigidbody), typeof(Arma_generica));
             pico.GetComponent<Rigidbody>().isKinematic = true;
@@ -185,7 +185,7 @@ namespace Juego
             var a = ave.AddComponent<Ave>();
             ave.Serializar();
             a.Con("datos_base", ave.GetComponent<Datos>()).Con("animar", ave.GetComponent<SplineAnimate>()).Con("estado", ave.GetComponent<Animator>())
-             .Con("direccion", "abajo").Con("pico", pico.GetComponent<Arma_generica>()).Con("fuerza_arriba_al_volar", 1f);
+             .Con("direccion", "abajo").Con("pico", pico.GetComponent<Arma_generica>()).Con("fuerza_arriba_al_volar", 1f).Con("volar", ave.GetComponent<AudioSource>());
             a.De("impulso").Con("impulso", arb).Con("fuerza", ave.GetComponent<ConstantForce>()).Con("velocidad_atraccion", 2f);
 
             // the anti-gravity beam: fields that grow when the bracelet is put on

@@ -142,7 +142,7 @@ namespace Pruebas
         {
             Jugando();
             var ave = Componente<Ave>("Ave");
-            var dia = Componente<Sistema_de_dia_noche>("Sistema de dia noche");
+            var dia = Componente<Sistema_de_dia_noche>("Sol");
 
             // hour 12 always sends it to its first point; hour 6 back to its loop
             Sistema_de_dia_noche.hora_tiempo = 12;
