@@ -134,7 +134,8 @@ namespace Juego
 
             var pelota = Nuevo("Pelota", null, typeof(Rigidbody), typeof(SphereCollider));
             pelota.transform.position = new Vector3(5, 1, -45);
-            Caja("Zona perdida", new Vector3(0, -10, -50), new Vector3(100, 4, 100), true, typeof(Re_posicionar_objeto_perdido))
+            // the trap lies under every ground of the scene (the NPCs' deep ground reaches y -20)
+            Caja("Zona perdida", new Vector3(0, -25, -50), new Vector3(100, 4, 100), true, typeof(Re_posicionar_objeto_perdido))
                 .GetComponent<Re_posicionar_objeto_perdido>().Con("objeto", pelota.transform);
 
             var fase = Nuevo("Fase del juego", null).transform;

@@ -50,13 +50,14 @@ namespace Juego
             inicio.position = new Vector3(-6, 1, -10);
             var punto = Nuevo("Punto NPC", null).transform;
             punto.position = new Vector3(-6, 1, -6);
+            // Rez_acciones' hour table walks to route points up to 17: the rest wait at the talk point
             var acciones = Nuevo("Acciones NPC", null, typeof(Rez_acciones)).GetComponent<Rez_acciones>();
             var opciones = "ABCDEFG".Select(l => Frases("Aldeano", "Opcion " + l, "rez fin", "", "")).ToList();
             var mision = Nuevo("Mision NPC", null, typeof(Rez_mision_1)).GetComponent<Rez_mision_1>().Con("Opciones", opciones);
             var progreso = Nuevo("Progresion NPC", null, typeof(Progresion)).GetComponent<Progresion>();
             var carga = Pieza<Cargar_NPC>("Cargar NPC", null)
                 .Con("Personaje", npc).Con("posicion_inicial", inicio).Con("dialogos", texto).Con("punto_dialogo", burbuja)
-                .Con("puntos", new List<Transform> { inicio, punto }).Con("progre", progreso).Con("acciones", acciones)
+                .Con("puntos", new List<Transform> { inicio, punto }.Concat(Enumerable.Range(2, 16).Select(i => Nuevo("Punto NPC " + i, punto).transform)).ToList()).Con("progre", progreso).Con("acciones", acciones)
                 .Con("misiones", new List<MonoBehaviour> { mision }).Con("D", new List<Dialogos> { Frases("Aldeano", "Hola", "rez fin", "opcion", "") })
                 .Con("ig", Frases("Aldeano", "Ignorado", "", "", "")).Con("ad", Frases("Aldeano", "Cuidado", "no hablara", "", ""));
             carga.enabled = false;
@@ -114,6 +115,11 @@ namespace Juego
              .Con("posicion_oricinal_cabeza", objetivo.localPosition);
             n.Estado.Con("estado_base", g.GetComponent<Animator>());
             g.Serializar();
+            // the walker its hour actions send to a route point (NavMeshAgent), left in the scene when spawned
+            var ia = Nuevo("IA NPC", t, typeof(UnityEngine.AI.NavMeshAgent));
+            n.Estado_Mover.Agente = ia.GetComponent<UnityEngine.AI.NavMeshAgent>();
+            n.Estado_Mover.Objetivo = ia.transform;
+            n.Con("Objetos_a_desparentar", new List<Transform> { ia.transform });
             n.enabled = false;
             return g;
         }

@@ -86,6 +86,11 @@ namespace Juego
                 npc.Detectores.Con("mano", Rayos(rez.transform, 1));
                 npc.huesos.Huesos_interior.Con("Cabeza_controlador", Nuevo("Controlador cabeza Rez", rez.transform).transform).Con("Cabeza", Pieza<Rig>("Rig cabeza Rez", rez.transform));
                 npc.Estado.Con("estado_base", rez.GetComponent<Animator>());
+                // the walker its hour actions send to a route point (NavMeshAgent), left in the scene when spawned
+                var ia = Nuevo("IA Rez", rez.transform, typeof(UnityEngine.AI.NavMeshAgent));
+                npc.Estado_Mover.Agente = ia.GetComponent<UnityEngine.AI.NavMeshAgent>();
+                npc.Estado_Mover.Objetivo = ia.transform;
+                npc.Con("Objetos_a_desparentar", new List<Transform> { ia.transform });
                 npc.animo.cambiar_estado_de_animo(atributos_de_objetos.Estado_de_animo.Animo.neutro);
                 npc.enabled = false;
             }

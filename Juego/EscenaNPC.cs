@@ -54,9 +54,8 @@ namespace Juego
             Cargador(guardia, typeof(Humano_generico), new Vector3(15, 1, -30), "/npc_guardia.save", new[] { "guardia 0", "guardia 1" });
             Cargador(aldeano, typeof(Humano_generico), new Vector3(30, 1, -30), "/npc_aldeano.save", new[] { "aldeano 0", "aldeano 1" });
             Cargador(gigante, typeof(Humano_generico), new Vector3(45, 1, -60), "/npc_gigante.save", new[] { "gigante 0", "gigante 1" });
-            // the giant presses itself down hard while it moves: deep ground under the NPCs' fields, as deep as the
-            // game's Suelo (8 m) so the level's lost-object trap under it stays clear
-            var plataforma = Zona("Suelo NPC", new Vector3(15, -4, -60), new Vector3(120, 8, 100));
+            // the giant presses itself down hard while it moves: deep ground under the NPCs' fields
+            var plataforma = Zona("Suelo NPC", new Vector3(15, -10, -60), new Vector3(120, 20, 100));
             plataforma.GetComponent<BoxCollider>().isTrigger = false;
             plataforma.tag = "suelo"; plataforma.layer = 7;
             Cargador(pez, typeof(pezgenerico), new Vector3(0, 1, -60), "/npc_pez.save", new[] { "pez 0", "pez 1", "pez 2" });

@@ -171,7 +171,7 @@ namespace Pruebas
             Assert.True(guia.enabled);
             Assert.True(Vector3.Distance(new Vector3(4, 1, -60), guia.transform.position) < 0.1f, guia.transform.position.ToString());
 
-            Ordenes("poner Pelota 0 -10 -50", "esperar 0.1");
+            Ordenes("poner Pelota 0 -25 -50", "esperar 0.1");
             var pelota = Anfitrion.Buscar("Pelota").transform;
             Assert.True(Vector3.Distance(new Vector3(5, 1, -45), pelota.position) < 0.1f, pelota.position.ToString());
             SinExcepciones();
