@@ -174,7 +174,6 @@ namespace Juego
             a.Con("datos_base", ave.GetComponent<Datos>()).Con("animar", ave.GetComponent<SplineAnimate>()).Con("estado", ave.GetComponent<Animator>())
              .Con("direccion", "abajo").Con("pico", pico.GetComponent<Arma_generica>()).Con("fuerza_arriba_al_volar", 1f)
              .Con("volar", ave.GetComponent<AudioSource>());   // its wings' sound, played when the hour moves it (Sistema_de_dia_noche)
-             .Con("direccion", "abajo").Con("pico", pico.GetComponent<Arma_generica>()).Con("fuerza_arriba_al_volar", 1f).Con("volar", ave.GetComponent<AudioSource>());
             a.De("impulso").Con("impulso", arb).Con("fuerza", ave.GetComponent<ConstantForce>()).Con("velocidad_atraccion", 2f);
 
             // the anti-gravity beam: fields that grow when the bracelet is put on
