@@ -52,7 +52,7 @@ namespace Pruebas
             Assert.False(Activa("combate/Martillar"));
             Ordenes("poner Rae(Clone) -14 1 0", "esperar 0.2", "accion combate/coger", "esperar 0.5", "evento Rae(Clone) Agarrar", "esperar 0.2");
             // in her hand (the right hand's binding, where Datos holds weapons)
-            Assert.True(Vector3.Distance(Pos("Ligadura derecha"), Pos("Palo")) < 0.01f);
+            Assert.True(Vector3.Distance(Pos("Ligadura derecha"), Pos("Palo suelto")) < 0.01f);
             Assert.True(Activa("combate/Martillar"));
             // the stick's power 0.15 x 0.5 x 10; the dummy's own stick is not counted as the enemy's
             Ordenes("poner Rae(Clone) -19.2 1 0", "esperar 0.2", "accion combate/golpear", "esperar 1");
@@ -61,12 +61,12 @@ namespace Pruebas
             Ordenes("esperar 2", "accion combate/Martillar");
             Assert.Equal(17, Estado());
             Assert.Equal(new Vector3(0, -800, 0), Componente<ConstantForce>("Rae(Clone)").relativeForce);
-            Assert.True(Componente<Arma_generica>("Palo").Esta_atacando());
+            Assert.True(Componente<Arma_generica>("Palo suelto").Esta_atacando());
             // dropped (coger again), it destroys itself 120 s later
             Ordenes("esperar 2", "accion combate/coger", "esperar 100");
-            Assert.NotNull(Anfitrion.Buscar("Palo"));
+            Assert.NotNull(Anfitrion.Buscar("Palo suelto"));
             Ordenes("esperar 21");
-            Assert.Null(Anfitrion.Buscar("Palo"));
+            Assert.Null(Anfitrion.Buscar("Palo suelto"));
             SinExcepciones();
         }
 
@@ -77,7 +77,7 @@ namespace Pruebas
             AlJuego();
             Ordenes("poner Rae(Clone) -14 1 0", "esperar 0.2", "accion combate/coger", "esperar 0.5", "evento Rae(Clone) Agarrar", "esperar 0.2",
                 "poner Rae(Clone) -9.5 1 0", "esperar 0.2", "accion combate/golpear", "esperar 1");
-            Assert.Null(Anfitrion.Buscar("Palo"));
+            Assert.Null(Anfitrion.Buscar("Palo suelto"));
             Assert.NotNull(Anfitrion.Buscar("Palo roto(Clone)"));
             // the stick's Armas Tiempo is 3: its pieces go through the ground after 2 s and are gone 3 s later
             Ordenes("esperar 3.5");
