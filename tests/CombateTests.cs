@@ -13,7 +13,7 @@ namespace Pruebas
         static bool Activa(string accion) => ((Control_Principal.Control_Rae)Componente<Rae>("Rae(Clone)").De("control")).Obtener_control().asset.FindAction(accion).enabled;
         static int Estado() => Componente<Animator>("Rae(Clone)").GetInteger("estado");
         // Yukari comes back within reach, goes to Rae's head, and the fight mode brings out the giant hands
-        static void ManosGigantes() => Ordenes("poner Yukari 0 1 30", "esperar 8", "accion combate/coger_amigo", "esperar 0.5", "accion combate/activar_modo_pelea");
+        static void ManosGigantes() => Ordenes("evento Plantilla Activar_yukari", "esperar 1", "accion combate/coger_amigo", "esperar 0.3", "evento Yukari Desactiovarse", "accion combate/activar_modo_pelea");
 
         [Fact]
         public void Golpear_y_golpe_doble_matan_al_muneco_desde_el_inicio()
