@@ -159,9 +159,10 @@ namespace Juego
 
             // her hit zone: the life bar it lowers and the skins a hit puts on
             var zona = ((List<Zonas_de_golpes>)ctl.De("Z_Golpes"))[0];
-            // Rae's parts are on her layer (6), which the NPC zones' blast (Explocion_zona) passes over
+            // Rae's solid parts are on her layer (6), which the NPC zones' blast (Explocion_zona) passes over; her trigger
+            // detectors (talk, reach) keep their own layer, or Yukari leaving them would count as leaving Rae
             foreach (var c in g.GetComponentsInChildren<Collider>(true))
-                if (c.attachedRigidbody == rb) c.gameObject.layer = 6;
+                if (c.attachedRigidbody == rb && !c.isTrigger) c.gameObject.layer = 6;
             zona.De("vida").Con("vida", r.De("_vida"));
             zona.Con("piel", new Material((Shader)null) { name = "Piel" })
                 .Con("pieles", Enumerable.Range(0, 4).Select(i => new Texture2D(4, 4) { name = "Piel " + i }).ToList());
