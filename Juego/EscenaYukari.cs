@@ -38,7 +38,7 @@ namespace Juego
             termales.GetComponent<RippleEffect>().Son_termales = true;
 
             // a coconut (layer 18, "comida/coco"): a solid body and the trigger where Yukari finds it
-            var coco = Nuevo("Coco", null, typeof(Rigidbody), typeof(SphereCollider), typeof(Comida_generica));
+            var coco = Nuevo("Coco yukari", null, typeof(Rigidbody), typeof(SphereCollider), typeof(Comida_generica));
             coco.layer = 18; coco.tag = "comida/coco";
             coco.transform.position = new Vector3(10, 0.3f, -10);
             var alcance = coco.AddComponent<SphereCollider>(); alcance.isTrigger = true; alcance.radius = 1.5f;

@@ -200,7 +200,7 @@ namespace Pruebas
             Ordenes("poner Yukari 10 1 -10", "esperar 0.04");
             Assert.True(Activa("Yukari/Comer", DeYukari()));
             Ordenes("accion Yukari/Comer", "soltar Yukari/Comer", "esperar 1");
-            Assert.Null(Anfitrion.Buscar("Coco"));
+            Assert.Null(Anfitrion.Buscar("Coco yukari"));
             Assert.Equal(0.1f, Componente<Rae>("Rae(Clone)").obtener_energia_yukari());
             SinExcepciones();
         }
