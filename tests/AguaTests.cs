@@ -164,10 +164,8 @@ namespace Pruebas
             Ordenes("poner Rae(Clone) 90 2 0", "esperar 2");
             Assert.False(Acciones().Saltar_del_agua.enabled);
             // out of the water, Rae takes Yukari and arms her giant hands
-            Ordenes("poner Rae(Clone) 0 1 0", "esperar 1", "poner Rae(Clone) 0 1 8", "esperar 0.1");
-            var y = Pos("Yukari");
-            Ordenes($"poner Rae(Clone) {y.x} 1 {y.z}", "esperar 0.1", "accion combate/coger_amigo", "soltar combate/coger_amigo", "esperar 1",
-                "accion combate/activar_modo_pelea", "soltar combate/activar_modo_pelea", "esperar 1");
+            Ordenes("poner Rae(Clone) 0 1 0", "esperar 1", "evento Plantilla Activar_yukari", "esperar 1", "accion combate/coger_amigo", "soltar combate/coger_amigo",
+                "esperar 0.3", "evento Yukari Desactiovarse", "accion combate/activar_modo_pelea", "soltar combate/activar_modo_pelea", "esperar 1");
             Assert.False(Acciones().Saltar_del_agua.enabled);
             Ordenes("poner Rae(Clone) 90 2 0", "esperar 2");
             Assert.True(Acciones().Saltar_del_agua.enabled);
