@@ -121,7 +121,7 @@ namespace Juego
             }
 
             // ---- a coconut floating in the lake (Objeto_iterativo)
-            var coco = Nuevo("Coco", null, typeof(SphereCollider), typeof(Objetos_acciones));
+            var coco = Nuevo("Coco flotante", null, typeof(SphereCollider), typeof(Objetos_acciones));
             coco.tag = "comida/coco"; coco.layer = 21;
             coco.transform.position = new Vector3(90, 6, 5);
             coco.GetComponent<SphereCollider>().radius = 0.3f;

@@ -183,15 +183,15 @@ namespace Pruebas
             AlJuego();
             // both were dropped above the lake (y 6): they float at its surface (y 3)
             Assert.InRange(Pos("Pescador").y, 2.3f, 3.6f);
-            Assert.InRange(Pos("Coco").y, 2.3f, 3.6f);
-            Assert.Equal(0.9f, Componente<Rigidbody>("Coco").drag);
+            Assert.InRange(Pos("Coco flotante").y, 2.3f, 3.6f);
+            Assert.Equal(0.9f, Componente<Rigidbody>("Coco flotante").drag);
             // at the shore (x 110) with his body in and his feet out he still floats; all out, he falls
             Ordenes("poner Pescador 110.3 3 -12", "esperar 2");
             Assert.InRange(Pos("Pescador").y, 2.3f, 3.6f);
-            Ordenes("poner Pescador 100 1 40", "poner Coco 104 1 40", "esperar 3");
+            Ordenes("poner Pescador 100 1 40", "poner Coco flotante 104 1 40", "esperar 3");
             Assert.Equal(1f, Pos("Pescador").y, 1);
-            Assert.Equal(0.3f, Pos("Coco").y, 1);
-            Assert.Equal(0f, Componente<Rigidbody>("Coco").drag);
+            Assert.Equal(0.3f, Pos("Coco flotante").y, 1);
+            Assert.Equal(0f, Componente<Rigidbody>("Coco flotante").drag);
             // back on the lake's bed: up to the surface again
             Ordenes("poner Pescador 100 1 -12", "esperar 3");
             Assert.InRange(Pos("Pescador").y, 2.3f, 3.6f);
