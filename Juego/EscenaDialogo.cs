@@ -31,10 +31,12 @@ namespace Juego
                 // Rae: the talk trigger, the branch finder and the head look
                 Disparador("Conversar", rae.transform, 1.5f, typeof(Conversar)).GetComponent<Conversar>().Con("Control", r);
                 Disparador("Localizar rama", rae.transform, 0.5f, typeof(Localizar_Rea)).GetComponent<Localizar_Rea>().Con("controlador", r);
-                var mira = Pieza<ParentConstraint>("Objetivo cabeza", rae.transform);
+                // (the head look that an earlier job wired where missing is this one: shared, not doubled)
+                var mira = (ParentConstraint)r.De("cabeza_controlador") ?? Pieza<ParentConstraint>("Objetivo cabeza", rae.transform);
+                mira.name = "Objetivo cabeza";
                 mira.transform.localPosition = new Vector3(0, 3.202f, 1.414f);
                 mira.SetSource(0, new ConstraintSource());
-                r.Con("cabeza_controlador", mira).Con("Cabeza", Pieza<Rig>("Rig cabeza", rae.transform).Con("m_Weight", 0f));
+                r.Con("cabeza_controlador", mira).Con("Cabeza", ((Rig)r.De("Cabeza") ?? Pieza<Rig>("Rig cabeza", rae.transform)).Con("m_Weight", 0f));
                 rae.GetComponentInChildren<CinemachineTargetGroup>(true).m_Targets = new[] { new CinemachineTargetGroup.Target { target = rae.transform, weight = 1 }, new CinemachineTargetGroup.Target() };
                 npc = PrefabNPC();
             }

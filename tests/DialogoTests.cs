@@ -130,7 +130,7 @@ namespace Pruebas
             SinExcepciones();
         }
 
-        [Fact(Skip = "Open (issue 16): since the jobs were merged, the head-look check at its end reads 1 where 0 is expected; cause not found yet.")]
+        [Fact]
         public void Las_cabezas_se_miran_mientras_hablan()
         {
             Anfitrion.Iniciar();
