@@ -172,7 +172,7 @@ namespace Pruebas
             SinExcepciones();
         }
 
-        [Fact(Skip = "Open (issue 22): since the jobs were merged, the butterfly does not wake when Rae comes; cause not found yet.")]
+        [Fact]
         public void La_mariposa_se_posa_en_la_papaya_y_huye_de_Rae()
         {
             InicioJuegoTests.NuevaPartida();
@@ -183,7 +183,8 @@ namespace Pruebas
             Assert.True(rb.isKinematic);
             Assert.Equal(0, Componente<Animator>("Mariposa").GetInteger("estado"));
 
-            // (its draw set so that it flees to a flower, not back to the papaya it sits on)
+            // (its draw set so that it flees to a flower, not back to the papaya it sits on; each of Rae's colliders on her
+            // layer 6 that enters, body, feet and hit zone, makes one Escapar draw: with 4 the seed ends on Flor 1)
             mariposa.Con("escojer", new System.Random(0));
             Ordenes($"poner Rae(Clone) {Pos("Mariposa").x} 1 {Pos("Mariposa").z}", "esperar 0.1");
             Assert.True(mariposa.enabled);
