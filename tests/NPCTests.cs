@@ -128,7 +128,7 @@ namespace Pruebas
             SinExcepciones();
         }
 
-        [Fact(Skip = "Open (issue 18): since the jobs were merged, the giant's rock falls through the ground; cause not found yet.")]
+        [Fact]
         public void Toma_un_palo_y_el_gigante_lanza_su_roca_hacia_Rae()
         {
             Anfitrion.Iniciar();

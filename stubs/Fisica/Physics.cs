@@ -202,7 +202,10 @@ namespace UnityEngine
                 return ra != null && rb != null && unidos.Contains((ra, rb));
             }
 
-            // A moving body is stopped at every solid collider it went into, and rubs along it.
+            // A moving body is stopped at every solid collider it went into, at the face it came through, and rubs along it.
+            var inicio = new Dictionary<Rigidbody, Vector3>();
+            for (int i = 0; i < cuerpos.Count; i++) inicio[cuerpos[i]] = poses[i].position;
+            Vector3 Movido(Rigidbody r) => r != null && inicio.TryGetValue(r, out var p0) ? r.transform.position - p0 : Vector3.zero;
             var impulsos = new Dictionary<(Collider, Collider), Vector3>(PorReferencia.Par);
             var velAntes = cuerpos.ToDictionary(r => r, r => r.vel);
             var porCuerpo = formas.Where(f => f.cuerpo != null).GroupBy(f => f.cuerpo).ToDictionary(g => g.Key, g => g.ToList());
@@ -214,6 +217,7 @@ namespace UnityEngine
                     var r = mio.cuerpo;
                     if (r == null || r.isKinematic || !r.Vivo) continue;
                     if (!Penetracion(mio.b, otro.b, 0f, out Vector3 n, out float p) || p <= 1e-5f) continue;
+                    Entrada(mio.b, otro.b, Movido(r) - Movido(otro.cuerpo), ref n, ref p);
                     r.transform.position += n * p;
                     foreach (var f in porCuerpo[r]) f.Medir();
                     Vector3 vOtro = otro.cuerpo != null ? otro.cuerpo.vel : Vector3.zero;
@@ -414,6 +418,25 @@ namespace UnityEngine
             }
             if (float.IsPositiveInfinity(p)) p = 0f;
             return true;
+        }
+
+        /// <summary>For a box a that was clear of box b when the step began and moved mov against it: the face of b it
+        /// crossed last (the one it came in through, even when a fast body went past b's middle) and how deep it is.</summary>
+        static void Entrada(Bounds a, Bounds b, Vector3 mov, ref Vector3 n, ref float p)
+        {
+            float ultima = -1f;
+            for (int i = 0; i < 3; i++)
+            {
+                float d = mov[i];
+                if (Math.Abs(d) < 1e-6f) continue;
+                float hueco = d > 0f ? b.min[i] - (a.max[i] - d) : (a.min[i] - d) - b.max[i];
+                if (hueco < -1e-3f) continue;
+                float t = Math.Max(hueco, 0f) / Math.Abs(d);
+                if (t <= ultima) continue;
+                ultima = t;
+                n = Vector3.zero; n[i] = d > 0f ? -1f : 1f;
+                p = d > 0f ? a.max[i] - b.min[i] : b.max[i] - a.min[i];
+            }
         }
 
         static bool Solapan(Forma a, Forma b, float margen)
