@@ -31,10 +31,10 @@ namespace Juego
             salvaje.GetComponent<Yukari_NPC>().Con("datos_base", salvaje.GetComponent<Datos>().Con("cabeza", salvaje.transform)
                 .Con("Dialogos_coleccion", new List<Dialogos> { dialogo }).Con("Eventos_establecidos", eventos));
 
-            // a hot spring (water, layer 4)
+            // a hot spring (water, layer 4), its volume up to 6 m: she hops in it (+5 on each landing, and +5 when handed back) without leaving it
             var termales = Nuevo("Aguas termales", null, typeof(BoxCollider), typeof(RippleEffect));
             termales.layer = 4; termales.GetComponent<BoxCollider>().isTrigger = true;
-            termales.transform.position = new Vector3(10, 0.5f, 10); termales.transform.localScale = new Vector3(4, 3, 4);
+            termales.transform.position = new Vector3(10, 2.5f, 10); termales.transform.localScale = new Vector3(4, 7, 4);
             termales.GetComponent<RippleEffect>().Son_termales = true;
 
             // a coconut (layer 18, "comida/coco"): a solid body and the trigger where Yukari finds it

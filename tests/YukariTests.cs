@@ -181,7 +181,7 @@ namespace Pruebas
             SinExcepciones();
         }
 
-        [Fact(Skip = "Open (issue 17): since the jobs were merged, Yukari's jump leaves at 5.3 m/s, not above 8; cause not found yet.")]
+        [Fact]
         public void Come_un_coco_a_su_alcance_y_salta_solo_al_tocar_el_suelo()
         {
             Anfitrion.Iniciar();

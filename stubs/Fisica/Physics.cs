@@ -203,25 +203,26 @@ namespace UnityEngine
             }
 
             // A moving body is stopped at every solid collider it went into, and rubs along it.
+            // One within the contact offset (in contact, as reported below) may only close that gap in the next step.
             var impulsos = new Dictionary<(Collider, Collider), Vector3>(PorReferencia.Par);
             var velAntes = cuerpos.ToDictionary(r => r, r => r.vel);
             var porCuerpo = formas.Where(f => f.cuerpo != null).GroupBy(f => f.cuerpo).ToDictionary(g => g.Key, g => g.ToList());
-            foreach (var (x, y) in Cercanos(formas, 0f))
+            foreach (var (x, y) in Cercanos(formas, 0.01f))
             {
                 if (x.c.isTrigger || y.c.isTrigger || Excluido(x, y)) continue;
+                float margen = Math.Max(x.c.contactOffset, y.c.contactOffset);
                 foreach (var (mio, otro) in new[] { (x, y), (y, x) })
                 {
                     var r = mio.cuerpo;
                     if (r == null || r.isKinematic || !r.Vivo) continue;
-                    if (!Penetracion(mio.b, otro.b, 0f, out Vector3 n, out float p) || p <= 1e-5f) continue;
-                    r.transform.position += n * p;
-                    foreach (var f in porCuerpo[r]) f.Medir();
+                    if (!Penetracion(mio.b, otro.b, margen, out Vector3 n, out float p) || (p <= 1e-5f && !Solapan(mio, otro, margen))) continue;
+                    if (p > 1e-5f) { r.transform.position += n * p; foreach (var f in porCuerpo[r]) f.Medir(); }
                     Vector3 vOtro = otro.cuerpo != null ? otro.cuerpo.vel : Vector3.zero;
                     Vector3 rel = r.vel - vOtro;
-                    float vn = Vector3.Dot(rel, n);
+                    float vn0 = Vector3.Dot(rel, n), vn = vn0 + Math.Max(0f, -p) / dt;
                     if (vn >= 0f) continue;
                     // The push into the collider is cancelled; friction (0.6, the engine's default material) takes from the slide.
-                    Vector3 tangente = rel - n * vn;
+                    Vector3 tangente = rel - n * vn0;
                     float vt = tangente.magnitude, quita = Math.Min(vt, FriccionPorDefecto * -vn);
                     r.vel -= n * vn;
                     if (vt > 1e-6f) r.vel -= tangente / vt * quita;
