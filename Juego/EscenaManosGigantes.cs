@@ -39,14 +39,15 @@ namespace Juego
             var rb = rae.GetComponent<Rigidbody>();
             var manos = (List<Manos>)r.De("Manos_golpes");
 
-            // the hands: beside her shoulders, each held to her body by a limited joint
+            // the hands: ahead of her and low, a little above the middle of a fruit or firewood on the ground, so a slam meets it
+            // from above (Lenia leaves its campfire where it lay); each held to her body by a limited joint
             gigantes = new List<GameObject>();
             foreach (var derecha in new[] { true, false })
             {
                 var g = Nuevo(derecha ? "Mano gigante derecha" : "Mano gigante izquierda", t, typeof(SphereCollider), typeof(Rigidbody), typeof(Manos));
                 g.tag = "mano"; g.layer = 6;
-                g.transform.localPosition = new Vector3(derecha ? 0.6f : -0.6f, 0.6f, 0.4f);
-                g.GetComponent<SphereCollider>().radius = 0.3f;
+                g.transform.localPosition = new Vector3(derecha ? 1.2f : -1.2f, -0.3f, 1.2f);
+                var esfera = g.GetComponent<SphereCollider>(); esfera.radius = 0.3f; esfera.layerOverridePriority = 1;
                 g.GetComponent<Rigidbody>().useGravity = false;
                 g.GetComponent<Manos>().Con("Manos_atributos", ArmaDato("mano grande", 0.3f, 5)).Con("Es_derecho", derecha).Con("sonidos", manos[0].De("sonidos"));
                 var j = g.AddComponent<ConfigurableJoint>();

@@ -113,15 +113,15 @@ namespace Pruebas
             SinExcepciones();
         }
 
-        /// <summary>Yukari's giant hands out and striking (the step where Yukari, beside Rae, lets combate/coger_amigo on is job 12's).</summary>
+        /// <summary>Yukari's giant hands out and striking: Yukari comes back beside Rae, goes to her head, the fight mode brings the hands out.</summary>
         static void Manos_grandes()
         {
-            Control.Activar_Tomar_yukari();
-            Ordenes("accion combate/coger_amigo", "esperar 0.5", "accion combate/activar_modo_pelea", "soltar combate/activar_modo_pelea",
+            Ordenes("evento Plantilla Activar_yukari", "esperar 1", "accion combate/coger_amigo", "esperar 0.3", "evento Yukari Desactiovarse",
+                "accion combate/activar_modo_pelea", "soltar combate/activar_modo_pelea",
                 "accion combate/golpear", "soltar combate/golpear", "esperar 0.5", "accion combate/Martillar");
         }
 
-        [Fact(Skip = "Open (issue 15): since the merge, Yukari's giant hands hang at combat's pose (shoulder height) and no longer reach a fruit on the ground; jobs 9 and 10 still have to agree on one hand pose.")]
+        [Fact]
         public void La_mano_grande_parte_la_fruta_y_hace_fogata_la_lenia_que_luego_se_apaga()
         {
             Jugando();

@@ -205,7 +205,9 @@ namespace UnityEngine
             // A moving body is stopped at every solid collider it went into, and rubs along it.
             var impulsos = new Dictionary<(Collider, Collider), Vector3>(PorReferencia.Par);
             var velAntes = cuerpos.ToDictionary(r => r, r => r.vel);
-            var porCuerpo = formas.Where(f => f.cuerpo != null).GroupBy(f => f.cuerpo).ToDictionary(g => g.Key, g => g.ToList());
+            // A push moves the body and all beneath it, child bodies too: their shapes are measured again.
+            var debajo = new Dictionary<Rigidbody, List<Forma>>();
+            List<Forma> Debajo(Rigidbody r) => debajo.TryGetValue(r, out var l) ? l : debajo[r] = formas.Where(f => f.c.transform.IsChildOf(r.transform)).ToList();
             foreach (var (x, y) in Cercanos(formas, 0f))
             {
                 if (x.c.isTrigger || y.c.isTrigger || Excluido(x, y)) continue;
@@ -215,7 +217,7 @@ namespace UnityEngine
                     if (r == null || r.isKinematic || !r.Vivo) continue;
                     if (!Penetracion(mio.b, otro.b, 0f, out Vector3 n, out float p) || p <= 1e-5f) continue;
                     r.transform.position += n * p;
-                    foreach (var f in porCuerpo[r]) f.Medir();
+                    foreach (var f in Debajo(r)) f.Medir();
                     Vector3 vOtro = otro.cuerpo != null ? otro.cuerpo.vel : Vector3.zero;
                     Vector3 rel = r.vel - vOtro;
                     float vn = Vector3.Dot(rel, n);
