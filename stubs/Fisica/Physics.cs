@@ -209,7 +209,9 @@ namespace UnityEngine
             Vector3 Movido(Rigidbody r) => r != null && inicio.TryGetValue(r, out var p0) ? r.transform.position - p0 : Vector3.zero;
             var impulsos = new Dictionary<(Collider, Collider), Vector3>(PorReferencia.Par);
             var velAntes = cuerpos.ToDictionary(r => r, r => r.vel);
-            var porCuerpo = formas.Where(f => f.cuerpo != null).GroupBy(f => f.cuerpo).ToDictionary(g => g.Key, g => g.ToList());
+            // A push moves the body and all beneath it, child bodies too: their shapes are measured again.
+            var debajo = new Dictionary<Rigidbody, List<Forma>>();
+            List<Forma> Debajo(Rigidbody r) => debajo.TryGetValue(r, out var l) ? l : debajo[r] = formas.Where(f => f.c.transform.IsChildOf(r.transform)).ToList();
             foreach (var (x, y) in Cercanos(formas, 0.01f))
             {
                 if (x.c.isTrigger || y.c.isTrigger || Excluido(x, y)) continue;
@@ -223,7 +225,7 @@ namespace UnityEngine
                     {
                         Entrada(mio.b, otro.b, Movido(r) - Movido(otro.cuerpo), ref n, ref p);
                         r.transform.position += n * p;
-                        foreach (var f in porCuerpo[r]) f.Medir();
+                        foreach (var f in Debajo(r)) f.Medir();
                     }
                     Vector3 vOtro = otro.cuerpo != null ? otro.cuerpo.vel : Vector3.zero;
                     Vector3 rel = r.vel - vOtro;
