@@ -1,7 +1,8 @@
 // Job 7, climbing, ledges, wall-walking and anti-gravity. In the Rae prefab: the climb camera's orbital
 // transposer, ray 0 looking ahead for walls (layers 8, 18, 21) and gravity surfaces (layer 9), the ledge
 // detectors Sujetarse_orilla (chest) and Detectar_zona_libre (over the head) on their own bodies held to her
-// by a locked joint (so their trigger messages stay theirs), the climb-up curve that Seguir_fisicas follows,
+// by a locked joint (so their trigger messages stay theirs), the gripping hands' climb pose (ManoEscalar: in to
+// her body's front while she climbs, so they meet the wall anew), the climb-up curve that Seguir_fisicas follows,
 // the anti-gravity force, Entrar_agua (its gravity-side and anti-gravity zones), her drops and the hit zone's
 // health. In the game scene, at x -50 to -100: a climbable wall ("palma", layer 8) with its climb zone, a
 // gravity wall tagged "atras" (layer 9), a water tube tagged "arriba" (layer 4), the anti-gravity beam with
@@ -14,6 +15,28 @@ using UnityEngine.Splines;
 
 namespace Juego
 {
+    /// <summary>
+    /// The host's part of Rae's climb clip: while she climbs (estado 5) a gripping hand comes in to the front of her body,
+    /// where the wall she leans on meets it (so it touches the wall after the clip's aderirse event); otherwise it keeps
+    /// its pose. Its joint to her body holds it at either.
+    /// </summary>
+    public class ManoEscalar : MonoBehaviour
+    {
+        [SerializeField] Animator estado;
+        [SerializeField] ConfigurableJoint junta;
+        [SerializeField] Vector3 pose, escalar;
+        bool escalando;
+
+        void FixedUpdate()
+        {
+            bool ahora = estado.GetInteger("estado") == 5;
+            if (ahora == escalando) return;
+            escalando = ahora;
+            transform.localPosition = ahora ? escalar : pose;
+            junta.connectedAnchor = transform.localPosition;
+        }
+    }
+
     public static partial class Escenas
     {
         static void Escalar(GameObject rae)
@@ -100,6 +123,17 @@ namespace Juego
             seguir.enabled = false;
             var desparentar = rae.GetComponent<Desparentar_objetos>();
             if (desparentar != null) ((List<Transform>)desparentar.De("objetos")).Add(curva.transform);
+
+            // the gripping hands (Aderirse [0] [1]; held out ahead of her by their own joint, job 9): in to her body's front while she climbs
+            foreach (var a in (List<Aderirse>)r.De("control").De("mano"))
+                foreach (var junta in a.GetComponents<ConfigurableJoint>())
+                    if (junta.connectedBody == rb && a.GetComponent<ManoEscalar>() == null)
+                    {
+                        var p = a.transform.localPosition;
+                        junta.autoConfigureConnectedAnchor = false; junta.connectedAnchor = p;
+                        a.gameObject.AddComponent<ManoEscalar>().Con("estado", rae.GetComponent<Animator>()).Con("junta", junta).Con("pose", p)
+                            .Con("escalar", new Vector3(p.x, p.y, rae.GetComponent<CapsuleCollider>().radius - a.GetComponent<SphereCollider>().radius));
+                    }
 
             // anti-gravity: a second constant force, off until a field
             var antigravedad = rae.AddComponent<ConstantForce>(); antigravedad.enabled = false;

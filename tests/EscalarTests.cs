@@ -23,7 +23,7 @@ namespace Pruebas
 
         static void Aretes() => Ordenes("evento Plantilla desbloquear_aretes", "evento Plantilla Activar_Aretes");
 
-        [Fact(Skip = "Open (issue 12): since the merge with job 9, Rae's strike hands have their own bodies about 1 m ahead of her and are already inside the wall when she lands, so Aderirse never sees a new contact; jobs 7 and 9 still have to agree on one hand pose.")]
+        [Fact]
         public void Junto_a_una_palma_Rae_se_sujeta_trepa_y_sube_la_orilla()
         {
             Anfitrion.Iniciar();

@@ -202,11 +202,14 @@ namespace UnityEngine
                 return ra != null && rb != null && unidos.Contains((ra, rb));
             }
 
-            // A moving body is stopped at every solid collider it went into, and rubs along it.
+            // A moving body is stopped at every solid collider it went into, and rubs along it; parents first, and a push
+            // carries the bodies under it along (their shapes are measured anew), so a held hand is not pushed twice.
             var impulsos = new Dictionary<(Collider, Collider), Vector3>(PorReferencia.Par);
             var velAntes = cuerpos.ToDictionary(r => r, r => r.vel);
             var porCuerpo = formas.Where(f => f.cuerpo != null).GroupBy(f => f.cuerpo).ToDictionary(g => g.Key, g => g.ToList());
-            foreach (var (x, y) in Cercanos(formas, 0f))
+            var debajo = new Dictionary<Rigidbody, List<Forma>>();
+            int Hondura(Forma f) => f.cuerpo != null && !f.cuerpo.isKinematic ? Profundidad(f.cuerpo.transform) : int.MaxValue;
+            foreach (var (x, y) in Cercanos(formas, 0f).OrderBy(par => Math.Min(Hondura(par.Item1), Hondura(par.Item2))))
             {
                 if (x.c.isTrigger || y.c.isTrigger || Excluido(x, y)) continue;
                 foreach (var (mio, otro) in new[] { (x, y), (y, x) })
@@ -215,7 +218,9 @@ namespace UnityEngine
                     if (r == null || r.isKinematic || !r.Vivo) continue;
                     if (!Penetracion(mio.b, otro.b, 0f, out Vector3 n, out float p) || p <= 1e-5f) continue;
                     r.transform.position += n * p;
-                    foreach (var f in porCuerpo[r]) f.Medir();
+                    if (!debajo.TryGetValue(r, out var movidas))
+                        debajo[r] = movidas = porCuerpo.Where(kv => kv.Key.transform.IsChildOf(r.transform)).SelectMany(kv => kv.Value).ToList();
+                    foreach (var f in movidas) f.Medir();
                     Vector3 vOtro = otro.cuerpo != null ? otro.cuerpo.vel : Vector3.zero;
                     Vector3 rel = r.vel - vOtro;
                     float vn = Vector3.Dot(rel, n);
