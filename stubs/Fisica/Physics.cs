@@ -202,17 +202,18 @@ namespace UnityEngine
                 return ra != null && rb != null && unidos.Contains((ra, rb));
             }
 
-            // A moving body is stopped at every solid collider it went into, at the face it came through, and rubs along it.
+            // A moving body is stopped at every solid collider it went into, at the face it came through, and rubs along it;
+            // parents first, and a push carries the bodies under it along (their shapes are measured anew), so a held hand is not pushed twice.
             // One within the contact offset (in contact, as reported below) may only close that gap in the next step.
             var inicio = new Dictionary<Rigidbody, Vector3>();
             for (int i = 0; i < cuerpos.Count; i++) inicio[cuerpos[i]] = poses[i].position;
             Vector3 Movido(Rigidbody r) => r != null && inicio.TryGetValue(r, out var p0) ? r.transform.position - p0 : Vector3.zero;
             var impulsos = new Dictionary<(Collider, Collider), Vector3>(PorReferencia.Par);
             var velAntes = cuerpos.ToDictionary(r => r, r => r.vel);
-            // A push moves the body and all beneath it, child bodies too: their shapes are measured again.
             var debajo = new Dictionary<Rigidbody, List<Forma>>();
             List<Forma> Debajo(Rigidbody r) => debajo.TryGetValue(r, out var l) ? l : debajo[r] = formas.Where(f => f.c.transform.IsChildOf(r.transform)).ToList();
-            foreach (var (x, y) in Cercanos(formas, 0.01f))
+            int Hondura(Forma f) => f.cuerpo != null && !f.cuerpo.isKinematic ? Profundidad(f.cuerpo.transform) : int.MaxValue;
+            foreach (var (x, y) in Cercanos(formas, 0.01f).OrderBy(par => Math.Min(Hondura(par.Item1), Hondura(par.Item2))))
             {
                 if (x.c.isTrigger || y.c.isTrigger || Excluido(x, y)) continue;
                 float margen = Math.Max(x.c.contactOffset, y.c.contactOffset);
