@@ -150,10 +150,15 @@ namespace Juego
                     var pr = c.GetType().GetProperty(nom, BindingFlags.Public | BindingFlags.Instance);
                     if (pr != null && pr.GetIndexParameters().Length == 0) s += $" {nom}={pr.GetValue(c)}";
                 }
-                if (c is Animator an) s += $" estado={an.GetInteger("estado")}";
-                // water: a body's drag and velocity, the swim flag Nadas (false while swimming), the fog a camera sees
+                // the Animator's parameters by name (estado, Nadas, the bed's Fin, the palm's caer...)
+                if (c is Animator an)
+                {
+                    var nombres = (System.Collections.Generic.Dictionary<int, string>)typeof(Animator).GetField("nombres", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(an);
+                    foreach (var kv in (System.Collections.Generic.Dictionary<int, object>)typeof(Animator).GetField("parametros", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(an))
+                        s += $" {(nombres.TryGetValue(kv.Key, out var n) ? n : "#" + kv.Key)}={kv.Value}";
+                }
+                // water: a body's drag and velocity, the fog a camera sees
                 if (c is Rigidbody cu) s += $" drag={cu.drag:0.##} velocity={cu.velocity}";
-                if (c is Animator na) s += $" Nadas={na.GetBool("Nadas")}";
                 if (c is Camera) s += $" fogDensity={RenderSettings.fogDensity}";
                 // the clip a source holds; a light's intensity and colour, and with the sun's the fog and ambient colours
                 if (c is AudioSource au && au.clip != null) s += " clip=" + au.clip.name;

@@ -66,7 +66,7 @@ namespace Juego
                 buceo.m_Priority = camaras.Find("Camara principal").GetComponent<CinemachineFreeLook>().m_Priority = 11;
             }
 
-            // ---- the lake (x 70 to 110, z -20 to 20): its surface at y 3, 4 m deep down to the ground; a hot spring north of it
+            // ---- the lake (x 70 to 110, z -20 to 20): its surface at y 3, 4 m deep down to the ground
             RippleEffect Agua(string nombre, string etiqueta, Vector3 superficie, Vector3 tam, bool termales)
             {
                 var g = Nuevo(nombre, null, typeof(BoxCollider), typeof(RippleEffect));
@@ -77,22 +77,12 @@ namespace Juego
                 return g.GetComponent<RippleEffect>().Con("Son_termales", termales).Con("ondas", Pieza<ParticleSystem>("Ondas " + nombre, g.transform));
             }
             var lago = Agua("Lago", "abajo", new Vector3(90, 3, 0), new Vector3(40, 4, 40), false);
-            Agua("Termales", "abajo", new Vector3(90, 3, 40), new Vector3(10, 4, 10), true);
 
-            // ---- the river: 10 m wide, flowing 60 m along +z and 2 m down its CinemachinePath (its surface)
+            // ---- the river: 10 m wide, flowing 60 m along +z and half a metre down its CinemachinePath (its surface)
             var rio = Agua("Rio", "rio", new Vector3(130, 3, 0), new Vector3(10, 4, 60), false);
             rio.GetComponent<BoxCollider>().center = new Vector3(0, -2, 30);
             var camino = rio.gameObject.AddComponent<CinemachinePath>();
-            camino.m_Waypoints = new[] { new CinemachinePath.Waypoint { position = new Vector3(0, 0, -10) }, new CinemachinePath.Waypoint { position = new Vector3(0, -2, 70) } };
-
-            // ---- hot and cold zones (layer 4, tags "calor" and "frio"), low on the ground
-            foreach (var (nombre, etiqueta, x) in new[] { ("Zona calor", "calor", 60f), ("Zona frio", "frio", 70f) })
-            {
-                var z = Nuevo(nombre, null, typeof(BoxCollider));
-                z.tag = etiqueta; z.layer = 4;
-                z.transform.position = new Vector3(x, 1, 60);
-                var c = z.GetComponent<BoxCollider>(); c.isTrigger = true; c.size = new Vector3(6, 2, 6);
-            }
+            camino.m_Waypoints = new[] { new CinemachinePath.Waypoint { position = new Vector3(0, 0, -10) }, new CinemachinePath.Waypoint { position = new Vector3(0, -0.5f, 70) } };
 
             // ---- the underwater effects on the main camera: a small trigger with its own kinematic body
             var camara = GameObject.FindWithTag("MainCamera");

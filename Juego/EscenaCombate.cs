@@ -96,7 +96,7 @@ namespace Juego
             // the extendable arm: Yukari's right giant hand on its joint, reaching at speed 5
             var gancho = gigantes[0].GetComponent<Gancho>() ?? gigantes[0].AddComponent<Gancho>().Con("mano", gigantes[0].GetComponent<ConfigurableJoint>()).Con("velocidad", 5f);
             gancho.Con("objeto", new ObjetoManipulable().Con("impulso", gigantes[0].GetComponent<Rigidbody>()));
-            ((Datos)r.De("Datos_rae")).Con("Manita", ligaduras[1].transform).Con("Manota", ligaduras[2].transform).Con("espalda", Nuevo("Espalda", t).transform)
+            ((Datos)r.De("Datos_rae")).Con("Manita", ligaduras[1].transform).Con("Manota", ligaduras[2].transform)
                 .Con("Manita_coll", ligaduras[1]).Con("Datos_base", ScriptableObject.CreateInstance<Personaje_datos>().Nombrar("Datos Rae"));
 
             // the bracelet (the worn one pausa shows, in the giant hands' set) and telekinesis: the point the object is pulled to, the arm rig

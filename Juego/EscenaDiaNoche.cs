@@ -88,7 +88,7 @@ namespace Juego
             mus.GetComponent<AudioSource>().playOnAwake = false;
             mus.GetComponent<Musica_controlador>().Con("musica", musica);
             Caja("Musica pelea", new Vector3(20, 1, -30), new Vector3(4, 4, 4), true, typeof(Cambiar_musica)).GetComponent<Cambiar_musica>().Con("tipo_musica", "pelea");
-            Caja("Musica afuera", new Vector3(30, 1, -30), new Vector3(4, 4, 4), true, typeof(Cambiar_musica)).GetComponent<Cambiar_musica>().Con("tipo_musica", "afuera");
+            Caja("Musica afuera", new Vector3(30, 1, -45), new Vector3(4, 4, 4), true, typeof(Cambiar_musica)).GetComponent<Cambiar_musica>().Con("tipo_musica", "afuera");
 
             // the level entrance (tag "entrada", layer 9): "afuera" and its NPCs; past the gate, "puzzle 1" and its NPCs
             var lejano = Nuevo("Afuera lejano", null);

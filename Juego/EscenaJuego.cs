@@ -178,6 +178,7 @@ namespace Juego
              .Con("Conversacion", Pieza<Canvas>("Conversacion", h)).Con("Dialogos_del_personaje", Texto("Dialogo", h)).Con("nombre", Texto("Nombre", h))
              .Con("Datos_rae", g.AddComponent<Datos>().Con("Dialogos_coleccion", new List<Dialogos> { Dialogo("Rae") }).Con("cabeza", cabeza))
              .Con("evento", eventos).Con("Yuka_cabeza", yuka.GetComponent<Animator>());
+            ((Canvas)r.De("Conversacion")).enabled = false;   // off until a talk turns it on
             r.De("_vida").Con("vida", Pieza<Image>("Vida", h));
             var fis = r.De("objeto_fisico");
             fis.Con("impulso", rb).Con("fuerza", g.GetComponent<ConstantForce>()).Con("cuerpos", new List<Rigidbody> { rb })

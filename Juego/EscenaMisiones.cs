@@ -97,8 +97,8 @@ namespace Juego
 
             // the scene's side: where Rez stands, its route points, its bubble, its actions and its quest
             var inicio = Nuevo("Posicion Rez", null).transform;
-            inicio.position = new Vector3(-30, 1, -30);
-            var puntos = Enumerable.Range(0, 18).Select(i => { var p = Nuevo("Punto Rez " + i, null).transform; p.position = new Vector3(-30 + i, 0, -25); return p; }).ToList();
+            inicio.position = new Vector3(-30, 1, -90);
+            var puntos = Enumerable.Range(0, 18).Select(i => { var p = Nuevo("Punto Rez " + i, null).transform; p.position = new Vector3(-30 + i, 0, -85); return p; }).ToList();
             var lienzo = Pieza<Canvas>("Burbuja Rez canvas", null).transform;
             var acciones = Pieza<Rez_acciones>("Acciones Rez", null);
             var opciones = "ABCDEFG".Select((l, i) => DialogoMision("Rez opcion " + l, "Opcion " + i)).ToList();
@@ -120,7 +120,7 @@ namespace Juego
             {
                 var o = Nuevo("Opcion " + "ABCDEFG"[i], null, typeof(BoxCollider));
                 o.layer = 18; o.tag = "personaje/cabeza";
-                o.transform.position = new Vector3(-30 + 4 * i, 1.5f, -40);
+                o.transform.position = new Vector3(-30 + 4 * i, 1.5f, -100);
                 o.transform.localScale = new Vector3(2, 3, 2);
                 o.GetComponent<BoxCollider>().isTrigger = true;
             }
@@ -128,7 +128,7 @@ namespace Juego
             // a fish to catch: food Rae can take (layer 18, "comida/coco") whose storing tells Rez ("rez pesca")
             var pez = Nuevo("Pescado de Rez", null, typeof(BoxCollider), typeof(Rigidbody), typeof(Comida_generica));
             pez.layer = 18; pez.tag = "comida/coco";
-            pez.transform.position = new Vector3(-20, 0.5f, -30);
+            pez.transform.position = new Vector3(-20, 0.5f, -90);
             var pc = pez.GetComponent<BoxCollider>(); pc.isTrigger = true; pc.layerOverridePriority = 1;
             pez.GetComponent<Rigidbody>().isKinematic = true;
             pez.Serializar();

@@ -36,8 +36,8 @@ namespace Juego
                 // the guard's alarm, two zones ahead of it (left in place on enable): the first one entered alerts it and removes both
                 var alarma2 = Zona("Alarma_2", new Vector3(0, 0, 18), new Vector3(4, 3, 2), guardia.transform);
                 var alarma = Zona("Alarma", new Vector3(0, 0, 14), new Vector3(4, 3, 2), guardia.transform);
-                alarma.AddComponent<Te_descubrieron>().Con("r", new List<MonoBehaviour> { guardia.GetComponent<NPC_Base>() })
-                    .Con("otros_detectores", new List<GameObject> { alarma2 });
+                foreach (var (zona, otra) in new[] { (alarma, alarma2), (alarma2, alarma) })
+                    zona.AddComponent<Te_descubrieron>().Con("r", new List<MonoBehaviour> { guardia.GetComponent<NPC_Base>() }).Con("otros_detectores", new List<GameObject> { otra });
                 guardia.GetComponent<NPC_Base>().Con("Objetos_a_desparentar", new List<Transform> { guardia.GetComponent<NPC_Base>().Estado_Mover.Agente.transform, alarma.transform, alarma2.transform });
                 aldeano = PrefabNPC("Aldeano", NPC_Base.tipo_de_npc.humano);
                 aldeano.GetComponent<NPC_Base>().Seguir_personaje = true;
@@ -49,7 +49,7 @@ namespace Juego
             }
 
             // the fisherman: route points named as the places Rez_acciones.Entrada knows (layer 21, tag "comida/papaya")
-            Cargador(rez, typeof(Rez_acciones), new Vector3(-15, 1, -30), "/npc_pescador.save",
+            Cargador(rez, typeof(Rez_acciones), new Vector3(15, 1, -80), "/npc_pescador.save",
                 new[] { "dormir", "mirar", "pesca", "sentarse", "tomar arma", "casa", "aretes", "fogata" });
             Cargador(guardia, typeof(Humano_generico), new Vector3(15, 1, -30), "/npc_guardia.save", new[] { "guardia 0", "guardia 1" });
             Cargador(aldeano, typeof(Humano_generico), new Vector3(30, 1, -30), "/npc_aldeano.save", new[] { "aldeano 0", "aldeano 1" });

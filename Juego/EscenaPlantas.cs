@@ -110,7 +110,7 @@ namespace Juego
             machete.GetComponent<Arma_generica>().Con("e", Arma("machete")).Con("impulso", mrb).Con("direccion", "abajo");
 
             // ---- the bush: Rae hides in it (layer 18, tag "Fogata"); its arbusto waits off until she enters
-            var bush = Objeto("Arbusto", new Vector3(14, 1, -30), null, typeof(AudioSource));
+            var bush = Objeto("Arbusto", new Vector3(14, 1, -45), null, typeof(AudioSource));
             bush.layer = 18; bush.tag = "Fogata";
             Caja(bush, new Vector3(3, 2, 3), true);
             var ab = bush.AddComponent<arbusto>();

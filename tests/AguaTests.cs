@@ -97,63 +97,19 @@ namespace Pruebas
         }
 
         [Fact]
-        public void Las_termales_curan_mientras_esta_dentro_y_el_lago_no()
-        {
-            AlJuego();
-            Ordenes("poner Rae(Clone) 0 60 0", "esperar 5");
-            float herida = Vida();
-            Assert.True(herida < 1);
-            Ordenes("poner Rae(Clone) 90 2 0", "esperar 3");
-            Assert.Equal(herida, Vida());
-            Ordenes("poner Rae(Clone) 90 2 40", "esperar 2.1");
-            Assert.Equal(herida + 0.1f, Vida(), 3);
-            Ordenes("poner Rae(Clone) 100 1 60", "esperar 3");
-            Assert.Equal(herida + 0.1f, Vida(), 3);
-            SinExcepciones();
-        }
-
-        [Fact]
-        public void El_calor_y_el_frio_gastan_la_vida_mientras_esta_en_sus_zonas()
-        {
-            AlJuego();
-            var r = Componente<Rae>("Rae(Clone)");
-            Ordenes("poner Rae(Clone) 60 1 60", "esperar 0.5");
-            Assert.True(Entrar_agua.estas_en_el_calor);
-            Assert.True(r.calor.enabled);
-            float v = Vida();
-            Ordenes("esperar 10");
-            Assert.Equal(v - 0.05f, Vida(), 3);
-            Ordenes("poner Rae(Clone) 60 1 75", "esperar 0.5");
-            Assert.False(Entrar_agua.estas_en_el_calor);
-            Assert.True(r.sol.enabled);
-            v = Vida();
-            Ordenes("esperar 11");
-            Assert.Equal(v, Vida());
-
-            Ordenes("poner Rae(Clone) 70 1 60", "esperar 0.5");
-            Assert.True(Entrar_agua.estas_en_el_frio);
-            Assert.True(r.lluvia.enabled);
-            v = Vida();
-            Ordenes("esperar 30");
-            Assert.Equal(v - 0.08f, Vida(), 3);
-            Ordenes("poner Rae(Clone) 70 1 75", "esperar 0.5");
-            Assert.False(Entrar_agua.estas_en_el_frio);
-            v = Vida();
-            Ordenes("esperar 31");
-            Assert.Equal(v, Vida());
-            SinExcepciones();
-        }
-
-        [Fact]
         public void El_rio_la_lleva_a_lo_largo_de_su_camino()
         {
             AlJuego();
-            Ordenes("poner Rae(Clone) 130 2 5", "esperar 1");
-            Assert.True(Entrar_agua.activado);
-            var antes = Pos();
-            Ordenes("esperar 30");
-            var d = Pos() - antes;
-            Assert.True(d.z > 1 && Mathf.Abs(d.x) < 0.1f, d.ToString());
+            // near its start and past its middle alike
+            foreach (var z in new[] { 10, 40 })
+            {
+                Ordenes($"poner Rae(Clone) 130 2 {z}", "esperar 1");
+                Assert.True(Entrar_agua.activado);
+                var antes = Pos();
+                Ordenes("esperar 10");
+                var d = Pos() - antes;
+                Assert.True(d.z > 1 && Mathf.Abs(d.x) < 0.1f, d.ToString());
+            }
             SinExcepciones();
         }
 

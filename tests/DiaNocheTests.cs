@@ -190,7 +190,7 @@ namespace Pruebas
             Ordenes("esperar 7");
             Assert.Equal(0, estado.GetInteger("estado"));
 
-            Ordenes("poner Rae(Clone) 30 1 -30", "esperar 7.1");
+            Ordenes("poner Rae(Clone) 30 1 -45", "esperar 7.1");
             Assert.Equal("Musica afuera", Cancion());
             SinExcepciones();
         }

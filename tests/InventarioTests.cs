@@ -131,6 +131,18 @@ namespace Pruebas
         }
 
         [Fact]
+        public void Un_arma_equipada_cuelga_a_su_espalda_y_Rae_no_se_mueve()
+        {
+            Anfitrion.Iniciar();
+            AlJuego();
+            Ordenes("poner Rae(Clone) 25 1 -19", "esperar 0.5", "accion combate/Guardar_arma", "esperar 0.5", "poner Rae(Clone) 25 1 -10", "esperar 1");
+            Ordenes("accion Menu/Pausa", "clic Machete", "clic Equipar", "accion Menu/Pausa", "esperar 1");
+            Assert.Equal(new Vector3(25, 1, -10), Anfitrion.Buscar("Rae(Clone)").transform.position);
+            Assert.Equal(Anfitrion.Buscar("Espalda").transform.position, Anfitrion.Buscar("Arma machete(Clone)").transform.position);
+            SinExcepciones();
+        }
+
+        [Fact]
         public void Aretes_sombrero_y_anillo_cambian_lo_que_Rae_lleva()
         {
             // a saved game at level 3 (long hair) with the ring and earrings unlocked

@@ -14,9 +14,9 @@ namespace Pruebas
         static NPC_Base Rez() => Componente<NPC_Base>("Rez(Clone)");
         static zona_misiones Zona() => Componente<Progresion>("Progresion").misiones_de_escena;
         /// <summary>Rae talks to Rez and waits for the line that offers a choice.</summary>
-        static void HablarConRez() => Ordenes("poner Rae(Clone) -30 1 -28.5", "esperar 8");
+        static void HablarConRez() => Ordenes("poner Rae(Clone) -30 1 -88.5", "esperar 8");
         /// <summary>Rae's head touches a choice spot (x = -30 + 4 i), then waits for the next line that offers one.</summary>
-        static void Elegir(char opcion) => Ordenes("poner Rae(Clone) " + (-30 + 4 * (opcion - 'A')) + " 1 -40", "esperar 0.5");
+        static void Elegir(char opcion) => Ordenes("poner Rae(Clone) " + (-30 + 4 * (opcion - 'A')) + " 1 -100", "esperar 0.5");
         static void SiguientePrompt() => Ordenes("poner Rae(Clone) 0 1 -50", "esperar 5.5");
 
         [Fact]
@@ -32,7 +32,7 @@ namespace Pruebas
             SiguientePrompt();
 
             // catching the fish: take it, store it
-            Ordenes("poner Rae(Clone) -20 1 -30", "esperar 0.5", "accion Rae/Tomar", "esperar 1", "accion Rae/Guardar_objeto", "esperar 1");
+            Ordenes("poner Rae(Clone) -20 1 -90", "esperar 0.5", "accion Rae/Tomar", "esperar 1", "accion Rae/Guardar_objeto", "esperar 1");
             Assert.Null(Anfitrion.Buscar("Pescado de Rez"));
             Assert.Equal(3, Rez().Datos_base().devolver_indice_dialogo());
             Assert.True(Rez().Datos_base().Abierto_a_hablar());

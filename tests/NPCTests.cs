@@ -54,6 +54,17 @@ namespace Pruebas
         }
 
         [Fact]
+        public void La_primera_alarma_que_pisa_Rae_alerta_al_guardia()
+        {
+            Anfitrion.Iniciar();
+            AlJuego();
+            Ordenes("poner Rae(Clone) 15 1 -12", "esperar 1");
+            Assert.True(Npc("Guardia").Quiere_pelear);
+            Assert.Null(Anfitrion.Buscar("Alarma"));
+            SinExcepciones();
+        }
+
+        [Fact]
         public void La_tabla_elige_por_hora_y_animo_y_una_hora_vacia_no_lo_mueve()
         {
             Anfitrion.Iniciar();

@@ -109,7 +109,7 @@ namespace Pruebas
             arbusto.On_descubrir_escondite += (a, e) => avisos.Add((int)a);
             var bush = Componente<arbusto>("Arbusto");
 
-            Ordenes("poner Rae(Clone) 14 1 -30", "esperar 1.3");
+            Ordenes("poner Rae(Clone) 14 1 -45", "esperar 1.3");
             Assert.True(Rae.Rea_escondida);
             Assert.True(bush.enabled);
             Assert.Equal(new[] { 1, 1 }, avisos);   // on entering, and the rustle 1.2 s later
