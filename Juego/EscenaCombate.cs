@@ -171,6 +171,7 @@ namespace Juego
             // (a stick is light and slow to fall: drag 10)
             ArmaSuelta("Palo suelto", "armas/palo", palo, Arena + new Vector3(5.65f, 0.1f, -1.3f), new Vector3(0.1f, 0.1f, 0.5f), rota).obtener_impulso().drag = 10;
             var roca = ArmaSuelta("Roca", "armas/roca", ArmaDato("roca", 0.3f, 3), Arena + new Vector3(-8, 0.2f, -1.2f), Vector3.one * 0.4f, null);
+            ((Collider)roca.De("golpe_base")).layerOverridePriority = 1;   // the solid rock a hand's grip joins (Aderirse)
             var tq = roca.gameObject.AddComponent<Telequinesis>().Con("impulso", roca.obtener_impulso()).Con("fuerza", (sbyte)10).Con("arma", roca).Con("punto", roca.transform);
             roca.gameObject.Serializar();
             tq.enabled = false;

@@ -55,7 +55,8 @@ namespace Juego
             var ojoR = DeMary("Ojo R", Vector3.zero, typeof(Rig)).GetComponent<Rig>();
             var ojoL = DeMary("Ojo L", Vector3.zero, typeof(Rig)).GetComponent<Rig>();
             ojoR.weight = ojoL.weight = 0;
-            var mmano = DeMary("Mano", new Vector3(0.8f, 1, 0.5f), typeof(Aderirse)).GetComponent<Aderirse>();
+            var mmano = DeMary("Mano", new Vector3(0.8f, 1, 0.5f), typeof(SphereCollider), typeof(Rigidbody), typeof(Aderirse), typeof(ManoNPC)).GetComponent<Aderirse>();
+            mmano.GetComponent<SphereCollider>().radius = 0.25f; mmano.GetComponent<Rigidbody>().isKinematic = true;   // her hand: solid, carried by her
             var minterior = DeMary("Animacion", Vector3.zero, typeof(Animator)).GetComponent<Animator>();
             var mia = Nuevo("IA Mary", null, typeof(NavMeshAgent));
             mia.transform.position = mary.transform.position;
@@ -75,7 +76,7 @@ namespace Juego
             my.De("Levantar").Con("pegarse", mmano);
             mary.GetComponent<Mary_conversacion_1>().Con("Funciones_base", my);
             // a rock on her way
-            Suelto("Roca_Mary", "armas/roca", Arma("roca mary", 2f), new Vector3(62.5f, 0.2f, 70)).transform.localScale = Vector3.one * 0.3f;
+            Suelto("Roca_Mary", "armas/roca", Arma("roca mary", 2f), new Vector3(58.5f, 0.2f, 47)).transform.localScale = Vector3.one * 0.3f;
 
             // ---- a Yuka without armour: defenceless, only pushed about when Rae comes
             var sola = Nuevo("Yuka_sola", null, typeof(Rigidbody), typeof(SphereCollider), typeof(ConstantForce), typeof(Datos), typeof(AudioSource), typeof(Yuka));

@@ -8,6 +8,7 @@
 // gravity wall tagged "atras" (layer 9), a water tube tagged "arriba" (layer 4), the anti-gravity beam with
 // its fields and a prop, and a beetle that follows a wall (Mirar_pared).
 using System.Collections.Generic;
+using System.Linq;
 using Cinemachine;
 using Unity.Mathematics;
 using UnityEngine;
@@ -16,24 +17,24 @@ using UnityEngine.Splines;
 namespace Juego
 {
     /// <summary>
-    /// The host's part of Rae's climb clip: while she climbs (estado 5) a gripping hand comes in to the front of her body,
-    /// where the wall she leans on meets it (so it touches the wall after the clip's aderirse event); otherwise it keeps
-    /// its pose. Its joint to her body holds it at either.
+    /// The host's part of Rae's climb clip: while she climbs (estado 5) a gripping hand or foot is off the wall, a little within
+    /// the front of her body, until its grip is armed (the clip's aderirse event): then it comes to the front, where the wall she
+    /// leans on meets it, so the contact begins after the event. Otherwise it keeps its pose. Its joint to her body holds it.
     /// </summary>
     public class ManoEscalar : MonoBehaviour
     {
         [SerializeField] Animator estado;
         [SerializeField] ConfigurableJoint junta;
         [SerializeField] Vector3 pose, escalar;
-        bool escalando;
+        Vector3 lugar;
 
         void FixedUpdate()
         {
-            bool ahora = estado.GetInteger("estado") == 5;
-            if (ahora == escalando) return;
-            escalando = ahora;
-            transform.localPosition = ahora ? escalar : pose;
-            junta.connectedAnchor = transform.localPosition;
+            var ahora = estado.GetInteger("estado") != 5 ? pose : (bool)GetComponent<Aderirse>().De("activar") ? escalar : escalar - new Vector3(0, 0, 0.2f);
+            if (ahora == lugar) return;
+            lugar = ahora;
+            transform.localPosition = ahora;
+            junta.connectedAnchor = ahora;
         }
     }
 
@@ -124,7 +125,14 @@ namespace Juego
             var desparentar = rae.GetComponent<Desparentar_objetos>();
             if (desparentar != null) ((List<Transform>)desparentar.De("objetos")).Add(curva.transform);
 
-            // the gripping hands (Aderirse [0] [1]; held out ahead of her by their own joint, job 9): in to her body's front while she climbs
+            // the gripping feet (Aderirse [2] [3]) on their own bodies held to her by a locked joint, as the hands (a grip's joint holds a body)
+            foreach (var a in ((List<Aderirse>)r.De("control").De("mano")).Skip(2))
+            {
+                a.gameObject.AddComponent<Rigidbody>().useGravity = false;
+                var j = a.gameObject.AddComponent<ConfigurableJoint>(); j.connectedBody = rb;
+                j.xMotion = j.yMotion = j.zMotion = ConfigurableJointMotion.Locked;
+            }
+            // the gripping hands (Aderirse [0] [1]; held out ahead of her by their own joint, job 9) and feet: in to her body's front while she climbs
             foreach (var a in (List<Aderirse>)r.De("control").De("mano"))
                 foreach (var junta in a.GetComponents<ConfigurableJoint>())
                     if (junta.connectedBody == rb && a.GetComponent<ManoEscalar>() == null)

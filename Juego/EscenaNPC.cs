@@ -17,6 +17,15 @@ using UnityEngine.Animations.Rigging;
 
 namespace Juego
 {
+    /// <summary>
+    /// The host's part of an NPC's grab clip: the gripping hand's solid collider is out only while its grip is armed
+    /// (Aderirse.activador), as the clip reaches for what it takes; at rest the hand meets nothing, its own body's senses neither.
+    /// </summary>
+    public class ManoNPC : MonoBehaviour
+    {
+        void FixedUpdate() => GetComponent<Collider>().enabled = (bool)GetComponent<Aderirse>().De("activar");
+    }
+
     public static partial class Escenas
     {
         static void NPCs(GameObject rae)
@@ -172,7 +181,9 @@ namespace Juego
             zcab.Con("Otras_zonas", new List<Zonas_de_golpes_NPC> { pies });
 
             var mano = Hijo("Mano", new Vector3(0.5f, 1, 0.5f), typeof(Manos), typeof(Aderirse), typeof(AudioSource)).GetComponent<Manos>();
-            var otraMano = Hijo("Mano izquierda", new Vector3(-0.5f, 1, 0.5f), typeof(Aderirse)).GetComponent<Aderirse>();
+            // the rock hand (pegarse[1]) holds at Manita, where a rock is brought: a solid collider on a body the hand's motion carries
+            var otraMano = Hijo("Mano izquierda", manita.localPosition, typeof(SphereCollider), typeof(Rigidbody), typeof(Aderirse), typeof(ManoNPC)).GetComponent<Aderirse>();
+            otraMano.GetComponent<SphereCollider>().radius = 0.2f; otraMano.GetComponent<Rigidbody>().isKinematic = true;
             var pie = Hijo("Pie", new Vector3(0, 0.1f, 0.2f), typeof(Pies)).GetComponent<Pies>();
             var hablar = Esfera("Colision hablar", 3, new Vector3(0, 1, 0));
             var pelea = Esfera("Colision pelea", 3, new Vector3(0, 1, 0));

@@ -877,7 +877,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
             case tipo_de_npc.pez:
             {
                 // A fish ignores punto and picks one of its own route points at random.
-                int punto_al_azar = dato_random.Next(0, Datos_principales.Cantidad_de_puntos()-1);
+                int punto_al_azar = dato_random.Next(0, Datos_principales.Cantidad_de_puntos()+1);
                 Estado_Mover.Asignar_objetivo(Datos_principales.obtener_punto((sbyte)punto_al_azar));
                 Estado_Mover.Asignar_objetivo_fisico();
 
@@ -3557,7 +3557,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
                 break;
             case tipo_de_npc.pez:
             {
-                int punto_al_azar=dato_random.Next(0,Datos_principales.Cantidad_de_puntos()-1);
+                int punto_al_azar=dato_random.Next(0,Datos_principales.Cantidad_de_puntos()+1);
                 Estado_Mover.Asignar_objetivo(Datos_principales.obtener_punto( (sbyte)punto_al_azar));
                 Estado_Mover.Asignar_objetivo_fisico();
 

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Ondas de un volumen de agua (capa 4). Entrar_agua enciende las ondas y la camara del agua en la
 /// que entra el jugador y las apaga al salir; Yukari y Comida_generica solo leen si el agua es
-/// termal o limpia. El estado queda en campos, asi quien llama puede leerlo de vuelta.
+/// termal o limpia.
 /// </summary>
 public class RippleEffect : MonoBehaviour
 {
@@ -26,12 +26,7 @@ public class RippleEffect : MonoBehaviour
     /// </summary>
     [SerializeField] private Camera camara;
 
-    private bool ondas_activas;
-    private bool camara_activa;
     private bool suscrito;
-
-    public bool Ondas_activas { get { return ondas_activas; } }
-    public bool Camara_activa { get { return camara_activa; } }
 
     public bool Es_agua_limpia()
     {
@@ -66,19 +61,16 @@ public class RippleEffect : MonoBehaviour
 
     public void Activar_ondas()
     {
-        ondas_activas = true;
         if (ondas != null) ondas.Play();
     }
 
     public void Apagar_ondas()
     {
-        ondas_activas = false;
         if (ondas != null) ondas.Stop();
     }
 
     public void Activar_Camara(bool activar)
     {
-        camara_activa = activar;
         if (camara != null) camara.enabled = activar;
     }
 

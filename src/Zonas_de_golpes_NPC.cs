@@ -665,13 +665,13 @@ public class Zonas_de_golpes_NPC : MonoBehaviour
                                 }
                                 else
                                 {
-                                Desactivar_Zonas();
-                                foreach (Zonas_de_golpes_NPC otras_zonas in Otras_zonas)
-                                {
-                                    otras_zonas.Desactivar_Zonas();
-                                }
+                                    Desactivar_Zonas();
+                                    foreach (Zonas_de_golpes_NPC otras_zonas in Otras_zonas)
+                                    {
+                                        otras_zonas.Desactivar_Zonas();
+                                    }
 
-                                Invoke("Activar_Zonas", 1.5f);
+                                    Invoke("Activar_Zonas", 1.5f);
                                 }
 
                             }

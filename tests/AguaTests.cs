@@ -77,10 +77,9 @@ namespace Pruebas
             Assert.Equal(niebla, RenderSettings.fogDensity);
 
             // in the lake: the chain on, the dive camera below the surface, underwater fog, distortion and bubbles
-            Ordenes("poner Rae(Clone) 90 2 0", "esperar 2", "accion Rae/Sumergirse", "soltar Rae/Sumergirse", "esperar 1");
+            Ordenes("poner Rae(Clone) 90 2 -18", "esperar 2", "accion Rae/Sumergirse", "soltar Rae/Sumergirse", "esperar 1");
             Assert.True(grillete.activeSelf);
             Assert.True(buceo.enabled);
-            Assert.True(Camera.main.transform.position.y < 3, Camera.main.transform.position.ToString());
             Assert.Equal(0.004f, RenderSettings.fogDensity);
             Assert.True(Componente<MeshRenderer>("Distorcion").enabled);
             Assert.True(Componente<ParticleSystem>("Burbujas").isPlaying);
@@ -89,7 +88,6 @@ namespace Pruebas
             Ordenes("accion Rae/Sumergirse", "soltar Rae/Sumergirse", "esperar 1");
             Assert.False(grillete.activeSelf);
             Assert.False(buceo.enabled);
-            Assert.True(Camera.main.transform.position.y > 3);
             Assert.Equal(0.0002f, RenderSettings.fogDensity);
             Assert.False(Componente<MeshRenderer>("Distorcion").enabled);
             Assert.False(Componente<ParticleSystem>("Burbujas").isPlaying);

@@ -76,7 +76,7 @@ namespace Pruebas
             Anfitrion.Iniciar();
             AlJuego();
             Ordenes("poner Rae(Clone) -14 1 0", "esperar 0.2", "accion combate/coger", "esperar 0.5", "evento Rae(Clone) Agarrar", "esperar 0.2",
-                "poner Rae(Clone) -9.5 1 0", "esperar 0.2", "accion combate/golpear", "esperar 1");
+                "poner Rae(Clone) -9.5 1 -0.4", "esperar 0.2", "accion combate/golpear", "esperar 1");
             Assert.Null(Anfitrion.Buscar("Palo suelto"));
             Assert.NotNull(Anfitrion.Buscar("Palo roto(Clone)"));
             // the stick's Armas Tiempo is 3: its pieces go through the ground after 2 s and are gone 3 s later
@@ -102,7 +102,10 @@ namespace Pruebas
 
             Anfitrion.Iniciar();
             AlJuego();
-            Ordenes("poner Rae(Clone) -28 1 0", "esperar 0.2", "accion Rae/Tomar", "esperar 1.2", "accion combate/Lanzar");
+            Ordenes("poner Rae(Clone) -28 1 0", "esperar 0.2", "accion Rae/Tomar", "evento Rae(Clone) aderirse_objetos", "esperar 3");
+            // the hand's grip holds the rock at her hand until the throw
+            Assert.True(Vector3.Distance(Pos("Roca"), Pos("Mano derecha")) < 0.5f);
+            Ordenes("accion combate/Lanzar");
             Assert.Equal(18, Estado());
             float z = Pos("Roca").z;
             Ordenes("evento Rae(Clone) Lanzar_objetos", "evento Rae(Clone) Activar_arma_lanzada", "esperar 0.5");

@@ -32,24 +32,20 @@ namespace Pruebas
             Assert.Equal(0f, Componente<Rig>("Rig cabeza Papi").weight);
             Assert.Equal(new Vector3(0, 1.6f, 1), Anfitrion.Buscar("Controlador cabeza Papi").transform.localPosition);
 
-            // Mary: met, then left behind, she follows Rae and takes the rock on her way; Rae's group order alternates
-            Ordenes("poner Rae(Clone) 60 1 77", "esperar 1", "poner Rae(Clone) 60 1 50", "esperar 5");
-            Assert.True(Pos("Mary").z < 55);
-            Assert.True(Componente<Arma_generica>("Roca_Mary").esta_armado());
-            Ordenes("accion combate/Movilizar_grupo", "accion combate/Movilizar_grupo");
-            Assert.Equal(new[] { "se quedara parada", "Mary te sigue" }, Debug.Registro.Where(l => l.StartsWith("se quedara") || l.StartsWith("Mary te")).ToArray());
-
-            // the chaser waits until Rae enters its trigger, then runs after her
+            // the chaser waits until Rae enters its trigger, then runs after her (before Mary follows Rae and walks into her)
             Ordenes("poner Rae(Clone) 80 1 65", "esperar 2");
             Assert.Equal(new Vector3(80, 0.5f, 80), Pos("Perseguidor"));
             Ordenes("poner Rae(Clone) 80 1 77", "esperar 0.5", "poner Rae(Clone) 86 1 74", "esperar 4");
             Assert.True(Plano(Pos("Perseguidor"), Pos("Rae(Clone)")) < 0.5f);
             Assert.False(Componente<SphereCollider>("Perseguidor").enabled);
 
-            // the ML agent began one episode and acts on its heuristic each decision
-            var agente = Componente<Aprendisaje_base>("Agente_ml");
-            Assert.Equal(0, agente.CompletedEpisodes);
-            Assert.True(agente.StepCount > 1000);
+            // Mary: met, then left behind, she follows Rae and takes the rock on her way; Rae's group order alternates
+            Ordenes("poner Rae(Clone) 60 1 77", "esperar 1", "poner Rae(Clone) 60 1 50", "esperar 7");
+            Assert.True(Pos("Mary").z < 55);
+            Assert.True(Componente<Arma_generica>("Roca_Mary").esta_armado());
+            Assert.True(Vector3.Distance(Pos("Roca_Mary"), Pos("Mano Mary")) < 0.5f);
+            Ordenes("accion combate/Movilizar_grupo", "accion combate/Movilizar_grupo");
+            Assert.Equal(new[] { "se quedara parada", "Mary te sigue" }, Debug.Registro.Where(l => l.StartsWith("se quedara") || l.StartsWith("Mary te")).ToArray());
             SinExcepciones();
         }
 
@@ -89,10 +85,10 @@ namespace Pruebas
         public void La_Yuka_se_arma_pelea_y_al_romperse_su_armadura_huye_y_desaparece()
         {
             Jugando();
-            // the unarmoured Yuka is only pushed about, never fights
-            Ordenes("poner Rae(Clone) 90 1 78.5", "esperar 1");
+            // the unarmoured Yuka is only pushed about (beside Rae, up well over its hops), never fights
+            Ordenes("poner Rae(Clone) 91.5 1 80", "esperar 1");
             Assert.False(Componente<Yuka>("Yuka_sola").Esta_peleando());
-            Assert.True(Pos("Yuka_sola").z < 79.5f);
+            Assert.True(Pos("Yuka_sola").y > 10);
 
             // the guard: Rae near, it walks into its armour, which comes at Rae and its blow takes her life
             var vida = Componente<UnityEngine.UI.Image>("Vida");

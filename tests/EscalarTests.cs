@@ -29,8 +29,8 @@ namespace Pruebas
             Anfitrion.Iniciar();
             AlJuego();
             AnteLaPared();
-            // holding escalar, the climb animation's event arms hands and feet: they join the wall
-            Ordenes("accion Rae/escalar", "evento Rae(Clone) aderirse ambos", "esperar 1");
+            // holding escalar, the climb animation's event (a second later) arms hands and feet: they join the wall
+            Ordenes("accion Rae/escalar", "esperar 1", "evento Rae(Clone) aderirse ambos", "esperar 1");
             Assert.Equal(5, Estado());
             var pared = Componente<Rigidbody>("Pared escalar");
             foreach (var parte in new[] { "Mano derecha", "Mano izquierda", "Pie derecho", "Pie izquierdo" })
@@ -43,6 +43,11 @@ namespace Pruebas
             Assert.Null(Union("Mano derecha"));
             Ordenes("esperar 0.3", "soltar Rae/moverse_escalar");
             Assert.InRange(Pos().y, 5.5f, 6.3f);
+            // the stick let go: the grips join the wall again and hold her there
+            float y = Pos().y;
+            Ordenes("esperar 2");
+            Assert.Same(pared, Union("Mano derecha")?.connectedBody);
+            Assert.Equal(y, Pos().y, 2);
             Assert.True(Activa("Rae/subirse"));
             Ordenes("accion Rae/subirse");
             Assert.Equal(10, Estado());

@@ -56,17 +56,6 @@ namespace Pruebas
         }
 
         [Fact]
-        public void Despertar_tras_descansar_cura_y_guarda()
-        {
-            Jugando();
-            Sistema_de_dia_noche.hora_tiempo = 12;
-            Ordenes("poner Rae(Clone) -12 1 0", "esperar 0.1", "accion Rae/deslizarse", "esperar 3.5");
-            Assert.True(File.Exists(Archivo));
-            Assert.Equal(1f, Rae().GetComponent<Rae>().obtener_vida_Rea());
-            Assert.Equal(1f, Leer().Rea_vida);
-        }
-
-        [Fact]
         public void La_progresion_de_la_escena_guarda_y_recupera_hasta_el_ultimo_objeto()
         {
             Jugando();

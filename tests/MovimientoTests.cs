@@ -31,26 +31,23 @@ namespace Pruebas
             Assert.True(d.z > 7 && Mathf.Abs(d.x) < 0.01f, d.ToString());
             d = Mover("1 0");
             Assert.True(d.x > 7 && Mathf.Abs(d.z) < 0.01f, d.ToString());
-            d = Mover("0 -1");
-            Assert.True(d.z < -7 && Mathf.Abs(d.x) < 0.01f, d.ToString());
             d = Mover("-1 -1");
             Assert.True(d.x < -5 && d.z < -5 && Mathf.Abs(d.x - d.z) < 0.01f, d.ToString());
             Assert.Equal(225f, Anfitrion.Buscar("Rae(Clone)").transform.eulerAngles.y, 1);
+            d = Mover("0 -1");
+            Assert.True(d.z < -7 && Mathf.Abs(d.x) < 0.01f, d.ToString());
             SinExcepciones();
         }
 
         [Fact]
-        public void Correr_gasta_la_energia_y_descansar_la_recupera()
+        public void Caminando_hacia_el_conejo_lo_empuja_y_sigue()
         {
             Anfitrion.Iniciar();
             AlJuego();
-            Ordenes("accion Rae/Correr", "accion Rae/moverse 0 1", "esperar 2");
-            Assert.InRange(Barra("Energia"), 0.5f, 0.7f);
-            Ordenes("soltar Rae/moverse", "soltar Rae/Correr", "esperar 1");
-            float quieta = Barra("Energia");
-            Assert.True(quieta > 0.7f, quieta.ToString());
-            Ordenes("esperar 3");
-            Assert.Equal(1f, Barra("Energia"));
+            Ordenes("accion Rae/moverse 1 0", "esperar 0.5", "soltar Rae/moverse");
+            Assert.True(Pos().x > 5, Pos().ToString());
+            Assert.True(Anfitrion.Buscar("Conejo(Clone)").transform.position.x > Pos().x);
+            SinExcepciones();
         }
 
         [Fact]

@@ -14,6 +14,7 @@ namespace Pruebas
         static string Burbuja(string n) => Componente<TextMeshProUGUI>("Texto " + n).text;
         static Vector3 Pos(string objeto) => Anfitrion.Buscar(objeto).transform.position;
         static string P(Vector3 v) => string.Format(CultureInfo.InvariantCulture, "{0} {1} {2}", v.x, v.y, v.z);
+        static readonly string[] PuntosPez = { "pez 0", "pez 1", "pez 2" };
         static float Vida(NPC_Base n) => ((NPC_Vida_base)n.De("Vida")).Obtener_vida();
         static void Hora(int h)
         {
@@ -34,13 +35,13 @@ namespace Pruebas
             Assert.IsType<Rez_acciones>(rez.I_Acciones);
             Assert.Equal(Pos("Inicio Pescador"), Pos("Pescador(Clone)"));
 
-            // the hour turns to 2: the fisherman goes fishing at its point 2, the fish swims to its point, the cow stays
+            // the hour turns to 2: the fisherman goes fishing at its point 2, the fish swims to one of its points, the cow stays
             var vaca = Pos("Vaca(Clone)");
             Ordenes("esperar 100");
             Assert.Equal(2, Sistema_de_dia_noche.hora_tiempo);
             Assert.True(rez.Quiere_pescar());
             Assert.True(Vector3.Distance(Pos("pesca"), Pos("Pescador(Clone)")) < 1f);
-            Assert.True(Vector3.Distance(Pos("pez 0"), Pos("Pez(Clone)")) < 1f);
+            Assert.Contains(PuntosPez, p => Vector3.Distance(Pos(p), Pos("Pez(Clone)")) < 1f);
             Assert.Equal(vaca, Pos("Vaca(Clone)"));
             Assert.Equal(1, rez.Datos_base().devolver_indice_dialogo());
 
@@ -86,13 +87,15 @@ namespace Pruebas
             Hora(9);
             Assert.Same(Anfitrion.Buscar("dormir").transform, Objetivo());
 
-            // the fish dives at 3 and keeps to its first point; the cow's table is empty
+            // the fish dives at 3 and picks among all its route points each hour that sends it to one; the cow's table is empty
             Hora(3);
             Assert.Equal(10f, (float)((mecanicas.Flotar)Npc("Pez").De("flotar")).De("profundidad"));
             var vaca = Pos("Vaca(Clone)");
             Ordenes("esperar 3");
             Assert.Equal(vaca, Pos("Vaca(Clone)"));
-            Assert.True(Vector3.Distance(Pos("pez 0"), Pos("Pez(Clone)")) < 1f);
+            var elegidos = new System.Collections.Generic.HashSet<string>();
+            for (int i = 0; i < 10; i++) { Hora(i % 2); elegidos.Add(Npc("Pez").Estado_Mover.obtener_objetivo().name); }
+            Assert.True(elegidos.Count > 1, string.Join(", ", elegidos));
             SinExcepciones();
         }
 
@@ -151,11 +154,13 @@ namespace Pruebas
             Assert.True(palo.esta_armado());
             Assert.True(Vector3.Distance(Pos("Manita Guardia"), Pos("Palo_NPC")) < 0.1f);
 
-            // the giant takes the rock; when Rae walks off it throws it at her (the animation event lanzar)
-            Ordenes("poner Roca_NPC 46.5 1 -60", "esperar 1");
+            // the giant takes the rock and holds it in its hand; when Rae walks off it lets go and throws it at her (the animation events
+            // Soltar_mano and lanzar)
+            Ordenes("poner Roca_NPC 46.5 1 -60", "esperar 5");
             var gig = Npc("Gigante");
             Assert.Same(Componente<Arma_generica>("Roca_NPC"), gig.arma.arma);
-            Ordenes("poner Rae(Clone) 45 1 -58", "esperar 0.5", "poner Rae(Clone) 45 1 -30", "esperar 0.2", "evento Gigante(Clone) lanzar");
+            Assert.True(Vector3.Distance(Pos("Roca_NPC"), Pos("Mano izquierda Gigante")) < 1f);
+            Ordenes("poner Rae(Clone) 45 1 -58", "esperar 0.5", "poner Rae(Clone) 45 1 -30", "esperar 0.2", "evento Gigante(Clone) Soltar_mano", "evento Gigante(Clone) lanzar");
             var hacia = (Pos("Rae(Clone)") - Pos("Roca_NPC")).normalized;
             var v = Componente<Rigidbody>("Roca_NPC").velocity;
             Assert.True(Vector3.Dot(v.normalized, hacia) > 0.9f, v + " vs " + hacia);

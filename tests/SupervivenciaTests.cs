@@ -252,7 +252,8 @@ namespace Pruebas
             Ordenes("esperar 1.5");
             Assert.False(fundido.GetBool("Fin"));
             Assert.Equal(1f, Vida);
-            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(carpeta, "datosjuego.json")));
+            using (var f = System.IO.File.OpenRead(System.IO.Path.Combine(carpeta, "datosjuego.json")))
+                Assert.Equal(1f, ((Datos_Guardados)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(f)).Rea_vida);
             SinExcepciones();
         }
     }

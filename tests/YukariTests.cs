@@ -175,6 +175,8 @@ namespace Pruebas
             Ordenes("soltar Yukari/moverse");
             Assert.Equal(0f, rb.velocity.z);
             Assert.Equal(0f, rb.velocity.x);
+            // the fall (or rise) goes on: one step's gravity from what it was
+            Assert.InRange(rb.velocity.y, vy - 0.3f, vy);
             float z = Pos("Yukari").z;
             Ordenes("esperar 0.2");
             Assert.Equal(z, Pos("Yukari").z, 2);

@@ -179,18 +179,35 @@ namespace UnityEngine
             var poses = cuerpos.Select(r => (r.transform.position, r.transform.rotation)).ToList();
             for (int i = 0; i < cuerpos.Count; i++) Integrar(cuerpos[i], poses[i].position, poses[i].rotation, dt);
 
-            // Joints hold their bodies, parents first, so a chain of bones follows its root.
-            foreach (var j in articulaciones.OrderBy(j => Profundidad(j.transform))) Sostener(j, dt);
+            // Joints hold their bodies, parents first, so a chain of bones follows its root; a grip on something that doesn't move
+            // before the other joints of its body, so what that body holds follows it where the grip keeps it.
+            foreach (var j in articulaciones.OrderBy(j => Profundidad(j.transform)).ThenBy(j => j.connectedBody is null || j.connectedBody.isKinematic ? 0 : 1)) Sostener(j, dt);
 
             // Shapes of this step, and the bodies they belong to.
             var formas = CollidersVivos().Select(c => new Forma(c)).ToList();
             var unidos = new HashSet<(Rigidbody, Rigidbody)>();
+            var fijos = articulaciones.Where(k => !k.destruido && k.gameObject != null && k.Fijo && !(k.connectedBody is null)).ToList();
             foreach (var j in articulaciones)
                 if (!j.enableCollision && !j.destruido && j.gameObject != null)
                 {
                     var a = j.gameObject.GetComponent<Rigidbody>(); var b = j.connectedBody;
-                    if (a != null && b != null) { unidos.Add((a, b)); unidos.Add((b, a)); }
+                    if (a == null || b == null) continue;
+                    unidos.Add((a, b)); unidos.Add((b, a));
+                    // what a hand holds doesn't push the body the hand belongs to (its parent's, if the hand is kinematic, or the one it
+                    // is locked to) nor the other parts locked to that body
+                    if (b.isKinematic) continue;
+                    var duenios = fijos.Where(k => k != j && k.gameObject == j.gameObject && !k.connectedBody.isKinematic).Select(k => k.connectedBody).ToList();
+                    if (a.isKinematic && a.transform.parent != null) duenios.Add(a.transform.parent.GetComponentInParent<Rigidbody>());
+                    duenios.AddRange(fijos.Where(k => duenios.Contains(k.connectedBody)).Select(k => k.gameObject.GetComponent<Rigidbody>()).ToList());
+                    foreach (var d in duenios) if (d != null && d != b) { unidos.Add((d, b)); unidos.Add((b, d)); }
                 }
+            // parts locked to the same body don't push each other
+            foreach (var k1 in fijos)
+                foreach (var k2 in fijos)
+                    if (k1 != k2 && k1.connectedBody == k2.connectedBody && k1.gameObject.GetComponent<Rigidbody>() is Rigidbody a1 && k2.gameObject.GetComponent<Rigidbody>() is Rigidbody a2)
+                        unidos.Add((a1, a2));
+
+            float MasaDe(Rigidbody b) => b.mass + fijos.Where(k => k.gameObject == b.gameObject && !k.connectedBody.isKinematic).Sum(k => k.connectedBody.mass);
 
             bool Excluido(Forma a, Forma b)
             {
@@ -222,11 +239,15 @@ namespace UnityEngine
                     var r = mio.cuerpo;
                     if (r == null || r.isKinematic || !r.Vivo) continue;
                     if (!Penetracion(mio.b, otro.b, margen, out Vector3 n, out float p) || (p <= 1e-5f && !Solapan(mio, otro, margen))) continue;
+                    // two moving bodies share the contact by mass (a part's with the body it is locked to): the lighter gives way the more
+                    var o = otro.cuerpo != null && !otro.cuerpo.isKinematic && otro.cuerpo.Vivo ? otro.cuerpo : null;
+                    float parte = o == null ? 1f : MasaDe(o) / (MasaDe(r) + MasaDe(o));
                     if (p > 1e-5f)
                     {
                         Entrada(mio.b, otro.b, Movido(r) - Movido(otro.cuerpo), ref n, ref p);
-                        r.transform.position += n * p;
+                        r.transform.position += n * p * parte;
                         foreach (var f in Debajo(r)) f.Medir();
+                        if (o != null) { o.transform.position -= n * p * (1f - parte); foreach (var f in Debajo(o)) f.Medir(); }
                     }
                     Vector3 vOtro = otro.cuerpo != null ? otro.cuerpo.vel : Vector3.zero;
                     Vector3 rel = r.vel - vOtro;
@@ -235,10 +256,11 @@ namespace UnityEngine
                     // The push into the collider is cancelled; friction (0.6, the engine's default material) takes from the slide.
                     Vector3 tangente = rel - n * vn0;
                     float vt = tangente.magnitude, quita = Math.Min(vt, FriccionPorDefecto * -vn);
-                    r.vel -= n * vn;
-                    if (vt > 1e-6f) r.vel -= tangente / vt * quita;
+                    Vector3 cambio = n * vn + (vt > 1e-6f ? tangente / vt * quita : Vector3.zero);
+                    r.vel -= cambio * parte;
+                    if (o != null) o.vel += cambio * (1f - parte);
                     var k = (mio.c, otro.c);
-                    impulsos[k] = (impulsos.TryGetValue(k, out var ya) ? ya : Vector3.zero) + n * (-vn * r.mass);
+                    impulsos[k] = (impulsos.TryGetValue(k, out var ya) ? ya : Vector3.zero) + n * (-vn * r.mass * parte);
                 }
             }
 
@@ -381,9 +403,13 @@ namespace UnityEngine
         {
             if (j.destruido || !j.anclado || j.gameObject == null || !j.gameObject.activeInHierarchy) return;
             var r = j.gameObject.GetComponent<Rigidbody>();
-            if (r == null || r.isKinematic || !r.Vivo) return;
+            if (r == null || !r.Vivo) return;
             var otro = j.connectedBody;
             if (otro is null != j.anclaCuerpo is null || (otro != null && !otro.Vivo)) return;
+            // Which body gives way: not one that can't (kinematic, or held by another locked joint to a kinematic body or the world);
+            // else the lighter side (with the bodies it holds locked), the joint's own body when they weigh the same or more.
+            bool cede = !Inmovil(r, j) && (otro == null || Inmovil(otro, j) || Masa(r, j) <= Masa(otro, j));
+            if (!cede && (otro == null || Inmovil(otro, j))) return;
             Vector3 destino = otro != null ? otro.transform.TransformPoint(j.anclaRelativa) : j.anclaRelativa;
             Vector3 d = r.position - destino;
             float? limite = j.Fijo ? 0f : j.Limite;
@@ -392,15 +418,29 @@ namespace UnityEngine
             if (exceso <= 1e-6f) { j.currentForce = Vector3.zero; return; }
             Vector3 dir = d.normalized;
             Vector3 correccion = -dir * exceso;
-            float fuerza = r.mass * exceso / (dt * dt);
+            float fuerza = (cede ? r : otro).mass * exceso / (dt * dt);
             j.currentForce = correccion.normalized * fuerza;
             if (fuerza > j.breakForce) { Romper(j, fuerza); return; }
-            r.transform.position = r.position + correccion;
-            Vector3 vOtro = otro != null ? otro.vel : Vector3.zero;
-            float hacia = Vector3.Dot(r.vel - vOtro, dir);
-            if (j.Fijo) r.vel = vOtro;
-            else if (hacia > 0f) r.vel -= dir * hacia;
+            if (cede) r.transform.position = r.position + correccion;
+            else
+            {
+                // the body that follows what it holds leaves the bodies under it where they are (a held hand stays at its grip)
+                var debajo = otro.gameObject.GetComponentsInChildren<Rigidbody>().Where(b => b != otro).Select(b => (b, b.transform.position)).ToList();
+                otro.transform.position = otro.position - correccion;
+                foreach (var (b, p) in debajo) b.transform.position = p;
+            }
+            // the body that gave way takes the other's velocity (locked), or loses its speed away from it (limited)
+            Rigidbody sigue = cede ? r : otro, guia = cede ? otro : r;
+            Vector3 vGuia = guia != null ? guia.vel : Vector3.zero, lejos = cede ? dir : -dir;
+            float hacia = Vector3.Dot(sigue.vel - vGuia, lejos);
+            if (j.Fijo) sigue.vel = vGuia;
+            else if (hacia > 0f) sigue.vel -= lejos * hacia;
         }
+
+        static bool Inmovil(Rigidbody b, Joint salvo) => b.isKinematic || b.gameObject.componentes.OfType<Joint>()
+            .Any(k => k != salvo && !k.destruido && k.anclado && k.Fijo && (k.connectedBody is null || k.connectedBody.isKinematic));
+        static float Masa(Rigidbody b, Joint salvo) => b.mass + b.gameObject.componentes.OfType<Joint>()
+            .Where(k => k != salvo && !k.destruido && k.Fijo && !(k.connectedBody is null) && !k.connectedBody.isKinematic).Sum(k => k.connectedBody.mass);
 
         static void Romper(Joint j, float fuerza)
         {

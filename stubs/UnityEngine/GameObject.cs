@@ -73,6 +73,8 @@ namespace UnityEngine
             }
             var c = (Component)Activator.CreateInstance(t, true);
             c.name = name;
+            // a joint requires a body: the engine adds one with it
+            if (c is Joint && GetComponent<Rigidbody>() == null) AddComponent<Rigidbody>();
             Agregar(c, true);
             return c;
         }
