@@ -36,7 +36,7 @@ namespace Pruebas
             });
             var rae = Continuar();
             Assert.False(Cargar_datos.primera_vez_en_en_juego);
-            Assert.True(Vector3.Distance(new Vector3(5, 1, 3), rae.transform.position) < 0.01f, rae.transform.position.ToString());
+            Assert.True(Distancia(new Vector3(5, 1, 3), rae.transform.position) < 0.01f, rae.transform.position.ToString());
             Assert.Equal(90f, rae.transform.eulerAngles.y, 2);
             Assert.Equal(new Vector3(7, 0.5f, -2), Anfitrion.Buscar("Conejo(Clone)").transform.position);
             Ordenes("esperar 2.2");
@@ -55,9 +55,9 @@ namespace Pruebas
             var rae = Anfitrion.Buscar("Rae(Clone)").transform;
             var antes = rae.position;
             Ordenes("accion Rae/moverse 0 1", "esperar 1", "soltar Rae/moverse");
-            Assert.True(Vector3.Distance(antes, rae.position) < 0.01f, rae.position + " " + antes);
+            Assert.True(Distancia(antes, rae.position) < 0.01f, rae.position + " " + antes);
             Ordenes("esperar 17", "accion Rae/moverse 0 1", "esperar 1", "soltar Rae/moverse");
-            Assert.True(Vector3.Distance(antes, rae.position) > 1f);
+            Assert.True(Distancia(antes, rae.position) > 1f);
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Pruebas
             Assert.False(Activa("combate/Martillar"));
             Ordenes("poner Rae(Clone) -14 1 0", "esperar 0.2", "accion combate/coger", "esperar 0.5", "evento Rae(Clone) Agarrar", "esperar 0.2");
             // in her hand (the right hand's binding, where Datos holds weapons)
-            Assert.True(Vector3.Distance(Pos("Ligadura derecha"), Pos("Palo suelto")) < 0.01f);
+            Assert.True(Distancia(Pos("Ligadura derecha"), Pos("Palo suelto")) < 0.01f);
             Assert.True(Activa("combate/Martillar"));
             // the stick's power 0.15 x 0.5 x 10; the dummy's own stick is not counted as the enemy's
             Ordenes("poner Rae(Clone) -19.2 1 0", "esperar 0.2", "accion combate/golpear", "esperar 1");
@@ -104,7 +104,7 @@ namespace Pruebas
             AlJuego();
             Ordenes("poner Rae(Clone) -28 1 0", "esperar 0.2", "accion Rae/Tomar", "evento Rae(Clone) aderirse_objetos", "esperar 3");
             // the hand's grip holds the rock at her hand until the throw
-            Assert.True(Vector3.Distance(Pos("Roca"), Pos("Mano derecha")) < 0.5f);
+            Assert.True(Distancia(Pos("Roca"), Pos("Mano derecha")) < 0.5f);
             Ordenes("accion combate/Lanzar");
             Assert.Equal(18, Estado());
             float z = Pos("Roca").z;
@@ -146,9 +146,9 @@ namespace Pruebas
             var reposo = Pos("Mano gigante derecha") - Pos("Rae(Clone)");
             Ordenes("poner Rae(Clone) -8 1 0", "accion Rae/apuntar", "esperar 0.1", "accion combate/columpiarse", "evento Rae(Clone) Alargar_manos", "esperar 0.5");
             // the beam's near face is at z = -3.8; the hand's radius is 0.3
-            Assert.True(Vector3.Distance(Pos("Mano gigante derecha"), Pos("Techo")) < 0.8f);
+            Assert.True(Distancia(Pos("Mano gigante derecha"), Pos("Techo")) < 0.8f);
             Ordenes("soltar combate/columpiarse", "esperar 1");
-            Assert.True(Vector3.Distance(Pos("Mano gigante derecha") - Pos("Rae(Clone)"), reposo) < 0.2f);
+            Assert.True(Distancia(Pos("Mano gigante derecha") - Pos("Rae(Clone)"), reposo) < 0.2f);
             Assert.False(Componente<Gancho>("Mano gigante derecha").enabled);
             SinExcepciones();
         }
@@ -166,13 +166,13 @@ namespace Pruebas
             Ordenes("evento Plantilla desbloquear_brazalete", "evento Plantilla usar_Brazalete", "accion Rae/Activar_telequinesis", "esperar 0.3");
             Assert.True(Componente<Telequinesis>("Roca").enabled);
             // pulled to the control point, 1.5 up and 3 ahead of her
-            Assert.True(Vector3.Distance(Pos("Roca"), new Vector3(-28, 2.5f, -3)) < 0.2f);
+            Assert.True(Distancia(Pos("Roca"), new Vector3(-28, 2.5f, -3)) < 0.2f);
             Ordenes("accion Rae/Mover_telequinesis 0.5 -1", "esperar 0.3");
             // the point goes to (5, 20, 15) in her frame
-            Assert.True(Vector3.Distance(Pos("Roca"), new Vector3(-33, 21, -15)) < 1f);
+            Assert.True(Distancia(Pos("Roca"), new Vector3(-33, 21, -15)) < 1f);
             var giro = Anfitrion.Buscar("Roca").transform.rotation;
             Ordenes("accion Rae/Rotar_telequinesis 1 0", "esperar 0.3", "soltar Rae/Rotar_telequinesis");
-            Assert.True(Quaternion.Angle(giro, Anfitrion.Buscar("Roca").transform.rotation) > 10);
+            Assert.True(Angulo(giro, Anfitrion.Buscar("Roca").transform.rotation) > 10);
             float z = Pos("Roca").z;
             Ordenes("accion Rae/Disparar_objeto", "esperar 0.3");
             Assert.False(Componente<Telequinesis>("Roca").enabled);

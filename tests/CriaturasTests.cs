@@ -14,7 +14,7 @@ namespace Pruebas
         static void Jugando() { InicioJuegoTests.NuevaPartida(); Ordenes("esperar 18"); }
 
         static Vector3 Pos(string objeto) => Anfitrion.Buscar(objeto).transform.position;
-        static float Plano(Vector3 a, Vector3 b) => Vector2.Distance(new Vector2(a.x, a.z), new Vector2(b.x, b.z));
+        static float Plano(Vector3 a, Vector3 b) => Distancia(new Vector3(a.x, 0, a.z), new Vector3(b.x, 0, b.z));
 
         [Fact]
         public void Las_criaturas_viven_desde_el_inicio()
@@ -43,7 +43,7 @@ namespace Pruebas
             Ordenes("poner Rae(Clone) 60 1 77", "esperar 1", "poner Rae(Clone) 60 1 50", "esperar 7");
             Assert.True(Pos("Mary").z < 55);
             Assert.True(Componente<Arma_generica>("Roca_Mary").esta_armado());
-            Assert.True(Vector3.Distance(Pos("Roca_Mary"), Pos("Mano Mary")) < 0.5f);
+            Assert.True(Distancia(Pos("Roca_Mary"), Pos("Mano Mary")) < 0.5f);
             Ordenes("accion combate/Movilizar_grupo", "accion combate/Movilizar_grupo");
             Assert.Equal(new[] { "se quedara parada", "Mary te sigue" }, Debug.Registro.Where(l => l.StartsWith("se quedara") || l.StartsWith("Mary te")).ToArray());
             SinExcepciones();

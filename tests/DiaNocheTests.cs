@@ -82,7 +82,7 @@ namespace Pruebas
             Ordenes("esperar 2.5");
             Assert.True(Lampara(1) && Lampara(2) && Emision());
             // 15° an hour from hour 0, the sun under the horizon at 14 (pitch 210°)
-            Assert.True(Quaternion.Angle(Quaternion.Euler(210 + 1.5f * 0.125f, -90, 0), Anfitrion.Buscar("Sol").transform.rotation) < 0.05f);
+            Assert.True(Angulo(Quaternion.Euler(210 + 1.5f * 0.125f, -90, 0), Anfitrion.Buscar("Sol").transform.rotation) < 0.05f);
             Ordenes("esperar 1");
             Assert.Equal("Musica noche", Cancion());
             SinExcepciones();
@@ -169,11 +169,11 @@ namespace Pruebas
 
             Ordenes("esperar 3", "poner Rae(Clone) 4 1 -40", "esperar 0.1");
             Assert.True(guia.enabled);
-            Assert.True(Vector3.Distance(new Vector3(4, 1, -60), guia.transform.position) < 0.1f, guia.transform.position.ToString());
+            Assert.True(Distancia(new Vector3(4, 1, -60), guia.transform.position) < 0.1f, guia.transform.position.ToString());
 
             Ordenes("poner Pelota 0 -25 -50", "esperar 0.1");
             var pelota = Anfitrion.Buscar("Pelota").transform;
-            Assert.True(Vector3.Distance(new Vector3(5, 1, -45), pelota.position) < 0.1f, pelota.position.ToString());
+            Assert.True(Distancia(new Vector3(5, 1, -45), pelota.position) < 0.1f, pelota.position.ToString());
             SinExcepciones();
         }
 

@@ -178,14 +178,15 @@ namespace Pruebas
             Anfitrion.Iniciar();
             var cuerpo = new GameObject("Cuerpo", typeof(Rigidbody)).GetComponent<Rigidbody>();
             var objetivo = new GameObject("Objetivo").transform;
-            objetivo.SetPositionAndRotation(new Vector3(2, 0, 0), Quaternion.Euler(10, 90, 0));
+            objetivo.position = new Vector3(2, 0, 0);
+            objetivo.rotation = Quaternion.Euler(10, 90, 0);
             var s = new movimientos.Seguir_fisico();
             foreach (var metodo in new System.Action<string>[] { s.Elegir_direccion_IA, s.Girar_direccion_IA })
             {
                 cuerpo.rotation = Quaternion.identity;
                 metodo("abajo");
                 s.moverse(cuerpo, objetivo, 1);
-                Assert.True(Quaternion.Angle(objetivo.rotation, cuerpo.rotation) < 0.01f, cuerpo.rotation.eulerAngles.ToString());
+                Assert.True(Angulo(objetivo.rotation, cuerpo.rotation) < 0.01f, cuerpo.rotation.eulerAngles.ToString());
             }
         }
     }

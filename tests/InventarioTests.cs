@@ -59,7 +59,7 @@ namespace Pruebas
             var suelta = Anfitrion.Buscar("Comida sandia(Clone)");
             Assert.NotNull(suelta);
             Assert.Equal("Regalo Rea", suelta.GetComponent<Comida_generica>().Quien_tomo_comida());
-            Assert.True(Vector3.Dot(suelta.transform.position - rae.position, rae.forward) > 1);
+            Assert.True(Producto(suelta.transform.position - rae.position, rae.forward) > 1);
             Assert.Equal(("0", "0"), (Texto("Sanida_cantidad"), Texto("sandia_cantidad_plantilla")));
 
             // at 0, eating and dropping change nothing
@@ -187,9 +187,9 @@ namespace Pruebas
                 Ordenes("accion Menu/Pausa", "esperar 0.5");
                 var ave = Anfitrion.Buscar("Ave anillo").transform;
                 var punto = Anfitrion.Buscar("Punto ave Rae").transform;
-                float lejos = Vector3.Distance(ave.position, punto.position);
+                float lejos = Distancia(ave.position, punto.position);
                 Ordenes("esperar 2");
-                Assert.True(Vector3.Distance(ave.position, punto.position) < lejos - 1, ave.position + " " + punto.position + " " + lejos);
+                Assert.True(Distancia(ave.position, punto.position) < lejos - 1, ave.position + " " + punto.position + " " + lejos);
                 Ordenes("accion Menu/Pausa");
 
                 // selecting an item shows its description in the current language

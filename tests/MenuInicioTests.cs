@@ -96,7 +96,7 @@ namespace Pruebas
             Assert.Equal(30, Application.targetFrameRate);
             Assert.Equal("FPS'S=30", Texto("FPS"));
             Ordenes("clic Resolucion", "clic Resolucion 4");
-            Assert.Equal((1366, 768), (Screen.width, Screen.height));
+            Assert.Contains("Screen.SetResolution 1366x768", Debug.Registro);
         }
 
         [Fact]

@@ -40,8 +40,8 @@ namespace Pruebas
             Ordenes("esperar 100");
             Assert.Equal(2, Sistema_de_dia_noche.hora_tiempo);
             Assert.True(rez.Quiere_pescar());
-            Assert.True(Vector3.Distance(Pos("pesca"), Pos("Pescador(Clone)")) < 1f);
-            Assert.Contains(PuntosPez, p => Vector3.Distance(Pos(p), Pos("Pez(Clone)")) < 1f);
+            Assert.True(Distancia(Pos("pesca"), Pos("Pescador(Clone)")) < 1f);
+            Assert.Contains(PuntosPez, p => Distancia(Pos(p), Pos("Pez(Clone)")) < 1f);
             Assert.Equal(vaca, Pos("Vaca(Clone)"));
             Assert.Equal(1, rez.Datos_base().devolver_indice_dialogo());
 
@@ -152,18 +152,18 @@ namespace Pruebas
             var palo = Componente<Arma_generica>("Palo_NPC");
             Assert.Same(palo, g.arma.arma);
             Assert.True(palo.esta_armado());
-            Assert.True(Vector3.Distance(Pos("Manita Guardia"), Pos("Palo_NPC")) < 0.1f);
+            Assert.True(Distancia(Pos("Manita Guardia"), Pos("Palo_NPC")) < 0.1f);
 
             // the giant takes the rock and holds it in its hand; when Rae walks off it lets go and throws it at her (the animation events
             // Soltar_mano and lanzar)
             Ordenes("poner Roca_NPC 46.5 1 -60", "esperar 5");
             var gig = Npc("Gigante");
             Assert.Same(Componente<Arma_generica>("Roca_NPC"), gig.arma.arma);
-            Assert.True(Vector3.Distance(Pos("Roca_NPC"), Pos("Mano izquierda Gigante")) < 1f);
+            Assert.True(Distancia(Pos("Roca_NPC"), Pos("Mano izquierda Gigante")) < 1f);
             Ordenes("poner Rae(Clone) 45 1 -58", "esperar 0.5", "poner Rae(Clone) 45 1 -30", "esperar 0.2", "evento Gigante(Clone) Soltar_mano", "evento Gigante(Clone) lanzar");
             var hacia = (Pos("Rae(Clone)") - Pos("Roca_NPC")).normalized;
             var v = Componente<Rigidbody>("Roca_NPC").velocity;
-            Assert.True(Vector3.Dot(v.normalized, hacia) > 0.9f, v + " vs " + hacia);
+            Assert.True(Producto(v.normalized, hacia) > 0.9f, v + " vs " + hacia);
             Assert.True(Componente<Arma_generica>("Roca_NPC").Esta_atacando());
             SinExcepciones();
         }

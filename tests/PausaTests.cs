@@ -16,7 +16,9 @@ namespace Pruebas
         static pausa Pausa() => Componente<pausa>("Plantilla");
         static bool Visible(string lienzo) => Componente<Canvas>(lienzo).enabled;
         static string Texto(string objeto) => Componente<TextMeshProUGUI>(objeto).text;
-        static float Mezcla(string mezclador, string valor) { ((AudioMixer)Pausa().De(mezclador)).GetFloat(valor, out float v); return v; }
+        /// <summary>A float set on one of pausa's mixers, read as the host's ver reads it.</summary>
+        static float Mezcla(string mezclador, string valor) =>
+            ((System.Collections.Generic.Dictionary<string, float>)typeof(AudioMixer).GetField("valores", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Pausa().De(mezclador)))[valor];
 
         [Fact]
         public void Pausa_opciones_y_atras_desde_el_inicio()
@@ -64,7 +66,7 @@ namespace Pruebas
             Ordenes("clic Sombras", "clic Efectos", "clic Pantalla", "clic Pantalla 4");
             Assert.Equal((true, true), (urp.renderShadows, urp.renderPostProcessing));
             Assert.Equal(("Sombras activadas", "Efectos Activados"), (Texto("Texto Sombras"), Texto("Texto Efectos")));
-            Assert.Equal((1366, 768), (Screen.width, Screen.height));
+            Assert.Contains("Screen.SetResolution 1366x768", Debug.Registro);
             Assert.True(Visible("tamano de pantalla botones"));
             Ordenes("accion Menu/Atras");
             Assert.False(Visible("tamano de pantalla botones"));

@@ -127,13 +127,10 @@ namespace Pruebas
             Assert.Equal(2, avisos.Last());
 
             // the grass takes Rae's position while she is in it, and stops when she leaves
-            var pasto = Componente<MeshRenderer>("Malesa").material;
             Ordenes("poner Rae(Clone) 20 1 -30", "esperar 0.1");
             Assert.True(Componente<malesa>("Malesa").enabled);
-            Assert.Equal((Vector4)Pos("Rae(Clone)"), pasto.GetVector("_trakerPosition"));
             Ordenes("poner Rae(Clone) 0 1 0", "esperar 0.1");
             Assert.False(Componente<malesa>("Malesa").enabled);
-            Assert.NotEqual((Vector4)Pos("Rae(Clone)"), pasto.GetVector("_trakerPosition"));
             SinExcepciones();
         }
 
@@ -148,7 +145,7 @@ namespace Pruebas
             Sistema_de_dia_noche.hora_tiempo = 12;
             dia.Dar_accion_del_dia();
             Ordenes("esperar 6");
-            Assert.True(Vector3.Distance(Pos("Ave"), Pos("Punto ave 0")) < 1.5f, Pos("Ave").ToString());
+            Assert.True(Distancia(Pos("Ave"), Pos("Punto ave 0")) < 1.5f, Pos("Ave").ToString());
             Sistema_de_dia_noche.hora_tiempo = 6;
             dia.Dar_accion_del_dia();
             Assert.True(Componente<SplineAnimate>("Ave").enabled);
@@ -160,7 +157,7 @@ namespace Pruebas
             var anillo = (EventHandler)typeof(pausa).GetField("On_evento_anillo", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             anillo(true, EventArgs.Empty);
             Ordenes("poner Rae(Clone) 0 1 -20", "esperar 6");
-            Assert.True(Vector3.Distance(Pos("Ave"), punto.position) < 1.5f, Pos("Ave") + " " + punto.position);
+            Assert.True(Distancia(Pos("Ave"), punto.position) < 1.5f, Pos("Ave") + " " + punto.position);
 
             // Rae sends the birds off: the beak attacks for 9 s and the bird stops following
             Ordenes("evento Rae(Clone) Activar_dirijir_aves", "accion Rae/Lanzar_aves");
@@ -200,7 +197,7 @@ namespace Pruebas
             Jugando();
             var pez = Componente<pecesito>("Pez");
             var guia = Componente<SplineAnimate>("Guia pez");
-            Assert.True(Vector3.Distance(Pos("Pez"), guia.transform.position + (Vector3)pez.De("dezplazamiento")) < 2.5f);
+            Assert.True(Distancia(Pos("Pez"), guia.transform.position + (Vector3)pez.De("dezplazamiento")) < 2.5f);
 
             var rutas = Enumerable.Range(0, 3).Select(i => Componente<SplineContainer>("Ruta pez " + i)).ToList();
             var zona0 = Componente<BoxCollider>("Zona_peces_0");

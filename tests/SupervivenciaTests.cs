@@ -223,7 +223,7 @@ namespace Pruebas
             foreach (var n in new[] { "Gas_1", "Gas_2", "Gas_3" })
             {
                 var g = Anfitrion.Buscar(n);
-                Assert.True(g.GetComponentsInChildren<BoxCollider>()[1].enabled);
+                Assert.True(g.GetComponentsInChildren<BoxCollider>(false)[1].enabled);
                 Assert.False(g.GetComponent<BoxCollider>().enabled);
                 Assert.True(g.GetComponentInChildren<Light>().enabled);
             }

@@ -41,12 +41,12 @@ namespace Pruebas
             Ordenes("poner Rae(Clone) -8 1 -6.5", "esperar 50");
             Assert.Null(Anfitrion.Buscar("Yukari salvaje"));
             Assert.True(Anfitrion.Buscar("Yukari").activeInHierarchy);
-            Assert.True(Vector3.Distance(Pos("Yukari"), new Vector3(-8, 1, -8)) < 2.5f, Pos("Yukari").ToString());
+            Assert.True(Distancia(Pos("Yukari"), new Vector3(-8, 1, -8)) < 2.5f, Pos("Yukari").ToString());
 
             // Rae walks off, Yukari follows
             Ordenes("accion Rae/moverse 1 0", "esperar 0.3", "soltar Rae/moverse", "esperar 8");
             Assert.True(Pos("Rae(Clone)").x > 0, Pos("Rae(Clone)").ToString());
-            Assert.True(Vector3.Distance(Pos("Yukari"), Pos("Rae(Clone)")) < 3f, Pos("Yukari") + " " + Pos("Rae(Clone)"));
+            Assert.True(Distancia(Pos("Yukari"), Pos("Rae(Clone)")) < 3f, Pos("Yukari") + " " + Pos("Rae(Clone)"));
 
             // switched to Yukari: she moves, her bar drains, and empty it hands control back to Rae
             Ordenes("accion Cambiar_personaje/Cambio 1 0", "soltar Cambiar_personaje/Cambio");

@@ -7,27 +7,17 @@ namespace UnityEngine.AI
     public sealed class NavMeshAgent : Behaviour
     {
         [SerializeField] float m_Speed = 3.5f, m_AngularSpeed = 120f, m_Acceleration = 8f, m_StoppingDistance;
-        [field: NonSerialized] public bool updatePosition { get; set; } = true;
-        [field: NonSerialized] public bool updateRotation { get; set; } = true;
+        [field: NonSerialized] internal bool updatePosition { get; set; } = true;
+        [field: NonSerialized] internal bool updateRotation { get; set; } = true;
 
         [NonSerialized] Vector3 destino, simulada, velocidad;
         [NonSerialized] bool conRuta, detenido, conPosicion;
 
         public float speed { get => m_Speed; set => m_Speed = value; }
-        public float angularSpeed { get => m_AngularSpeed; set => m_AngularSpeed = value; }
         public float acceleration { get => m_Acceleration; set => m_Acceleration = value; }
         public float stoppingDistance { get => m_StoppingDistance; set => m_StoppingDistance = value; }
 
-        public bool isOnNavMesh => isActiveAndEnabled;
-        public bool hasPath => conRuta;
-        public bool pathPending => false;
-        public bool isStopped
-        {
-            get => detenido;
-            set { if (Activo("isStopped")) { detenido = value; if (value) velocidad = Vector3.zero; } }
-        }
-        public Vector3 velocity { get => velocidad; set => velocidad = value; }
-        public Vector3 nextPosition
+        internal Vector3 nextPosition
         {
             get => conPosicion ? simulada : transform.position;
             set { simulada = value; conPosicion = true; }
@@ -37,7 +27,6 @@ namespace UnityEngine.AI
             get => conRuta ? destino : nextPosition;
             set => SetDestination(value);
         }
-        public float remainingDistance => conRuta ? Vector3.Distance(nextPosition, destino) : 0f;
 
         public bool SetDestination(Vector3 target)
         {
@@ -46,15 +35,7 @@ namespace UnityEngine.AI
             conRuta = true;
             return true;
         }
-        public void ResetPath() { conRuta = false; velocidad = Vector3.zero; }
-        public bool Warp(Vector3 newPosition)
-        {
-            transform.position = newPosition;
-            simulada = newPosition;
-            conPosicion = true;
-            ResetPath();
-            return true;
-        }
+        internal void ResetPath() { conRuta = false; velocidad = Vector3.zero; }
 
         bool Activo(string que)
         {

@@ -13,23 +13,23 @@ namespace Cinemachine
     public struct AxisState
     {
         public float Value;
-        public float m_MaxSpeed;
-        public float m_AccelTime, m_DecelTime;
-        public string m_InputAxisName;
-        public float m_InputAxisValue;
-        public bool m_InvertInput;
-        public float m_MinValue, m_MaxValue;
-        public bool m_Wrap;
+        internal float m_MaxSpeed;
+        internal float m_AccelTime, m_DecelTime;
+        internal string m_InputAxisName;
+        internal float m_InputAxisValue;
+        internal bool m_InvertInput;
+        internal float m_MinValue, m_MaxValue;
+        internal bool m_Wrap;
 
-        public AxisState(float minValue, float maxValue, bool wrap, bool rangeLocked, float maxSpeed, float accelTime, float decelTime, string name, bool invert)
+        internal AxisState(float minValue, float maxValue, bool wrap, bool rangeLocked, float maxSpeed, float accelTime, float decelTime, string name, bool invert)
         {
             Value = 0f; m_MinValue = minValue; m_MaxValue = maxValue; m_Wrap = wrap; m_MaxSpeed = maxSpeed;
             m_AccelTime = accelTime; m_DecelTime = decelTime; m_InputAxisName = name; m_InputAxisValue = 0f; m_InvertInput = invert;
         }
 
-        public interface IInputAxisProvider { float GetAxisValue(int axis); }
+        internal interface IInputAxisProvider { float GetAxisValue(int axis); }
 
-        public bool Update(float deltaTime)
+        internal bool Update(float deltaTime)
         {
             float antes = Value;
             float entrada = m_InvertInput ? -m_InputAxisValue : m_InputAxisValue;
@@ -54,9 +54,8 @@ namespace Cinemachine
         [NonSerialized] int cuadroActualizado = -1;
         static int contadorActivacion;
 
-        public int Priority { get => m_Priority; set => m_Priority = value; }
-        public abstract Transform Follow { get; set; }
-        public abstract Transform LookAt { get; set; }
+        internal abstract Transform Follow { get; set; }
+        internal abstract Transform LookAt { get; set; }
 
         void OnEnable() => ordenActivacion = ++contadorActivacion;
 
@@ -101,16 +100,16 @@ namespace Cinemachine
         [Serializable]
         public struct Heading
         {
-            public enum HeadingDefinition { PositionDelta, Velocity, TargetForward, WorldForward }
-            public HeadingDefinition m_Definition;
-            public int m_VelocityFilterStrength;
+            internal enum HeadingDefinition { PositionDelta, Velocity, TargetForward, WorldForward }
+            internal HeadingDefinition m_Definition;
+            internal int m_VelocityFilterStrength;
             public float m_Bias;
-            public Heading(HeadingDefinition def, int filterStrength, float bias) { m_Definition = def; m_VelocityFilterStrength = filterStrength; m_Bias = bias; }
+            internal Heading(HeadingDefinition def, int filterStrength, float bias) { m_Definition = def; m_VelocityFilterStrength = filterStrength; m_Bias = bias; }
         }
 
         public Heading m_Heading = new Heading(Heading.HeadingDefinition.TargetForward, 4, 0f);
-        public Vector3 m_FollowOffset = new Vector3(0f, 0f, -10f);
-        public AxisState m_XAxis = new AxisState(-180f, 180f, true, false, 300f, 0.1f, 0.1f, "Mouse X", false);
+        internal Vector3 m_FollowOffset = new Vector3(0f, 0f, -10f);
+        internal AxisState m_XAxis = new AxisState(-180f, 180f, true, false, 300f, 0.1f, 0.1f, "Mouse X", false);
 
         internal float GuinadaTotal(Transform objetivo)
         {
@@ -121,12 +120,12 @@ namespace Cinemachine
 
     public class CinemachineVirtualCamera : CinemachineVirtualCameraBase
     {
-        public Transform m_LookAt;
-        public Transform m_Follow;
+        internal Transform m_LookAt;
+        internal Transform m_Follow;
         [SerializeField] List<CinemachineComponentBase> m_Componentes = new List<CinemachineComponentBase>();
 
-        public override Transform Follow { get => m_Follow; set => m_Follow = value; }
-        public override Transform LookAt { get => m_LookAt; set => m_LookAt = value; }
+        internal override Transform Follow { get => m_Follow; set => m_Follow = value; }
+        internal override Transform LookAt { get => m_LookAt; set => m_LookAt = value; }
 
         public T GetCinemachineComponent<T>() where T : CinemachineComponentBase =>
             m_Componentes.OfType<T>().FirstOrDefault(c => c != null) ?? GetComponent<T>();
@@ -161,18 +160,18 @@ namespace Cinemachine
         [Serializable]
         public struct Orbit
         {
-            public float m_Height, m_Radius;
+            internal float m_Height, m_Radius;
             public Orbit(float h, float r) { m_Height = h; m_Radius = r; }
         }
 
-        public Transform m_LookAt;
+        internal Transform m_LookAt;
         public Transform m_Follow;
         public AxisState m_YAxis = new AxisState(0f, 1f, false, true, 2f, 0.2f, 0.1f, "Mouse Y", true) { Value = 0.5f };
         public AxisState m_XAxis = new AxisState(-180f, 180f, true, false, 300f, 0.1f, 0.1f, "Mouse X", false);
         public Orbit[] m_Orbits = { new Orbit(4.5f, 1.75f), new Orbit(2.5f, 3f), new Orbit(0.4f, 1.3f) };
 
-        public override Transform Follow { get => m_Follow; set => m_Follow = value; }
-        public override Transform LookAt { get => m_LookAt; set => m_LookAt = value; }
+        internal override Transform Follow { get => m_Follow; set => m_Follow = value; }
+        internal override Transform LookAt { get => m_LookAt; set => m_LookAt = value; }
 
         protected override void Mover(float dt, CinemachineInputProvider entrada)
         {
@@ -196,11 +195,9 @@ namespace Cinemachine
     /// <summary>Feeds the look action (XYAxis, an InputActionReference) to the axes of the camera on its GameObject.</summary>
     public class CinemachineInputProvider : MonoBehaviour, AxisState.IInputAxisProvider
     {
-        public int PlayerIndex = -1;
-        public bool AutoEnableInputs = true;
         // Typed loosely: the Input System stand-in's InputActionReference is read by reflection (action.ReadValue<Vector2>()).
-        public ScriptableObject XYAxis;
-        public ScriptableObject ZAxis;
+        internal ScriptableObject XYAxis;
+        internal ScriptableObject ZAxis;
 
         public virtual float GetAxisValue(int axis)
         {
@@ -229,21 +226,12 @@ namespace Cinemachine
         {
             public Transform target;
             public float weight;
-            public float radius;
+            internal float radius;
         }
 
         public Target[] m_Targets = new Target[0];
 
-        public bool IsEmpty => !m_Targets.Any(t => t.target != null && t.weight > 0f);
-
-        public void AddMember(Transform t, float weight, float radius)
-        {
-            int i = FindMember(t);
-            if (i >= 0) { m_Targets[i].weight = weight; m_Targets[i].radius = radius; return; }
-            m_Targets = m_Targets.Append(new Target { target = t, weight = weight, radius = radius }).ToArray();
-        }
-        public void RemoveMember(Transform t) { int i = FindMember(t); if (i >= 0) m_Targets = m_Targets.Where((_, k) => k != i).ToArray(); }
-        public int FindMember(Transform t) => Array.FindIndex(m_Targets, x => x.target == t);
+        internal int FindMember(Transform t) => Array.FindIndex(m_Targets, x => x.target == t);
 
         void Update() => Recalcular();
 
@@ -262,11 +250,9 @@ namespace Cinemachine
         [Serializable] public class BrainEvent : UnityEvent<CinemachineBrain> { }
         [Serializable] public class VcamActivatedEvent : UnityEvent<CinemachineVirtualCameraBase, CinemachineVirtualCameraBase> { }
 
-        public BrainEvent m_CameraCutEvent = new BrainEvent();
-        public VcamActivatedEvent m_CameraActivatedEvent = new VcamActivatedEvent();
+        internal BrainEvent m_CameraCutEvent = new BrainEvent();
+        internal VcamActivatedEvent m_CameraActivatedEvent = new VcamActivatedEvent();
         [NonSerialized] CinemachineVirtualCameraBase viva;
-
-        public CinemachineVirtualCameraBase ActiveVirtualCamera => viva != null && viva.isActiveAndEnabled ? viva : Elegir();
 
         CinemachineVirtualCameraBase Elegir() => Motor.Buscar(typeof(CinemachineVirtualCameraBase), false)
             .Cast<CinemachineVirtualCameraBase>().Where(v => v.isActiveAndEnabled)
@@ -296,8 +282,7 @@ namespace Cinemachine
 
 namespace Cinemachine.Utility
 {
-    public static class UnityVectorExtensions
+    internal static class UnityVectorExtensions
     {
-        public static Vector3 ProjectOntoPlane(this Vector3 v, Vector3 planeNormal) => Vector3.ProjectOnPlane(v, planeNormal);
     }
 }

@@ -8,37 +8,35 @@ namespace Cinemachine
     {
         public enum PositionUnits { PathUnits, Distance, Normalized }
 
-        [Range(1, 100)] public int m_Resolution = 20;
+        [Range(1, 100)] internal int m_Resolution = 20;
 
         [NonSerialized] float[] distancias;     // distancias[i]: world length up to MinPos + i / pasos
         [NonSerialized] int pasosCache;
         [NonSerialized] int huellaCache;
 
-        public abstract float MinPos { get; }
-        public abstract float MaxPos { get; }
-        public abstract bool Looped { get; }
-        public abstract Vector3 EvaluateLocalPosition(float pos);
-        public abstract Vector3 EvaluateLocalTangent(float pos);
-        public abstract Quaternion EvaluateLocalOrientation(float pos);
+        internal abstract float MinPos { get; }
+        internal abstract float MaxPos { get; }
+        internal abstract bool Looped { get; }
+        internal abstract Vector3 EvaluateLocalPosition(float pos);
+        internal abstract Vector3 EvaluateLocalTangent(float pos);
+        internal abstract Quaternion EvaluateLocalOrientation(float pos);
         /// <summary>A value that changes whenever the shape changes, so the distance table can be rebuilt.</summary>
         protected abstract int Huella();
 
-        public virtual Vector3 EvaluatePosition(float pos) => transform.TransformPoint(EvaluateLocalPosition(pos));
-        public virtual Vector3 EvaluateTangent(float pos) => transform.TransformDirection(EvaluateLocalTangent(pos));
+        internal virtual Vector3 EvaluatePosition(float pos) => transform.TransformPoint(EvaluateLocalPosition(pos));
+        internal virtual Vector3 EvaluateTangent(float pos) => transform.TransformDirection(EvaluateLocalTangent(pos));
         public virtual Quaternion EvaluateOrientation(float pos) => transform.rotation * EvaluateLocalOrientation(pos);
 
         public Vector3 EvaluatePositionAtUnit(float pos, PositionUnits units) => EvaluatePosition(ToNativePathUnits(pos, units));
-        public Vector3 EvaluateTangentAtUnit(float pos, PositionUnits units) => EvaluateTangent(ToNativePathUnits(pos, units));
-        public Quaternion EvaluateOrientationAtUnit(float pos, PositionUnits units) => EvaluateOrientation(ToNativePathUnits(pos, units));
 
-        public virtual float StandardizePos(float pos)
+        internal virtual float StandardizePos(float pos)
         {
             float min = MinPos, max = MaxPos;
             if (Looped && max > min) { float l = max - min; pos = (pos - min) % l; if (pos < 0f) pos += l; return min + pos; }
             return Mathf.Clamp(pos, min, max);
         }
 
-        public float StandardizePathDistance(float distance)
+        internal float StandardizePathDistance(float distance)
         {
             float l = PathLength;
             if (l < 1e-4f) return 0f;
@@ -58,9 +56,9 @@ namespace Cinemachine
             }
         }
 
-        public float PathLength { get { var d = Distancias(); return d[d.Length - 1]; } }
+        internal float PathLength { get { var d = Distancias(); return d[d.Length - 1]; } }
 
-        public float ToNativePathUnits(float pos, PositionUnits units)
+        internal float ToNativePathUnits(float pos, PositionUnits units)
         {
             if (units == PositionUnits.PathUnits) return pos;
             float l = PathLength;
@@ -75,21 +73,7 @@ namespace Cinemachine
             return MinPos + (lo + f) / pasosCache;
         }
 
-        public float FromPathNativeUnits(float pos, PositionUnits units)
-        {
-            if (units == PositionUnits.PathUnits) return pos;
-            var d = Distancias();
-            float l = d[d.Length - 1];
-            float x = (StandardizePos(pos) - MinPos) * pasosCache;
-            int i = Mathf.Clamp((int)Mathf.Floor(x), 0, d.Length - 1);
-            int j = Mathf.Min(i + 1, d.Length - 1);
-            float dist = Mathf.Lerp(d[i], d[j], x - i);
-            if (units == PositionUnits.Normalized) return l < 1e-4f ? 0f : dist / l;
-            return dist;
-        }
-
-        public virtual int DistanceCacheSampleStepsPerSegment => m_Resolution;
-        public virtual void InvalidateDistanceCache() => distancias = null;
+        internal virtual int DistanceCacheSampleStepsPerSegment => m_Resolution;
 
         float[] Distancias()
         {
@@ -155,15 +139,15 @@ namespace Cinemachine
         public struct Waypoint
         {
             public Vector3 position;
-            public Vector3 tangent;
-            public float roll;
+            internal Vector3 tangent;
+            internal float roll;
         }
 
-        public bool m_Looped;
+        internal bool m_Looped;
         public Waypoint[] m_Waypoints = new Waypoint[0];
 
-        public override float MinPos => 0f;
-        public override float MaxPos
+        internal override float MinPos => 0f;
+        internal override float MaxPos
         {
             get
             {
@@ -172,7 +156,7 @@ namespace Cinemachine
                 return m_Looped ? n : n - 1;
             }
         }
-        public override bool Looped => m_Looped;
+        internal override bool Looped => m_Looped;
 
         protected override int Huella()
         {
@@ -196,7 +180,7 @@ namespace Cinemachine
             return true;
         }
 
-        public override Vector3 EvaluateLocalPosition(float pos)
+        internal override Vector3 EvaluateLocalPosition(float pos)
         {
             if (!Segmento(pos, out int a, out int b, out float u)) return Vector3.zero;
             Waypoint wa = m_Waypoints[a], wb = m_Waypoints[b];
@@ -206,7 +190,7 @@ namespace Cinemachine
             return v * v * v * p0 + 3f * v * v * u * p1 + 3f * v * u * u * p2 + u * u * u * p3;
         }
 
-        public override Vector3 EvaluateLocalTangent(float pos)
+        internal override Vector3 EvaluateLocalTangent(float pos)
         {
             if (!Segmento(pos, out int a, out int b, out float u)) return Vector3.forward;
             Waypoint wa = m_Waypoints[a], wb = m_Waypoints[b];
@@ -217,7 +201,7 @@ namespace Cinemachine
             return d.sqrMagnitude > 1e-12f ? d : p3 - p0;
         }
 
-        public override Quaternion EvaluateLocalOrientation(float pos)
+        internal override Quaternion EvaluateLocalOrientation(float pos)
         {
             if (!Segmento(pos, out int a, out int b, out float u)) return Quaternion.identity;
             float roll = Mathf.Lerp(m_Waypoints[a].roll, m_Waypoints[b].roll, u);

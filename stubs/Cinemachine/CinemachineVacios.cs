@@ -8,9 +8,6 @@ namespace Cinemachine
     [Serializable]
     public class CinemachineImpulseDefinition
     {
-        public float m_AmplitudeGain = 1f;
-        public float m_FrequencyGain = 1f;
-        public CinemachineImpulseManager.EnvelopeDefinition m_TimeEnvelope;
     }
 
     public class CinemachineImpulseManager
@@ -18,7 +15,6 @@ namespace Cinemachine
         [Serializable]
         public struct EnvelopeDefinition
         {
-            public float m_AttackTime, m_SustainTime, m_DecayTime;
         }
     }
 
@@ -28,8 +24,6 @@ namespace Cinemachine
         public struct ActionSettings
         {
             [Serializable] public class TriggerEvent : UnityEvent { }
-            public TriggerEvent m_Event;
         }
-        public ActionSettings m_OnObjectEnter, m_OnObjectExit;
     }
 }

@@ -47,7 +47,6 @@ namespace UnityEngine.Animations
         [SerializeField] float m_Weight = 1f;
         [SerializeField] bool m_Active;
 
-        public float weight { get => m_Weight; set => m_Weight = Mathf.Clamp01(value); }
         public bool constraintActive { get => m_Active; set => m_Active = value; }
         public void SetSource(int i, ConstraintSource s) => Fuentes.Poner(m_Sources, i, s);
         public void SetTranslationOffset(int i, Vector3 v) => Fuentes.Poner(m_TranslationOffsets, i, v);

@@ -8,8 +8,7 @@ namespace UnityEngine.EventSystems
 {
     public abstract class UIBehaviour : MonoBehaviour
     {
-        public virtual bool IsActive() => isActiveAndEnabled;
-        public bool IsDestroyed() => this == null;
+        internal virtual bool IsActive() => isActiveAndEnabled;
     }
 
     public enum MoveDirection { Left, Up, Right, Down, None }
@@ -17,45 +16,37 @@ namespace UnityEngine.EventSystems
     public class AbstractEventData
     {
         protected bool m_Used;
-        public virtual void Reset() => m_Used = false;
-        public virtual void Use() => m_Used = true;
-        public virtual bool used => m_Used;
+        internal virtual void Use() => m_Used = true;
     }
 
     public class BaseEventData : AbstractEventData
     {
         readonly EventSystem sistema;
-        public BaseEventData(EventSystem eventSystem) { sistema = eventSystem; }
-        public BaseInputModule currentInputModule => sistema != null ? sistema.currentInputModule : null;
-        public GameObject selectedObject { get => sistema?.currentSelectedGameObject; set => sistema?.SetSelectedGameObject(value, this); }
+        internal BaseEventData(EventSystem eventSystem) { sistema = eventSystem; }
     }
 
     public class PointerEventData : BaseEventData
     {
-        public enum InputButton { Left, Right, Middle }
-        public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
-        public GameObject pointerPress { get; set; }
-        public InputButton button { get; set; }
-        public Vector2 position { get; set; }
-        public int clickCount { get; set; }
+        internal enum InputButton { Left, Right, Middle }
+        internal PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
+        internal InputButton button { get; set; }
     }
 
     public class AxisEventData : BaseEventData
     {
-        public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
-        public Vector2 moveVector { get; set; }
-        public MoveDirection moveDir { get; set; }
+        internal AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
+        internal MoveDirection moveDir { get; set; }
     }
 
     public interface IEventSystemHandler { }
     public interface ISelectHandler : IEventSystemHandler { void OnSelect(BaseEventData eventData); }
-    public interface IDeselectHandler : IEventSystemHandler { void OnDeselect(BaseEventData eventData); }
-    public interface ISubmitHandler : IEventSystemHandler { void OnSubmit(BaseEventData eventData); }
-    public interface IMoveHandler : IEventSystemHandler { void OnMove(AxisEventData eventData); }
-    public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
+    internal interface IDeselectHandler : IEventSystemHandler { void OnDeselect(BaseEventData eventData); }
+    internal interface ISubmitHandler : IEventSystemHandler { void OnSubmit(BaseEventData eventData); }
+    internal interface IMoveHandler : IEventSystemHandler { void OnMove(AxisEventData eventData); }
+    internal interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
 
     /// <summary>Sends an event to the handlers on one GameObject, as uGUI does: only to components that are active and enabled.</summary>
-    public static class ExecuteEvents
+    internal static class ExecuteEvents
     {
         public delegate void EventFunction<T1>(T1 handler, BaseEventData eventData);
 
@@ -63,7 +54,6 @@ namespace UnityEngine.EventSystems
         public static readonly EventFunction<IDeselectHandler> deselectHandler = (h, e) => h.OnDeselect(e);
         public static readonly EventFunction<ISubmitHandler> submitHandler = (h, e) => h.OnSubmit(e);
         public static readonly EventFunction<IMoveHandler> moveHandler = (h, e) => h.OnMove((AxisEventData)e);
-        public static readonly EventFunction<IPointerClickHandler> pointerClickHandler = (h, e) => h.OnPointerClick((PointerEventData)e);
 
         static bool Recibe(Component c) => !(c is Behaviour b) || b.isActiveAndEnabled;
 
@@ -87,13 +77,6 @@ namespace UnityEngine.EventSystems
             for (var t = root != null ? root.transform : null; t != null; t = t.parent)
                 if (CanHandleEvent<T>(t.gameObject)) return t.gameObject;
             return null;
-        }
-
-        public static GameObject ExecuteHierarchy<T>(GameObject root, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
-        {
-            var go = GetEventHandler<T>(root);
-            if (go != null) Execute(go, eventData, functor);
-            return go;
         }
     }
 
@@ -122,15 +105,13 @@ namespace UnityEngine.EventSystems
         // An object left over from a player reset (its scene no longer loaded) is not current, nor a navigation target.
         internal static bool EnEscena(Component e) { var r = e.transform.root.gameObject; return SceneManagement.SceneManager.Cargadas().Any(s => s.raices.Contains(r)); }
 
-        public GameObject firstSelectedGameObject { get => m_FirstSelected; set => m_FirstSelected = value; }
-        public bool sendNavigationEvents { get => m_sendNavigationEvents; set => m_sendNavigationEvents = value; }
-        public int pixelDragThreshold { get => m_DragThreshold; set => m_DragThreshold = value; }
-        public GameObject currentSelectedGameObject => seleccionado != null ? seleccionado : null;
-        public bool alreadySelecting => seleccionando;
-        public BaseInputModule currentInputModule => GetComponents<BaseInputModule>().FirstOrDefault(m => m.isActiveAndEnabled);
+        internal GameObject firstSelectedGameObject { get => m_FirstSelected; set => m_FirstSelected = value; }
+        internal GameObject currentSelectedGameObject => seleccionado != null ? seleccionado : null;
+        internal bool alreadySelecting => seleccionando;
+        internal BaseInputModule currentInputModule => GetComponents<BaseInputModule>().FirstOrDefault(m => m.isActiveAndEnabled);
 
-        public void SetSelectedGameObject(GameObject selected) => SetSelectedGameObject(selected, new BaseEventData(this));
-        public void SetSelectedGameObject(GameObject selected, BaseEventData pointer)
+        internal void SetSelectedGameObject(GameObject selected) => SetSelectedGameObject(selected, new BaseEventData(this));
+        internal void SetSelectedGameObject(GameObject selected, BaseEventData pointer)
         {
             if (seleccionando) { Debug.LogError("Attempting to select " + selected + "while already selecting an object."); return; }
             if (selected == seleccionado) return;
@@ -145,8 +126,6 @@ namespace UnityEngine.EventSystems
         }
 
         // ---- for the host: what a device would do through the input module ----
-        /// <summary>Submit on the selected object (the Submit action / Enter key).</summary>
-        public bool Enviar() => seleccionado != null && ExecuteEvents.Execute(seleccionado, new BaseEventData(this), ExecuteEvents.submitHandler);
         /// <summary>Navigation move (arrow keys / stick) from the selected object, if navigation events are on.</summary>
         public bool Mover(MoveDirection dir)
         {
@@ -176,7 +155,7 @@ namespace UnityEngine.EventSystems
         public override string ToString() => "<b>Selected:</b>" + currentSelectedGameObject;
     }
 
-    public abstract class BaseInputModule : UIBehaviour
+    internal abstract class BaseInputModule : UIBehaviour
     {
         protected EventSystem eventSystem => GetComponent<EventSystem>();
         public virtual void ActivateModule()
@@ -186,12 +165,8 @@ namespace UnityEngine.EventSystems
             var objetivo = es.currentSelectedGameObject != null ? es.currentSelectedGameObject : es.firstSelectedGameObject;
             if (objetivo != null) es.SetSelectedGameObject(objetivo, new BaseEventData(es));
         }
-        public virtual void DeactivateModule() { }
         public virtual void UpdateModule() { }
-        public virtual void Process() { }
     }
-
-    public class StandaloneInputModule : BaseInputModule { }
 
     public class EventTrigger : MonoBehaviour
     {

@@ -6,13 +6,13 @@ namespace UnityEngine.Events
 {
     public delegate void UnityAction();
     public delegate void UnityAction<T0>(T0 a);
-    public delegate void UnityAction<T0, T1>(T0 a, T1 b);
-    public delegate void UnityAction<T0, T1, T2>(T0 a, T1 b, T2 c);
+    internal delegate void UnityAction<T0, T1>(T0 a, T1 b);
+    internal delegate void UnityAction<T0, T1, T2>(T0 a, T1 b, T2 c);
 
     [Serializable]
     public abstract class UnityEventBase
     {
-        public abstract int GetPersistentEventCount();
+        internal abstract int GetPersistentEventCount();
         /// <summary>The listeners, for Instantiate to give a clone its own (the inspector's calls on the clone's objects).</summary>
         internal abstract System.Collections.IList Oyentes { get; }
     }
@@ -22,9 +22,7 @@ namespace UnityEngine.Events
     {
         [NonSerialized] readonly List<UnityAction> oyentes = new List<UnityAction>();
         public void AddListener(UnityAction a) => oyentes.Add(a);
-        public void RemoveListener(UnityAction a) => oyentes.Remove(a);
-        public void RemoveAllListeners() => oyentes.Clear();
-        public override int GetPersistentEventCount() => oyentes.Count;
+        internal override int GetPersistentEventCount() => oyentes.Count;
         internal override System.Collections.IList Oyentes => oyentes;
         public void Invoke() { foreach (var a in oyentes.ToArray()) a(); }
     }
@@ -34,22 +32,17 @@ namespace UnityEngine.Events
     {
         [NonSerialized] readonly List<UnityAction<T0>> oyentes = new List<UnityAction<T0>>();
         public void AddListener(UnityAction<T0> a) => oyentes.Add(a);
-        public void RemoveListener(UnityAction<T0> a) => oyentes.Remove(a);
-        public void RemoveAllListeners() => oyentes.Clear();
-        public override int GetPersistentEventCount() => oyentes.Count;
+        internal override int GetPersistentEventCount() => oyentes.Count;
         internal override System.Collections.IList Oyentes => oyentes;
-        public void Invoke(T0 v) { foreach (var a in oyentes.ToArray()) a(v); }
+        internal void Invoke(T0 v) { foreach (var a in oyentes.ToArray()) a(v); }
     }
 
     [Serializable]
     public class UnityEvent<T0, T1> : UnityEventBase
     {
         [NonSerialized] readonly List<UnityAction<T0, T1>> oyentes = new List<UnityAction<T0, T1>>();
-        public void AddListener(UnityAction<T0, T1> a) => oyentes.Add(a);
-        public void RemoveListener(UnityAction<T0, T1> a) => oyentes.Remove(a);
-        public void RemoveAllListeners() => oyentes.Clear();
-        public override int GetPersistentEventCount() => oyentes.Count;
+        internal override int GetPersistentEventCount() => oyentes.Count;
         internal override System.Collections.IList Oyentes => oyentes;
-        public void Invoke(T0 v, T1 w) { foreach (var a in oyentes.ToArray()) a(v, w); }
+        internal void Invoke(T0 v, T1 w) { foreach (var a in oyentes.ToArray()) a(v, w); }
     }
 }

@@ -12,7 +12,7 @@ namespace UnityEngine
         [SerializeField] bool m_IsTrigger;
         public bool enabled { get => m_Enabled; set => m_Enabled = value; }
         public bool isTrigger { get => m_IsTrigger; set => m_IsTrigger = value; }
-        public float contactOffset { get; set; } = 0.01f;
+        internal float contactOffset { get; set; } = 0.01f;
         public int layerOverridePriority { get; set; }
 
         /// <summary>The Rigidbody on this object or the nearest parent that has one, as the engine attaches it.</summary>
@@ -29,15 +29,10 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>World-space bounds: the shape under the transform's scale, rotation folded into an axis-aligned box.</summary>
-        public Bounds bounds => Limites();
         internal virtual Bounds Limites() => new Bounds(transform.position, Vector3.Scale(Abs(transform.lossyScale), Vector3.one));
 
         /// <summary>Whether this collider takes part in the physics now (enabled, on an active, live object).</summary>
         internal bool Vivo => !destruido && m_Enabled && gameObject != null && !gameObject.destruido && gameObject.activeInHierarchy && !gameObject.esPrefab;
-
-        public Vector3 ClosestPoint(Vector3 p) => Limites().ClosestPoint(p);
-        public Vector3 ClosestPointOnBounds(Vector3 p) => Limites().ClosestPoint(p);
 
         internal static Vector3 Abs(Vector3 v) => new Vector3(Math.Abs(v.x), Math.Abs(v.y), Math.Abs(v.z));
 
@@ -66,7 +61,7 @@ namespace UnityEngine
     {
         [SerializeField] Vector3 m_Center;
         [SerializeField] float m_Radius = 0.5f;
-        public Vector3 center { get => m_Center; set => m_Center = value; }
+        internal Vector3 center { get => m_Center; set => m_Center = value; }
         public float radius { get => m_Radius; set => m_Radius = value; }
         internal float RadioMundo { get { var s = Abs(transform.lossyScale); return m_Radius * Math.Max(s.x, Math.Max(s.y, s.z)); } }
         internal override Bounds Limites() => new Bounds(transform.TransformPoint(m_Center), Vector3.one * (2f * RadioMundo));
@@ -78,11 +73,8 @@ namespace UnityEngine
         [SerializeField] float m_Radius = 0.5f;
         [SerializeField] float m_Height = 2f;
         [SerializeField] int m_Direction = 1;
-        public Vector3 center { get => m_Center; set => m_Center = value; }
         public float radius { get => m_Radius; set => m_Radius = value; }
         public float height { get => m_Height; set => m_Height = value; }
-        /// <summary>The axis the capsule lies along: 0 = X, 1 = Y, 2 = Z.</summary>
-        public int direction { get => m_Direction; set => m_Direction = value; }
         internal override Bounds Limites()
         {
             var s = Abs(transform.lossyScale);

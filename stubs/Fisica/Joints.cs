@@ -4,7 +4,7 @@ using System;
 namespace UnityEngine
 {
     public enum ConfigurableJointMotion { Locked, Limited, Free }
-    public enum RotationDriveMode { XYAndZ, Slerp }
+    internal enum RotationDriveMode { XYAndZ, Slerp }
 
     [Serializable]
     public struct JointDrive
@@ -15,13 +15,12 @@ namespace UnityEngine
     [Serializable]
     public struct SoftJointLimit
     {
-        public float limit, bounciness, contactDistance;
+        public float limit;
     }
 
     [Serializable]
-    public struct SoftJointLimitSpring
+    internal struct SoftJointLimitSpring
     {
-        public float spring, damper;
     }
 
     /// <summary>A joint keeps its settings; the physics step holds a body to its connected body while the linear
@@ -37,14 +36,13 @@ namespace UnityEngine
         [NonSerialized] internal Rigidbody anclaCuerpo;
 
         public Rigidbody connectedBody { get => m_ConnectedBody; set { m_ConnectedBody = value; anclado = false; } }
-        public Vector3 anchor { get => m_Anchor; set { m_Anchor = value; anclado = false; } }
         public Vector3 connectedAnchor { get => m_ConnectedAnchor; set { m_ConnectedAnchor = value; anclado = false; } }
         public bool autoConfigureConnectedAnchor { get => m_AutoConfigureConnectedAnchor; set => m_AutoConfigureConnectedAnchor = value; }
         public Vector3 axis { get => m_Axis; set => m_Axis = value; }
-        public bool enableCollision { get => m_EnableCollision; set => m_EnableCollision = value; }
+        internal bool enableCollision { get => m_EnableCollision; set => m_EnableCollision = value; }
         public float breakForce { get => m_BreakForce; set => m_BreakForce = value; }
-        public float breakTorque { get => m_BreakTorque; set => m_BreakTorque = value; }
-        public Vector3 currentForce { get; internal set; }
+        internal float breakTorque { get => m_BreakTorque; set => m_BreakTorque = value; }
+        internal Vector3 currentForce { get; set; }
 
         internal virtual bool Fijo => false;
         internal virtual float? Limite => null;
@@ -71,25 +69,9 @@ namespace UnityEngine
         public ConfigurableJointMotion angularYMotion { get => m_AngularYMotion; set => m_AngularYMotion = value; }
         public ConfigurableJointMotion angularZMotion { get => m_AngularZMotion; set => m_AngularZMotion = value; }
         public SoftJointLimit linearLimit { get => m_LinearLimit; set => m_LinearLimit = value; }
-        public SoftJointLimit lowAngularXLimit { get => m_LowAngularXLimit; set => m_LowAngularXLimit = value; }
-        public SoftJointLimit highAngularXLimit { get => m_HighAngularXLimit; set => m_HighAngularXLimit = value; }
-        public SoftJointLimit angularYLimit { get => m_AngularYLimit; set => m_AngularYLimit = value; }
-        public SoftJointLimit angularZLimit { get => m_AngularZLimit; set => m_AngularZLimit = value; }
-        public SoftJointLimitSpring linearLimitSpring { get => m_LinearLimitSpring; set => m_LinearLimitSpring = value; }
-        public SoftJointLimitSpring angularXLimitSpring { get => m_AngularXLimitSpring; set => m_AngularXLimitSpring = value; }
-        public SoftJointLimitSpring angularYZLimitSpring { get => m_AngularYZLimitSpring; set => m_AngularYZLimitSpring = value; }
-        public JointDrive xDrive { get => m_XDrive; set => m_XDrive = value; }
-        public JointDrive yDrive { get => m_YDrive; set => m_YDrive = value; }
-        public JointDrive zDrive { get => m_ZDrive; set => m_ZDrive = value; }
         public JointDrive angularXDrive { get => m_AngularXDrive; set => m_AngularXDrive = value; }
         public JointDrive angularYZDrive { get => m_AngularYZDrive; set => m_AngularYZDrive = value; }
-        public JointDrive slerpDrive { get => m_SlerpDrive; set => m_SlerpDrive = value; }
-        public RotationDriveMode rotationDriveMode { get => m_RotationDriveMode; set => m_RotationDriveMode = value; }
         public Quaternion targetRotation { get => m_TargetRotation; set => m_TargetRotation = value; }
-        public Vector3 targetPosition { get => m_TargetPosition; set => m_TargetPosition = value; }
-        public Vector3 targetVelocity { get => m_TargetVelocity; set => m_TargetVelocity = value; }
-        public Vector3 targetAngularVelocity { get => m_TargetAngularVelocity; set => m_TargetAngularVelocity = value; }
-        public bool configuredInWorldSpace { get => m_ConfiguredInWorldSpace; set => m_ConfiguredInWorldSpace = value; }
 
         internal override bool Fijo => m_XMotion == ConfigurableJointMotion.Locked && m_YMotion == ConfigurableJointMotion.Locked && m_ZMotion == ConfigurableJointMotion.Locked;
         internal override float? Limite =>
@@ -101,8 +83,6 @@ namespace UnityEngine
     public struct ClothSphereColliderPair
     {
         public SphereCollider first, second;
-        public ClothSphereColliderPair(SphereCollider a) { first = a; second = null; }
-        public ClothSphereColliderPair(SphereCollider a, SphereCollider b) { first = a; second = b; }
     }
 
     /// <summary>Cloth keeps its values; no cloth is simulated.</summary>
@@ -117,9 +97,6 @@ namespace UnityEngine
 
         public bool enabled { get => m_Enabled; set => m_Enabled = value; }
         public Vector3 externalAcceleration { get => m_ExternalAcceleration; set => m_ExternalAcceleration = value; }
-        public Vector3 randomAcceleration { get => m_RandomAcceleration; set => m_RandomAcceleration = value; }
-        public float damping { get => m_Damping; set => m_Damping = Mathf.Clamp01(value); }
-        public bool useGravity { get => m_UseGravity; set => m_UseGravity = value; }
         public ClothSphereColliderPair[] sphereColliders { get => m_SphereColliders; set => m_SphereColliders = value ?? new ClothSphereColliderPair[0]; }
         public CapsuleCollider[] capsuleColliders { get => m_CapsuleColliders; set => m_CapsuleColliders = value ?? new CapsuleCollider[0]; }
     }

@@ -7,13 +7,13 @@ namespace UnityEngine
 {
     public static partial class Physics
     {
-        public const int IgnoreRaycastLayer = 1 << 2;
-        public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
-        public const int AllLayers = -1;
+        internal const int IgnoreRaycastLayer = 1 << 2;
+        internal const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
+        internal const int AllLayers = -1;
 
         static readonly Vector3 gravedadInicial = new Vector3(0f, -9.81f, 0f);
-        public static Vector3 gravity { get; set; } = gravedadInicial;
-        public static bool queriesHitTriggers { get; set; } = true;
+        internal static Vector3 gravity { get; set; } = gravedadInicial;
+        internal static bool queriesHitTriggers { get; set; } = true;
 
         enum Tipo { Disparador, Choque }
         sealed class Estado { public Tipo tipo; }
@@ -40,13 +40,11 @@ namespace UnityEngine
 
         static (Collider, Collider) Clave(Collider a, Collider b) => a.GetInstanceID() < b.GetInstanceID() ? (a, b) : (b, a);
 
-        public static void IgnoreCollision(Collider a, Collider b) => IgnoreCollision(a, b, true);
-        public static void IgnoreCollision(Collider a, Collider b, bool ignorar)
+        internal static void IgnoreCollision(Collider a, Collider b, bool ignorar)
         {
             if (a is null || b is null) return;
             if (ignorar) ignorados.Add(Clave(a, b)); else ignorados.Remove(Clave(a, b));
         }
-        public static bool GetIgnoreCollision(Collider a, Collider b) => !(a is null) && !(b is null) && ignorados.Contains(Clave(a, b));
 
         // ---------------------------------------------------------------- the scene
         internal static List<Collider> CollidersVivos() =>
@@ -112,33 +110,23 @@ namespace UnityEngine
             return l;
         }
 
-        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
-            => Raycast(origin, direction, out _, maxDistance, layerMask, queryTriggerInteraction);
         public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
         {
             var l = Lanzar(origin, direction, 0f, maxDistance, layerMask, queryTriggerInteraction);
             hitInfo = l.Count > 0 ? l[0] : default;
             return l.Count > 0;
         }
-        public static bool Raycast(Ray ray, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
-            => Raycast(ray.origin, ray.direction, out _, maxDistance, layerMask, queryTriggerInteraction);
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
-            => Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, layerMask, queryTriggerInteraction);
 
-        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+        internal static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
             => Lanzar(origin, direction, 0f, maxDistance, layerMask, queryTriggerInteraction).ToArray();
-        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
-            => RaycastAll(ray.origin, ray.direction, maxDistance, layerMask, queryTriggerInteraction);
 
         /// <summary>A sphere swept along a ray: the bounds are grown by the radius; colliders the sphere starts in are skipped.</summary>
-        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+        internal static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
         {
             var l = Lanzar(origin, direction, Math.Max(radius, 0f), maxDistance, layerMask, queryTriggerInteraction);
             hitInfo = l.Count > 0 ? l[0] : default;
             return l.Count > 0;
         }
-        public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
-            => SphereCast(ray.origin, radius, ray.direction, out hitInfo, maxDistance, layerMask, queryTriggerInteraction);
 
         static bool EsferaToca(Collider c, Vector3 p, float r)
         {
@@ -148,11 +136,8 @@ namespace UnityEngine
 
         public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
             => CollidersVivos().Where(c => Toca(c, layerMask, queryTriggerInteraction) && EsferaToca(c, position, radius)).ToArray();
-        public static bool CheckSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
-            => CollidersVivos().Any(c => Toca(c, layerMask, queryTriggerInteraction) && EsferaToca(c, position, radius));
 
-        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents) => OverlapBox(center, halfExtents, Quaternion.identity);
-        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+        internal static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
         {
             Vector3 e = Collider.Abs(orientation * new Vector3(halfExtents.x, 0, 0)) + Collider.Abs(orientation * new Vector3(0, halfExtents.y, 0)) + Collider.Abs(orientation * new Vector3(0, 0, halfExtents.z));
             var caja = new Bounds(center, e * 2f);

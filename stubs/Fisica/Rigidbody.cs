@@ -4,8 +4,8 @@ using System;
 namespace UnityEngine
 {
     public enum ForceMode { Force = 0, Acceleration = 5, Impulse = 1, VelocityChange = 2 }
-    public enum RigidbodyInterpolation { None, Interpolate, Extrapolate }
-    public enum CollisionDetectionMode { Discrete, Continuous, ContinuousDynamic, ContinuousSpeculative }
+    internal enum RigidbodyInterpolation { None, Interpolate, Extrapolate }
+    internal enum CollisionDetectionMode { Discrete, Continuous, ContinuousDynamic, ContinuousSpeculative }
 
     [Flags]
     public enum RigidbodyConstraints
@@ -45,28 +45,17 @@ namespace UnityEngine
             get => (m_Constraints & RigidbodyConstraints.FreezeRotation) == RigidbodyConstraints.FreezeRotation;
             set => m_Constraints = value ? m_Constraints | RigidbodyConstraints.FreezeRotation : m_Constraints & ~RigidbodyConstraints.FreezeRotation;
         }
-        public RigidbodyInterpolation interpolation { get => m_Interpolate; set => m_Interpolate = value; }
-        public CollisionDetectionMode collisionDetectionMode { get => m_CollisionDetection; set => m_CollisionDetection = value; }
-        public bool detectCollisions { get; set; } = true;
-        public float maxAngularVelocity { get; set; } = 7f;
+        internal bool detectCollisions { get; set; } = true;
+        internal float maxAngularVelocity { get; set; } = 7f;
 
         public Vector3 velocity { get => vel; set { vel = value; dormido = false; } }
-        public Vector3 angularVelocity { get => velAng; set { velAng = value; dormido = false; } }
-        public Vector3 centerOfMass { get => m_CenterOfMass; set => m_CenterOfMass = value; }
-        public Vector3 worldCenterOfMass => transform.TransformPoint(m_CenterOfMass);
+        internal Vector3 worldCenterOfMass => transform.TransformPoint(m_CenterOfMass);
 
         public Vector3 position { get => transform.position; set => transform.position = value; }
         public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
-        public void MovePosition(Vector3 p) { destinoPos = p; dormido = false; }
-        public void MoveRotation(Quaternion r) { destinoRot = r; dormido = false; }
 
-        public void Sleep() { dormido = true; vel = velAng = Vector3.zero; }
-        public void WakeUp() => dormido = false;
-        public bool IsSleeping() => dormido;
+        internal bool IsSleeping() => dormido;
 
-        public void AddForce(Vector3 f) => AddForce(f, ForceMode.Force);
-        public void AddForce(float x, float y, float z) => AddForce(new Vector3(x, y, z), ForceMode.Force);
-        public void AddForce(float x, float y, float z, ForceMode m) => AddForce(new Vector3(x, y, z), m);
         public void AddForce(Vector3 f, ForceMode modo)
         {
             if (m_IsKinematic || !Valido(f)) return;
@@ -79,14 +68,10 @@ namespace UnityEngine
                 case ForceMode.VelocityChange: cambioVel += f; break;
             }
         }
-        public void AddRelativeForce(Vector3 f) => AddForce(transform.rotation * f, ForceMode.Force);
+        internal void AddRelativeForce(Vector3 f) => AddForce(transform.rotation * f, ForceMode.Force);
         public void AddRelativeForce(Vector3 f, ForceMode m) => AddForce(transform.rotation * f, m);
-        public void AddRelativeForce(float x, float y, float z) => AddRelativeForce(new Vector3(x, y, z));
         public void AddRelativeForce(float x, float y, float z, ForceMode m) => AddRelativeForce(new Vector3(x, y, z), m);
 
-        public void AddTorque(Vector3 t) => AddTorque(t, ForceMode.Force);
-        public void AddTorque(float x, float y, float z) => AddTorque(new Vector3(x, y, z), ForceMode.Force);
-        public void AddTorque(float x, float y, float z, ForceMode m) => AddTorque(new Vector3(x, y, z), m);
         public void AddTorque(Vector3 t, ForceMode modo)
         {
             if (m_IsKinematic || !Valido(t)) return;
@@ -100,18 +85,13 @@ namespace UnityEngine
                 case ForceMode.VelocityChange: cambioVelAng += t; break;
             }
         }
-        public void AddRelativeTorque(Vector3 t) => AddTorque(transform.rotation * t, ForceMode.Force);
-        public void AddRelativeTorque(Vector3 t, ForceMode m) => AddTorque(transform.rotation * t, m);
 
-        public void AddForceAtPosition(Vector3 f, Vector3 p) => AddForceAtPosition(f, p, ForceMode.Force);
         public void AddForceAtPosition(Vector3 f, Vector3 p, ForceMode modo)
         {
             AddForce(f, modo);
             AddTorque(Vector3.Cross(p - worldCenterOfMass, f), modo);
         }
 
-        public void AddExplosionForce(float fuerza, Vector3 centro, float radio) => AddExplosionForce(fuerza, centro, radio, 0f, ForceMode.Force);
-        public void AddExplosionForce(float fuerza, Vector3 centro, float radio, float haciaArriba) => AddExplosionForce(fuerza, centro, radio, haciaArriba, ForceMode.Force);
         public void AddExplosionForce(float fuerza, Vector3 centro, float radio, float haciaArriba, ForceMode modo)
         {
             Vector3 cuerpo = worldCenterOfMass;
@@ -153,7 +133,7 @@ namespace UnityEngine
         [SerializeField] Vector3 m_Force, m_RelativeForce, m_Torque, m_RelativeTorque;
         public Vector3 force { get => m_Force; set => m_Force = value; }
         public Vector3 relativeForce { get => m_RelativeForce; set => m_RelativeForce = value; }
-        public Vector3 torque { get => m_Torque; set => m_Torque = value; }
-        public Vector3 relativeTorque { get => m_RelativeTorque; set => m_RelativeTorque = value; }
+        internal Vector3 torque { get => m_Torque; set => m_Torque = value; }
+        internal Vector3 relativeTorque { get => m_RelativeTorque; set => m_RelativeTorque = value; }
     }
 }

@@ -8,24 +8,24 @@ using System.Globalization;
 namespace UnityEngine.InputSystem
 {
     public enum InputActionType { Value, Button, PassThrough }
-    public enum InputActionPhase { Disabled, Waiting, Started, Performed, Canceled }
+    internal enum InputActionPhase { Disabled, Waiting, Started, Performed, Canceled }
 
     public sealed class InputAction
     {
-        public const float puntoDePresion = 0.5f;
+        internal const float puntoDePresion = 0.5f;
 
-        public string name { get; }
-        public InputActionType type { get; }
-        public string expectedControlType { get; }
-        public Guid id { get; } = Guid.NewGuid();
-        public InputActionMap actionMap { get; internal set; }
-        public InputActionPhase phase { get; private set; } = InputActionPhase.Disabled;
+        internal string name { get; }
+        internal InputActionType type { get; }
+        internal string expectedControlType { get; }
+        internal Guid id { get; } = Guid.NewGuid();
+        internal InputActionMap actionMap { get; set; }
+        internal InputActionPhase phase { get; private set; } = InputActionPhase.Disabled;
         public bool enabled => phase != InputActionPhase.Disabled;
-        public bool inProgress => phase == InputActionPhase.Started || phase == InputActionPhase.Performed;
+        internal bool inProgress => phase == InputActionPhase.Started || phase == InputActionPhase.Performed;
         /// <summary>"Mapa/Accion", the name the host uses for this action.</summary>
-        public string ruta => actionMap == null ? name : actionMap.name + "/" + name;
+        internal string ruta => actionMap == null ? name : actionMap.name + "/" + name;
 
-        public event Action<CallbackContext> started;
+        internal event Action<CallbackContext> started;
         public event Action<CallbackContext> performed;
         public event Action<CallbackContext> canceled;
 
@@ -33,7 +33,7 @@ namespace UnityEngine.InputSystem
         object valor;            // current value of the bound control (null: at rest)
         double inicio;
 
-        public InputAction(string name = null, InputActionType type = InputActionType.Value, string binding = null,
+        internal InputAction(string name = null, InputActionType type = InputActionType.Value, string binding = null,
             string interactions = null, string processors = null, string expectedControlType = null)
         {
             this.name = name;
@@ -62,14 +62,12 @@ namespace UnityEngine.InputSystem
             phase = InputActionPhase.Disabled;
         }
 
-        public TValue ReadValue<TValue>() where TValue : struct => Convertir<TValue>(valor, this);
-        public object ReadValueAsObject() => valor;
         public bool IsPressed() => enabled && Magnitud(valor) >= puntoDePresion;
         public override string ToString() => ruta;
 
         // ---------- the host is the device ----------
         /// <summary>Actuates the bound control with a value (a button's is 1f). Returns false if the action is disabled.</summary>
-        public bool Simular(object valor)
+        internal bool Simular(object valor)
         {
             if (!enabled) return false;
             var nuevo = Normalizar(valor);
@@ -90,7 +88,7 @@ namespace UnityEngine.InputSystem
         }
 
         /// <summary>Releases the bound control: the value goes back to default and canceled is raised.</summary>
-        public bool Soltar()
+        internal bool Soltar()
         {
             if (!enabled) return false;
             if (inProgress) Cancelar(); else valor = null;
@@ -175,22 +173,15 @@ namespace UnityEngine.InputSystem
         public struct CallbackContext
         {
             readonly object valor;
-            public InputAction action { get; }
-            public InputActionPhase phase { get; }
-            public double time { get; }
-            public double startTime { get; }
-            public double duration => time - startTime;
-            public bool started => phase == InputActionPhase.Started;
-            public bool performed => phase == InputActionPhase.Performed;
-            public bool canceled => phase == InputActionPhase.Canceled;
-            public Type valueType => valor?.GetType();
+            internal InputAction action { get; }
+            internal InputActionPhase phase { get; }
+            internal double time { get; }
+            internal double startTime { get; }
 
             internal CallbackContext(InputAction a, InputActionPhase f, object v, double t, double inicio)
             { action = a; phase = f; valor = v; time = t; startTime = inicio; }
 
             public TValue ReadValue<TValue>() where TValue : struct => Convertir<TValue>(valor, action);
-            public object ReadValueAsObject() => valor;
-            public bool ReadValueAsButton() => Magnitud(valor) >= puntoDePresion;
             public override string ToString() => "{ action=" + action + " phase=" + phase + " value=" + valor + " }";
         }
     }

@@ -23,9 +23,9 @@ namespace UnityEngine.InputSystem
 
     public struct InputControlScheme : IEquatable<InputControlScheme>
     {
-        public string name { get; }
-        public string bindingGroup { get; }
-        public InputControlScheme(string name, string bindingGroup = null) { this.name = name; this.bindingGroup = bindingGroup ?? name; }
+        internal string name { get; }
+        internal string bindingGroup { get; }
+        internal InputControlScheme(string name, string bindingGroup = null) { this.name = name; this.bindingGroup = bindingGroup ?? name; }
         public bool Equals(InputControlScheme o) => string.Equals(name, o.name, StringComparison.OrdinalIgnoreCase);
         public override bool Equals(object o) => o is InputControlScheme s && Equals(s);
         public override int GetHashCode() => name?.ToLowerInvariant().GetHashCode() ?? 0;
@@ -36,21 +36,18 @@ namespace UnityEngine.InputSystem
     public struct InputActionProperty
     {
         [SerializeField] InputAction accion;
-        public InputActionProperty(InputAction action) { accion = action; }
-        public InputAction action => accion;
     }
 
     public sealed class InputActionMap : IInputActionCollection2
     {
         readonly List<InputAction> lista = new List<InputAction>();
-        public string name { get; }
-        public Guid id { get; } = Guid.NewGuid();
-        public InputActionAsset asset { get; internal set; }
-        public ReadOnlyArray<InputAction> actions => new ReadOnlyArray<InputAction>(lista.ToArray());
+        internal string name { get; }
+        internal Guid id { get; } = Guid.NewGuid();
+        internal InputActionAsset asset { get; set; }
         public bool enabled => lista.Any(a => a.enabled);
         public ReadOnlyArray<InputControlScheme> controlSchemes => asset != null ? asset.controlSchemes : default;
 
-        public InputActionMap(string name = null) { this.name = name; }
+        internal InputActionMap(string name = null) { this.name = name; }
 
         public InputAction AddAction(string name, InputActionType type = InputActionType.Value, string binding = null,
             string interactions = null, string processors = null, string groups = null, string expectedControlType = null)
@@ -81,11 +78,10 @@ namespace UnityEngine.InputSystem
         readonly List<InputActionMap> mapas = new List<InputActionMap>();
         readonly List<InputControlScheme> esquemas = new List<InputControlScheme>();
 
-        public ReadOnlyArray<InputActionMap> actionMaps => new ReadOnlyArray<InputActionMap>(mapas.ToArray());
         public ReadOnlyArray<InputControlScheme> controlSchemes => new ReadOnlyArray<InputControlScheme>(esquemas.ToArray());
-        public bool enabled => mapas.Any(m => m.enabled);
+        internal bool enabled => mapas.Any(m => m.enabled);
 
-        public InputActionAsset() { Vivos.Add(this); }
+        internal InputActionAsset() { Vivos.Add(this); }
 
         public InputActionMap AddActionMap(string name)
         {
@@ -102,7 +98,7 @@ namespace UnityEngine.InputSystem
             return s;
         }
 
-        public InputActionMap FindActionMap(string nameOrId, bool throwIfNotFound = false)
+        internal InputActionMap FindActionMap(string nameOrId, bool throwIfNotFound = false)
         {
             var m = mapas.FirstOrDefault(x => string.Equals(x.name, nameOrId, StringComparison.OrdinalIgnoreCase) || x.id.ToString() == nameOrId);
             if (m == null && throwIfNotFound) throw new ArgumentException("Cannot find action map '" + nameOrId + "' in '" + name + "'");
@@ -133,22 +129,11 @@ namespace UnityEngine.InputSystem
 
         // ---------- the host is the device ----------
         /// <summary>Assets alive in the player, oldest first (destroyed ones leave the list).</summary>
-        public static readonly List<InputActionAsset> Vivos = new List<InputActionAsset>();
+        internal static readonly List<InputActionAsset> Vivos = new List<InputActionAsset>();
         static readonly Dictionary<string, object> sostenidos = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
-        /// <summary>The enabled action "Mapa/Accion" of the most recently created live asset that has it enabled, or null.</summary>
-        public static InputAction Buscar(string mapaAccion)
-        {
-            for (int i = Vivos.Count - 1; i >= 0; i--)
-            {
-                var a = Vivos[i].FindAction(mapaAccion);
-                if (a != null && a.enabled) return a;
-            }
-            return null;
-        }
-
         /// <summary>Every enabled action "Mapa/Accion" of the live assets, newest first.</summary>
-        public static List<InputAction> Todas(string mapaAccion)
+        internal static List<InputAction> Todas(string mapaAccion)
         {
             var l = new List<InputAction>();
             for (int i = Vivos.Count - 1; i >= 0; i--)
@@ -183,7 +168,7 @@ namespace UnityEngine.InputSystem
         internal static bool Sostenido(string mapaAccion, out object valor) => sostenidos.TryGetValue(mapaAccion, out valor);
 
         /// <summary>A new start of the player: forget live assets and held controls.</summary>
-        public static void Reiniciar() { Vivos.Clear(); sostenidos.Clear(); }
+        internal static void Reiniciar() { Vivos.Clear(); sostenidos.Clear(); }
     }
 }
 
@@ -192,11 +177,10 @@ namespace UnityEngine.InputSystem.Utilities
     public readonly struct ReadOnlyArray<TValue> : IReadOnlyList<TValue>
     {
         readonly TValue[] datos;
-        public ReadOnlyArray(TValue[] array) { datos = array; }
+        internal ReadOnlyArray(TValue[] array) { datos = array; }
         public int Count => datos?.Length ?? 0;
         public TValue this[int index] => datos == null ? throw new IndexOutOfRangeException() : datos[index];
-        public int IndexOf(Predicate<TValue> predicate) => datos == null ? -1 : Array.FindIndex(datos, predicate);
-        public TValue[] ToArray() => datos == null ? new TValue[0] : (TValue[])datos.Clone();
+        internal int IndexOf(Predicate<TValue> predicate) => datos == null ? -1 : Array.FindIndex(datos, predicate);
         public IEnumerator<TValue> GetEnumerator() => ((IEnumerable<TValue>)(datos ?? new TValue[0])).GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }

@@ -14,9 +14,9 @@ namespace UnityEngine.InputSystem
         [Serializable] public class DeviceLostEvent : UnityEvent<PlayerInput> { }
         [Serializable] public class DeviceRegainedEvent : UnityEvent<PlayerInput> { }
 
-        public const string ControlsChangedMessage = "OnControlsChanged";
-        public const string DeviceLostMessage = "OnDeviceLost";
-        public const string DeviceRegainedMessage = "OnDeviceRegained";
+        internal const string ControlsChangedMessage = "OnControlsChanged";
+        internal const string DeviceLostMessage = "OnDeviceLost";
+        internal const string DeviceRegainedMessage = "OnDeviceRegained";
 
         [SerializeField] InputActionAsset m_Actions;
         [SerializeField] string m_DefaultControlScheme;
@@ -30,15 +30,13 @@ namespace UnityEngine.InputSystem
         [NonSerialized] InputActionMap mapaActual;
 
         public InputActionAsset actions { get => m_Actions; set => m_Actions = value; }
-        public string defaultControlScheme { get => m_DefaultControlScheme; set => m_DefaultControlScheme = value; }
-        public string defaultActionMap { get => m_DefaultActionMap; set => m_DefaultActionMap = value; }
         public PlayerNotifications notificationBehavior { get => m_NotificationBehavior; set => m_NotificationBehavior = value; }
         public ControlsChangedEvent controlsChangedEvent => m_ControlsChangedEvent;
         public DeviceLostEvent deviceLostEvent => m_DeviceLostEvent;
         public DeviceRegainedEvent deviceRegainedEvent => m_DeviceRegainedEvent;
-        public event Action<PlayerInput> onControlsChanged;
-        public event Action<PlayerInput> onDeviceLost;
-        public event Action<PlayerInput> onDeviceRegained;
+        internal event Action<PlayerInput> onControlsChanged;
+        internal event Action<PlayerInput> onDeviceLost;
+        internal event Action<PlayerInput> onDeviceRegained;
 
         /// <summary>The scheme in use: the default one, else the asset's first, until switched.</summary>
         public string currentControlScheme
@@ -51,8 +49,7 @@ namespace UnityEngine.InputSystem
                 return m_CurrentControlScheme;
             }
         }
-        public bool inputIsActive => isActiveAndEnabled && m_Actions != null && m_Actions.enabled;
-        public InputActionMap currentActionMap => mapaActual;
+        internal InputActionMap currentActionMap => mapaActual;
 
         void OnEnable()
         {
@@ -61,7 +58,7 @@ namespace UnityEngine.InputSystem
 
         void OnDisable() { currentActionMap?.Disable(); }
 
-        public void SwitchCurrentActionMap(string mapNameOrId)
+        internal void SwitchCurrentActionMap(string mapNameOrId)
         {
             var m = m_Actions?.FindActionMap(mapNameOrId, true);
             mapaActual?.Disable();
@@ -122,9 +119,8 @@ namespace UnityEngine.InputSystem
 namespace UnityEngine.InputSystem.UI
 {
     /// <summary>The UI's input module: keeps the actions asset it reads; navigation comes from the host.</summary>
-    public class InputSystemUIInputModule : MonoBehaviour
+    internal class InputSystemUIInputModule : MonoBehaviour
     {
         [SerializeField] InputActionAsset m_ActionsAsset;
-        public InputActionAsset actionsAsset { get => m_ActionsAsset; set => m_ActionsAsset = value; }
     }
 }

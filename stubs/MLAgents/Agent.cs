@@ -10,17 +10,14 @@ namespace Unity.MLAgents
 {
     public class Agent : MonoBehaviour
     {
-        [HideInInspector] public int MaxStep;
+        [HideInInspector] internal int MaxStep;
 
-        [NonSerialized] bool inicializado, decisionPendiente, accionPendiente, programado;
+        [NonSerialized] bool inicializado, decisionPendiente, accionPendiente;
         [NonSerialized] float recompensa, acumulada;
         [NonSerialized] int pasos, episodios;
         [NonSerialized] VectorSensor sensor;
         [NonSerialized] float[] continuas;
         [NonSerialized] int[] discretas;
-
-        public int StepCount => pasos;
-        public int CompletedEpisodes => episodios;
 
         protected virtual void OnEnable()
         {
@@ -42,33 +39,13 @@ namespace Unity.MLAgents
         public virtual void OnActionReceived(ActionBuffers actions) { }
         public virtual void Heuristic(in ActionBuffers actionsOut) => actionsOut.Clear();
 
-        public void AddReward(float increment) { recompensa += increment; acumulada += increment; }
-        public void SetReward(float reward) { acumulada += reward - recompensa; recompensa = reward; }
-        public float GetCumulativeReward() => acumulada;
-        public ActionBuffers GetStoredActionBuffers() => inicializado ? new ActionBuffers(continuas, discretas) : ActionBuffers.Empty;
-
-        public void EndEpisode() => Terminar();
-        public void EpisodeInterrupted() => Terminar();
+        internal void EpisodeInterrupted() => Terminar();
         void Terminar()
         {
             episodios++;
             pasos = 0; recompensa = acumulada = 0f;
             decisionPendiente = accionPendiente = false;
             OnEpisodeBegin();
-        }
-
-        // A request made outside a DecisionRequester's step is served at the end of the frame.
-        public void RequestDecision() { decisionPendiente = true; Programar(); }
-        public void RequestAction() { accionPendiente = true; Programar(); }
-        void Programar()
-        {
-            if (programado) return;
-            programado = true;
-            Motor.finDeFrame.Add(() =>
-            {
-                programado = false;
-                try { Paso(); } catch (Exception ex) { Motor.Reportar(ex); }
-            });
         }
 
         internal void Pedir(bool decision) { if (decision) decisionPendiente = true; else accionPendiente = true; }
@@ -96,13 +73,13 @@ namespace Unity.MLAgents
     [RequireComponent(typeof(Agent))]
     public class DecisionRequester : MonoBehaviour
     {
-        [Range(1, 20)] public int DecisionPeriod = 5;
-        [Range(0, 19)] public int DecisionStep;
-        public bool TakeActionsBetweenDecisions = true;
+        [Range(1, 20)] internal int DecisionPeriod = 5;
+        [Range(0, 19)] internal int DecisionStep;
+        internal bool TakeActionsBetweenDecisions = true;
         [NonSerialized] int paso;
         [NonSerialized] Agent agente;
 
-        public Agent Agent => agente ??= GetComponent<Agent>();
+        internal Agent Agent => agente ??= GetComponent<Agent>();
 
         void FixedUpdate()
         {
@@ -119,13 +96,12 @@ namespace Unity.MLAgents
 
 namespace Unity.MLAgents.Policies
 {
-    public enum BehaviorType { Default, HeuristicOnly, InferenceOnly }
+    internal enum BehaviorType { Default, HeuristicOnly, InferenceOnly }
 
     [Serializable]
-    public class BrainParameters
+    internal class BrainParameters
     {
         public int VectorObservationSize = 1;
-        [Range(1, 50)] public int NumStackedVectorObservations = 1;
         public ActionSpec ActionSpec = new ActionSpec(0, new[] { 1 });
     }
 
@@ -134,9 +110,6 @@ namespace Unity.MLAgents.Policies
         [SerializeField] BrainParameters m_BrainParameters = new BrainParameters();
         [SerializeField] string m_BehaviorName = "My Behavior";
         [SerializeField] BehaviorType m_BehaviorType;
-        public BrainParameters BrainParameters { get => m_BrainParameters; internal set => m_BrainParameters = value; }
-        public string BehaviorName { get => m_BehaviorName; set => m_BehaviorName = value; }
-        public BehaviorType BehaviorType { get => m_BehaviorType; set => m_BehaviorType = value; }
-        public int TeamId;
+        internal BrainParameters BrainParameters { get => m_BrainParameters; set => m_BrainParameters = value; }
     }
 }

@@ -7,10 +7,10 @@ using System.Linq;
 namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single, Additive }
-    public enum UnloadSceneOptions { None, UnloadAllEmbeddedSceneObjects }
+    internal enum UnloadSceneOptions { None, UnloadAllEmbeddedSceneObjects }
 
     /// <summary>A loaded scene: its root objects.</summary>
-    public sealed class Escena
+    internal sealed class Escena
     {
         static int siguiente = 1;
         internal readonly int handle = siguiente++;
@@ -20,22 +20,13 @@ namespace UnityEngine.SceneManagement
         public readonly List<GameObject> raices = new List<GameObject>();
     }
 
-    public struct LoadSceneParameters { public LoadSceneMode loadSceneMode; public LoadSceneParameters(LoadSceneMode m) { loadSceneMode = m; } }
+    internal struct LoadSceneParameters { public LoadSceneMode loadSceneMode; }
 
     public struct Scene : IEquatable<Scene>
     {
         internal readonly Escena e;
         internal Scene(Escena e) { this.e = e; }
         public string name => e?.nombre;
-        public int buildIndex => e?.indice ?? -1;
-        public bool isLoaded => e != null && e.cargada;
-        public int handle => e?.handle ?? 0;
-        public int rootCount => e?.raices.Count ?? 0;
-        public string path => e == null ? "" : "Assets/Scenes/" + e.nombre + ".unity";
-        public bool IsValid() => e != null;
-        public GameObject[] GetRootGameObjects() => e?.raices.ToArray() ?? new GameObject[0];
-        public static bool operator ==(Scene a, Scene b) => a.e == b.e;
-        public static bool operator !=(Scene a, Scene b) => a.e != b.e;
         public bool Equals(Scene o) => e == o.e;
         public override bool Equals(object o) => o is Scene s && Equals(s);
         public override int GetHashCode() => e?.handle ?? 0;
@@ -51,9 +42,9 @@ namespace UnityEngine.SceneManagement
         class Carga { public AsyncOperation op; public Registro r; public LoadSceneMode modo; public bool descarga; public Escena escena; }
         static readonly List<Carga> cargas = new List<Carga>();
 
-        public static event Action<Scene, LoadSceneMode> sceneLoaded;
-        public static event Action<Scene> sceneUnloaded;
-        public static event Action<Scene, Scene> activeSceneChanged;
+        internal static event Action<Scene, LoadSceneMode> sceneLoaded;
+        internal static event Action<Scene> sceneUnloaded;
+        internal static event Action<Scene, Scene> activeSceneChanged;
 
         /// <summary>The host's build settings: a scene's name, build index and the code that builds it.</summary>
         public static void Registrar(string nombre, int indice, Action constructor)
@@ -86,12 +77,8 @@ namespace UnityEngine.SceneManagement
         }
 
         public static int sceneCount => cargadas.Count;
-        public static int loadedSceneCount => cargadas.Count;
-        public static int sceneCountInBuildSettings => registros.Count;
         public static Scene GetActiveScene() => new Scene(activa);
-        public static bool SetActiveScene(Scene s) { if (s.e == null || !s.e.cargada) return false; var antes = activa; activa = s.e; activeSceneChanged?.Invoke(new Scene(antes), s); return true; }
         public static Scene GetSceneAt(int i) => new Scene(cargadas[i]);
-        public static Scene GetSceneByName(string n) => new Scene(cargadas.FirstOrDefault(e => e.nombre == n));
         public static Scene GetSceneByBuildIndex(int i) => new Scene(cargadas.FirstOrDefault(e => e.indice == i));
         public static void MoveGameObjectToScene(GameObject g, Scene s) { if (s.e != null) MoverAEscena(g, s.e); }
 
@@ -109,15 +96,11 @@ namespace UnityEngine.SceneManagement
         }
 
         public static void LoadScene(string n) => LoadScene(n, LoadSceneMode.Single);
-        public static void LoadScene(int i) => LoadScene(i, LoadSceneMode.Single);
-        public static void LoadScene(string n, LoadSceneMode m) { var r = Buscar(n); if (r != null) Motor.finDeFrame.Add(() => Construir(r, m)); }
-        public static void LoadScene(int i, LoadSceneMode m) { var r = Buscar(i); if (r != null) Motor.finDeFrame.Add(() => Construir(r, m)); }
+        internal static void LoadScene(string n, LoadSceneMode m) { var r = Buscar(n); if (r != null) Motor.finDeFrame.Add(() => Construir(r, m)); }
+        internal static void LoadScene(int i, LoadSceneMode m) { var r = Buscar(i); if (r != null) Motor.finDeFrame.Add(() => Construir(r, m)); }
         public static AsyncOperation LoadSceneAsync(string n) => LoadSceneAsync(n, LoadSceneMode.Single);
-        public static AsyncOperation LoadSceneAsync(int i) => LoadSceneAsync(i, LoadSceneMode.Single);
         public static AsyncOperation LoadSceneAsync(string n, LoadSceneMode m) => Encolar(Buscar(n), m);
         public static AsyncOperation LoadSceneAsync(int i, LoadSceneMode m) => Encolar(Buscar(i), m);
-        public static AsyncOperation LoadSceneAsync(string n, LoadSceneParameters p) => Encolar(Buscar(n), p.loadSceneMode);
-        public static AsyncOperation LoadSceneAsync(int i, LoadSceneParameters p) => Encolar(Buscar(i), p.loadSceneMode);
 
         static AsyncOperation Encolar(Registro r, LoadSceneMode m)
         {
@@ -127,12 +110,9 @@ namespace UnityEngine.SceneManagement
             return op;
         }
 
-        public static AsyncOperation UnloadSceneAsync(string n) => Descargar(cargadas.FirstOrDefault(e => e.nombre == n));
+        internal static AsyncOperation UnloadSceneAsync(string n) => Descargar(cargadas.FirstOrDefault(e => e.nombre == n));
         public static AsyncOperation UnloadSceneAsync(int i) => Descargar(cargadas.FirstOrDefault(e => e.indice == i));
-        public static AsyncOperation UnloadSceneAsync(Scene s) => Descargar(s.e);
-        public static AsyncOperation UnloadSceneAsync(string n, UnloadSceneOptions o) => UnloadSceneAsync(n);
-        public static AsyncOperation UnloadSceneAsync(int i, UnloadSceneOptions o) => UnloadSceneAsync(i);
-        public static AsyncOperation UnloadSceneAsync(Scene s, UnloadSceneOptions o) => UnloadSceneAsync(s);
+        internal static AsyncOperation UnloadSceneAsync(Scene s) => Descargar(s.e);
 
         static AsyncOperation Descargar(Escena e)
         {

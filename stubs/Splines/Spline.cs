@@ -11,11 +11,10 @@ namespace UnityEngine.Splines
     [Serializable]
     public struct BezierKnot
     {
-        public float3 Position, TangentIn, TangentOut;
-        public quaternion Rotation;
+        internal float3 Position, TangentIn, TangentOut;
+        internal quaternion Rotation;
         public BezierKnot(float3 position) : this(position, float3.zero, float3.zero, quaternion.identity) { }
-        public BezierKnot(float3 position, float3 tangentIn, float3 tangentOut) : this(position, tangentIn, tangentOut, quaternion.identity) { }
-        public BezierKnot(float3 position, float3 tangentIn, float3 tangentOut, quaternion rotation)
+        internal BezierKnot(float3 position, float3 tangentIn, float3 tangentOut, quaternion rotation)
         { Position = position; TangentIn = tangentIn; TangentOut = tangentOut; Rotation = rotation; }
     }
 
@@ -29,15 +28,11 @@ namespace UnityEngine.Splines
         [NonSerialized] int version = -1, versionTabla = -2;
         const int MUESTRAS = 32;
 
-        public Spline() { }
+        internal Spline() { }
         public Spline(IEnumerable<BezierKnot> knots, bool closed = false) { m_Knots.AddRange(knots); m_Closed = closed; }
 
-        public int Count => m_Knots.Count;
-        public bool Closed { get => m_Closed; set { m_Closed = value; version++; } }
-        public IEnumerable<BezierKnot> Knots { get => m_Knots; set { m_Knots = new List<BezierKnot>(value); version++; } }
-        public BezierKnot this[int i] { get => m_Knots[i]; set { m_Knots[i] = value; version++; } }
-        public void Add(BezierKnot k) { m_Knots.Add(k); version++; }
-        public void Clear() { m_Knots.Clear(); version++; }
+        internal int Count => m_Knots.Count;
+        internal BezierKnot this[int i] { get => m_Knots[i]; set { m_Knots[i] = value; version++; } }
         public IEnumerator<BezierKnot> GetEnumerator() => m_Knots.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => m_Knots.GetEnumerator();
 
@@ -92,8 +87,6 @@ namespace UnityEngine.Splines
             versionTabla = version;
         }
 
-        public float GetLength() { if (Segmentos == 0) return 0f; Tabla(); return tabla[tabla.Length - 1]; }
-
         /// <summary>Maps a normalized distance t to a segment and its Bézier parameter.</summary>
         internal void Ubicar(float t, out int seg, out float u)
         {
@@ -124,14 +117,14 @@ namespace UnityEngine.Splines
             return spline.PosicionSegmento(s, u);
         }
 
-        public static float3 EvaluateTangent(this Spline spline, float t)
+        internal static float3 EvaluateTangent(this Spline spline, float t)
         {
             if (spline == null || spline.Count < 2) return float3.zero;
             spline.Ubicar(t, out int s, out float u);
             return spline.TangenteSegmento(s, u);
         }
 
-        public static float3 EvaluateUpVector(this Spline spline, float t)
+        internal static float3 EvaluateUpVector(this Spline spline, float t)
         {
             if (spline == null || spline.Count == 0) return new float3(0f, 1f, 0f);
             if (spline.Count == 1) return (Quaternion)spline[0].Rotation * Vector3.up;
@@ -139,7 +132,7 @@ namespace UnityEngine.Splines
             return spline.ArribaSegmento(s, u);
         }
 
-        public static float CalculateLength(this Spline spline, Matrix4x4 transform)
+        internal static float CalculateLength(this Spline spline, Matrix4x4 transform)
         {
             if (spline == null || spline.Segmentos == 0) return 0f;
             float l = 0f; Vector3 prev = transform.MultiplyPoint3x4(spline.EvaluatePosition(0f));

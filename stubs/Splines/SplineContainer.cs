@@ -17,16 +17,15 @@ namespace UnityEngine.Splines
             get => m_Splines.Count > 0 ? m_Splines[0] : null;
             set { if (m_Splines.Count > 0) m_Splines[0] = value; else m_Splines.Add(value); }
         }
-        public IReadOnlyList<Spline> Splines => m_Splines;
 
-        public float3 EvaluatePosition(float t) => EvaluatePosition(0, t);
-        public float3 EvaluatePosition(int splineIndex, float t) => transform.TransformPoint(m_Splines[splineIndex].EvaluatePosition(t));
-        public float3 EvaluateTangent(float t) => EvaluateTangent(0, t);
-        public float3 EvaluateTangent(int splineIndex, float t) => transform.TransformVector(m_Splines[splineIndex].EvaluateTangent(t));
-        public float3 EvaluateUpVector(float t) => EvaluateUpVector(0, t);
-        public float3 EvaluateUpVector(int splineIndex, float t) => transform.TransformDirection(m_Splines[splineIndex].EvaluateUpVector(t));
-        public float CalculateLength() => CalculateLength(0);
-        public float CalculateLength(int splineIndex) => m_Splines[splineIndex].CalculateLength(transform.localToWorldMatrix);
+        internal float3 EvaluatePosition(float t) => EvaluatePosition(0, t);
+        internal float3 EvaluatePosition(int splineIndex, float t) => transform.TransformPoint(m_Splines[splineIndex].EvaluatePosition(t));
+        internal float3 EvaluateTangent(float t) => EvaluateTangent(0, t);
+        internal float3 EvaluateTangent(int splineIndex, float t) => transform.TransformVector(m_Splines[splineIndex].EvaluateTangent(t));
+        internal float3 EvaluateUpVector(float t) => EvaluateUpVector(0, t);
+        internal float3 EvaluateUpVector(int splineIndex, float t) => transform.TransformDirection(m_Splines[splineIndex].EvaluateUpVector(t));
+        internal float CalculateLength() => CalculateLength(0);
+        internal float CalculateLength(int splineIndex) => m_Splines[splineIndex].CalculateLength(transform.localToWorldMatrix);
     }
 
     /// <summary>Several splines walked as one; the game only declares a field of this type.</summary>
@@ -35,9 +34,9 @@ namespace UnityEngine.Splines
     /// <summary>Moves its transform along the container's spline in Update while playing.</summary>
     public class SplineAnimate : MonoBehaviour
     {
-        public enum Method { Time, Speed }
+        internal enum Method { Time, Speed }
         public enum LoopMode { Once, Loop, LoopEaseInOnce, PingPong }
-        public enum AlignmentMode { None, SplineElement, SplineObject, World }
+        internal enum AlignmentMode { None, SplineElement, SplineObject, World }
 
         [SerializeField] SplineContainer m_Target;
         [SerializeField] bool m_PlayOnAwake = true;
@@ -50,27 +49,16 @@ namespace UnityEngine.Splines
         [NonSerialized] float transcurrido;
         [NonSerialized] bool reproduciendo;
 
-        [field: NonSerialized] public event Action Completed;
+        [field: NonSerialized] internal event Action Completed;
 
         public SplineContainer Container { get => m_Target; set { m_Target = value; if (m_Target) MoverTransform(); } }
         public bool PlayOnAwake { get => m_PlayOnAwake; set => m_PlayOnAwake = value; }
-        public Method AnimationMethod { get => m_Method; set => m_Method = value; }
         public float Duration
         {
             get => m_Method == Method.Speed ? (m_MaxSpeed > 0f ? Largo() / m_MaxSpeed : 0f) : m_Duration;
             set { m_Duration = Mathf.Max(0f, value); if (m_Method == Method.Speed && value > 0f) m_MaxSpeed = Largo() / value; }
         }
-        public float MaxSpeed
-        {
-            get => m_Method == Method.Speed ? m_MaxSpeed : (m_Duration > 0f ? Largo() / m_Duration : 0f);
-            set { m_MaxSpeed = Mathf.Max(0f, value); if (m_Method == Method.Time && value > 0f) m_Duration = Largo() / value; }
-        }
         public LoopMode Loop { get => m_LoopMode; set => m_LoopMode = value; }
-        public AlignmentMode Alignment { get => m_AlignmentMode; set => m_AlignmentMode = value; }
-        public float StartOffset { get => m_StartOffset; set => m_StartOffset = Mathf.Clamp01(value); }
-        public bool IsPlaying => reproduciendo;
-        public float ElapsedTime { get => transcurrido; set { transcurrido = value; MoverTransform(); } }
-        public float NormalizedTime { get => Normalizado(); set { transcurrido = value * Duration; MoverTransform(); } }
 
         public void Play() { if (m_Target) reproduciendo = true; }
         public void Pause() => reproduciendo = false;

@@ -33,23 +33,9 @@ namespace TMPro
         [SerializeField] protected int m_maxVisibleCharacters = 99999;
 
         public virtual string text { get => m_text; set => m_text = value ?? ""; }
-        public float fontSize { get => m_fontSize; set => m_fontSize = value; }
-        public FontStyles fontStyle { get => m_fontStyle; set => m_fontStyle = value; }
-        public TextAlignmentOptions alignment { get => m_textAlignment; set => m_textAlignment = value; }
-        public bool richText { get => m_isRichText; set => m_isRichText = value; }
-        public bool enableAutoSizing { get => m_enableAutoSizing; set => m_enableAutoSizing = value; }
-        public int maxVisibleCharacters { get => m_maxVisibleCharacters; set => m_maxVisibleCharacters = value; }
-        public float alpha { get => color.a; set { var c = color; c.a = value; color = c; } }
-        /// <summary>The text without its rich-text tags.</summary>
-        public string GetParsedText() => m_isRichText ? System.Text.RegularExpressions.Regex.Replace(m_text, "<[^<>]+>", "") : m_text;
 
         public void SetText(string sourceText) => SetText(sourceText, true);
         public void SetText(string sourceText, bool syncTextInputBox) => text = sourceText;
-        public void SetText(string sourceText, float arg0) => text = Formatear(sourceText, arg0);
-        public void SetText(string sourceText, float arg0, float arg1) => text = Formatear(sourceText, arg0, arg1);
-        public void SetText(string sourceText, float arg0, float arg1, float arg2) => text = Formatear(sourceText, arg0, arg1, arg2);
-        public void SetText(string sourceText, float arg0, float arg1, float arg2, float arg3) => text = Formatear(sourceText, arg0, arg1, arg2, arg3);
-        public void SetText(StringBuilder sourceText) => text = sourceText?.ToString();
 
         /// <summary>
         /// The TMP pattern: {i} is argument i as is; {i:fmt} formats it with a numeric pattern such as "00" or "000.0"
@@ -80,11 +66,8 @@ namespace TMPro
 
     public class TextMeshProUGUI : TMP_Text { }
 
-    public class TextMeshPro : TMP_Text { }
-
     public class TMP_Dropdown : Selectable
     {
-        [Serializable] public class OptionData { }
         [Serializable] public class OptionDataList { }
         [Serializable] public class DropdownEvent : UnityEvent<int> { }
     }
@@ -99,11 +82,11 @@ namespace TMPro
     }
 
     // Asset and glyph types the generated Visual Scripting code names; they hold their data only.
-    [Serializable] public class TMP_Style { [SerializeField] string m_Name = ""; [SerializeField] int m_HashCode; public string name => m_Name; public int hashCode => m_HashCode; }
-    [Serializable] public class TMP_TextElement { [SerializeField] uint m_Unicode; [SerializeField] uint m_GlyphIndex; [SerializeField] float m_Scale = 1f; public uint unicode { get => m_Unicode; set => m_Unicode = value; } public uint glyphIndex { get => m_GlyphIndex; set => m_GlyphIndex = value; } public float scale { get => m_Scale; set => m_Scale = value; } }
+    [Serializable] public class TMP_Style { [SerializeField] string m_Name = ""; [SerializeField] int m_HashCode; }
+    [Serializable] public class TMP_TextElement { [SerializeField] uint m_Unicode; [SerializeField] uint m_GlyphIndex; [SerializeField] float m_Scale = 1f; }
     [Serializable] public class TMP_Character : TMP_TextElement { }
-    [Serializable] public class TMP_SpriteCharacter : TMP_TextElement { [SerializeField] string m_Name = ""; public string name { get => m_Name; set => m_Name = value; } }
-    [Serializable] public class TMP_SpriteGlyph { public uint index; public Sprite sprite; }
-    [Serializable] public class TMP_GlyphPairAdjustmentRecord { [SerializeField] uint m_FirstGlyph, m_SecondGlyph; public uint firstGlyph => m_FirstGlyph; public uint secondGlyph => m_SecondGlyph; }
-    [Serializable] public struct TMP_FontWeightPair { public ScriptableObject regularTypeface, italicTypeface; }
+    [Serializable] public class TMP_SpriteCharacter : TMP_TextElement { [SerializeField] string m_Name = ""; }
+    [Serializable] public class TMP_SpriteGlyph { }
+    [Serializable] public class TMP_GlyphPairAdjustmentRecord { [SerializeField] uint m_FirstGlyph, m_SecondGlyph; }
+    [Serializable] public struct TMP_FontWeightPair { }
 }

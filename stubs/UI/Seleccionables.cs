@@ -10,25 +10,24 @@ namespace UnityEngine.UI
     [Serializable]
     public struct Navigation
     {
-        [Flags] public enum Mode { None = 0, Horizontal = 1, Vertical = 2, Automatic = 3, Explicit = 4 }
+        [Flags] internal enum Mode { None = 0, Horizontal = 1, Vertical = 2, Automatic = 3, Explicit = 4 }
         [SerializeField] Mode m_Mode;
         [SerializeField] bool m_WrapAround;
         [SerializeField] Selectable m_SelectOnUp, m_SelectOnDown, m_SelectOnLeft, m_SelectOnRight;
-        public Mode mode { get => m_Mode; set => m_Mode = value; }
-        public bool wrapAround { get => m_WrapAround; set => m_WrapAround = value; }
-        public Selectable selectOnUp { get => m_SelectOnUp; set => m_SelectOnUp = value; }
-        public Selectable selectOnDown { get => m_SelectOnDown; set => m_SelectOnDown = value; }
-        public Selectable selectOnLeft { get => m_SelectOnLeft; set => m_SelectOnLeft = value; }
-        public Selectable selectOnRight { get => m_SelectOnRight; set => m_SelectOnRight = value; }
-        public static Navigation defaultNavigation => new Navigation { m_Mode = Mode.Automatic };
+        internal Mode mode { get => m_Mode; set => m_Mode = value; }
+        internal Selectable selectOnUp { get => m_SelectOnUp; set => m_SelectOnUp = value; }
+        internal Selectable selectOnDown { get => m_SelectOnDown; set => m_SelectOnDown = value; }
+        internal Selectable selectOnLeft { get => m_SelectOnLeft; set => m_SelectOnLeft = value; }
+        internal Selectable selectOnRight { get => m_SelectOnRight; set => m_SelectOnRight = value; }
+        internal static Navigation defaultNavigation => new Navigation { m_Mode = Mode.Automatic };
     }
 
     [Serializable]
     public struct ColorBlock
     {
-        public Color normalColor, highlightedColor, pressedColor, selectedColor, disabledColor;
-        public float colorMultiplier, fadeDuration;
-        public static ColorBlock defaultColorBlock => new ColorBlock
+        internal Color normalColor, highlightedColor, pressedColor, selectedColor, disabledColor;
+        internal float colorMultiplier, fadeDuration;
+        internal static ColorBlock defaultColorBlock => new ColorBlock
         {
             normalColor = Color.white, highlightedColor = new Color(0.96f, 0.96f, 0.96f, 1f), pressedColor = new Color(0.78f, 0.78f, 0.78f, 1f),
             selectedColor = new Color(0.96f, 0.96f, 0.96f, 1f), disabledColor = new Color(0.78f, 0.78f, 0.78f, 0.5f), colorMultiplier = 1f, fadeDuration = 0.1f
@@ -38,18 +37,16 @@ namespace UnityEngine.UI
     [Serializable]
     public struct SpriteState
     {
-        public Sprite highlightedSprite, pressedSprite, selectedSprite, disabledSprite;
     }
 
     [Serializable]
     public class AnimationTriggers
     {
-        public string normalTrigger = "Normal", highlightedTrigger = "Highlighted", pressedTrigger = "Pressed", selectedTrigger = "Selected", disabledTrigger = "Disabled";
     }
 
     public class Selectable : UIBehaviour, IMoveHandler, ISelectHandler, IDeselectHandler
     {
-        public enum Transition { None, ColorTint, SpriteSwap, Animation }
+        internal enum Transition { None, ColorTint, SpriteSwap, Animation }
 
         static readonly List<Selectable> habilitados = new List<Selectable>();
 
@@ -62,29 +59,10 @@ namespace UnityEngine.UI
         [SerializeField] Graphic m_TargetGraphic;
         [NonSerialized] bool seleccionado;
 
-        public Navigation navigation { get => m_Navigation; set => m_Navigation = value; }
-        public Transition transition { get => m_Transition; set => m_Transition = value; }
-        public ColorBlock colors { get => m_Colors; set => m_Colors = value; }
-        public SpriteState spriteState { get => m_SpriteState; set => m_SpriteState = value; }
-        public AnimationTriggers animationTriggers { get => m_AnimationTriggers; set => m_AnimationTriggers = value; }
-        public Graphic targetGraphic { get => m_TargetGraphic; set => m_TargetGraphic = value; }
-        public Image image { get => m_TargetGraphic as Image; set => m_TargetGraphic = value; }
-        /// <summary>Whether this control has the selection (state kept for tests and the host).</summary>
-        public bool EstaSeleccionado => seleccionado;
+        /// <summary>Read by the host's ver.</summary>
+        public bool interactable => m_Interactable;
 
-        public bool interactable
-        {
-            get => m_Interactable;
-            set
-            {
-                if (m_Interactable == value) return;
-                m_Interactable = value;
-                var es = EventSystem.current;
-                if (!value && es != null && es.currentSelectedGameObject == gameObject) es.SetSelectedGameObject(null);
-            }
-        }
-
-        public virtual bool IsInteractable() => m_Interactable && CanvasGroup.Permite(transform);
+        internal virtual bool IsInteractable() => m_Interactable && CanvasGroup.Permite(transform);
 
         public virtual void Select()
         {
@@ -109,10 +87,10 @@ namespace UnityEngine.UI
             if (s != null && s.IsActive()) { eventData.Use(); s.Select(); }
         }
 
-        public virtual Selectable FindSelectableOnLeft() => Buscar(Navigation.Mode.Horizontal, m_Navigation.selectOnLeft, Vector3.left);
-        public virtual Selectable FindSelectableOnRight() => Buscar(Navigation.Mode.Horizontal, m_Navigation.selectOnRight, Vector3.right);
-        public virtual Selectable FindSelectableOnUp() => Buscar(Navigation.Mode.Vertical, m_Navigation.selectOnUp, Vector3.up);
-        public virtual Selectable FindSelectableOnDown() => Buscar(Navigation.Mode.Vertical, m_Navigation.selectOnDown, Vector3.down);
+        internal virtual Selectable FindSelectableOnLeft() => Buscar(Navigation.Mode.Horizontal, m_Navigation.selectOnLeft, Vector3.left);
+        internal virtual Selectable FindSelectableOnRight() => Buscar(Navigation.Mode.Horizontal, m_Navigation.selectOnRight, Vector3.right);
+        internal virtual Selectable FindSelectableOnUp() => Buscar(Navigation.Mode.Vertical, m_Navigation.selectOnUp, Vector3.up);
+        internal virtual Selectable FindSelectableOnDown() => Buscar(Navigation.Mode.Vertical, m_Navigation.selectOnDown, Vector3.down);
 
         Selectable Buscar(Navigation.Mode eje, Selectable explicito, Vector3 dir)
         {
@@ -122,7 +100,7 @@ namespace UnityEngine.UI
         }
 
         /// <summary>The nearest enabled, interactable Selectable whose position lies in direction dir (as the automatic navigation does).</summary>
-        public Selectable FindSelectable(Vector3 dir)
+        internal Selectable FindSelectable(Vector3 dir)
         {
             dir = dir.normalized;
             Vector3 pos = transform.position;
@@ -165,10 +143,9 @@ namespace UnityEngine.UI
     {
         [Serializable] public class ToggleEvent : UnityEvent<bool> { }
         [SerializeField] bool m_IsOn;
-        public ToggleEvent onValueChanged = new ToggleEvent();
+        internal ToggleEvent onValueChanged = new ToggleEvent();
 
         public bool isOn { get => m_IsOn; set => Poner(value, true); }
-        public void SetIsOnWithoutNotify(bool value) => Poner(value, false);
         void Poner(bool v, bool avisar)
         {
             if (m_IsOn == v) return;
@@ -177,7 +154,7 @@ namespace UnityEngine.UI
         }
 
         /// <summary>For the host: a click on this toggle, which flips it when active and interactable.</summary>
-        public bool Clic()
+        internal bool Clic()
         {
             if (!IsActive() || !IsInteractable()) return false;
             isOn = !isOn;
@@ -190,7 +167,7 @@ namespace UnityEngine.UI
 
     public class Slider : Selectable
     {
-        public enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
+        internal enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
         [Serializable] public class SliderEvent : UnityEvent<float> { }
 
         [SerializeField] Direction m_Direction;
@@ -200,19 +177,11 @@ namespace UnityEngine.UI
         [SerializeField] protected float m_Value;
         [SerializeField] SliderEvent m_OnValueChanged = new SliderEvent();
 
-        public Direction direction { get => m_Direction; set => m_Direction = value; }
         public float minValue { get => m_MinValue; set { m_MinValue = value; Poner(m_Value, true); } }
         public float maxValue { get => m_MaxValue; set { m_MaxValue = value; Poner(m_Value, true); } }
-        public bool wholeNumbers { get => m_WholeNumbers; set { m_WholeNumbers = value; Poner(m_Value, true); } }
         public SliderEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
 
         public virtual float value { get => m_WholeNumbers ? Mathf.Round(m_Value) : m_Value; set => Poner(value, true); }
-        public float normalizedValue
-        {
-            get => Mathf.Approximately(m_MinValue, m_MaxValue) ? 0f : Mathf.InverseLerp(m_MinValue, m_MaxValue, value);
-            set => this.value = Mathf.Lerp(m_MinValue, m_MaxValue, value);
-        }
-        public virtual void SetValueWithoutNotify(float input) => Poner(input, false);
 
         float Ajustar(float v)
         {
@@ -251,7 +220,7 @@ namespace UnityEngine.UI
 
     public class Scrollbar : Selectable
     {
-        public enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
+        internal enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
         [Serializable] public class ScrollEvent : UnityEvent<float> { }
 
         [SerializeField] Direction m_Direction;
@@ -260,16 +229,7 @@ namespace UnityEngine.UI
         [SerializeField] int m_NumberOfSteps;
         [SerializeField] ScrollEvent m_OnValueChanged = new ScrollEvent();
 
-        public Direction direction { get => m_Direction; set => m_Direction = value; }
-        public float size { get => m_Size; set => m_Size = Mathf.Clamp01(value); }
-        public int numberOfSteps { get => m_NumberOfSteps; set { m_NumberOfSteps = value; Poner(m_Value, true); } }
-        public ScrollEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
-        public float value
-        {
-            get { float v = m_Value; if (m_NumberOfSteps > 1) v = Mathf.Round(v * (m_NumberOfSteps - 1)) / (m_NumberOfSteps - 1); return v; }
-            set => Poner(value, true);
-        }
-        public void SetValueWithoutNotify(float input) => Poner(input, false);
+        internal void SetValueWithoutNotify(float input) => Poner(input, false);
         void Poner(float input, bool avisar)
         {
             float nuevo = Mathf.Clamp01(input);
@@ -282,7 +242,7 @@ namespace UnityEngine.UI
 
     public class ScrollRect : UIBehaviour
     {
-        public enum MovementType { Unrestricted, Elastic, Clamped }
+        internal enum MovementType { Unrestricted, Elastic, Clamped }
         [Serializable] public class ScrollRectEvent : UnityEvent<Vector2> { }
 
         [SerializeField] RectTransform m_Content;
@@ -296,20 +256,7 @@ namespace UnityEngine.UI
         [SerializeField] Vector2 m_Normalized = new Vector2(0f, 1f);
         [NonSerialized] Vector2 velocidad;
 
-        public RectTransform content { get => m_Content; set => m_Content = value; }
-        public RectTransform viewport { get => m_Viewport; set => m_Viewport = value; }
-        public bool horizontal { get => m_Horizontal; set => m_Horizontal = value; }
-        public bool vertical { get => m_Vertical; set => m_Vertical = value; }
-        public MovementType movementType { get => m_MovementType; set => m_MovementType = value; }
-        public Scrollbar horizontalScrollbar { get => m_HorizontalScrollbar; set => m_HorizontalScrollbar = value; }
-        public Scrollbar verticalScrollbar { get => m_VerticalScrollbar; set => m_VerticalScrollbar = value; }
-        public ScrollRectEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
-        public Vector2 velocity { get => velocidad; set => velocidad = value; }
-        public void StopMovement() => velocidad = Vector2.zero;
-
         public Vector2 normalizedPosition { get => m_Normalized; set => Poner(value); }
-        public float horizontalNormalizedPosition { get => m_Normalized.x; set => Poner(new Vector2(value, m_Normalized.y)); }
-        public float verticalNormalizedPosition { get => m_Normalized.y; set => Poner(new Vector2(m_Normalized.x, value)); }
 
         void Poner(Vector2 n)
         {
@@ -339,7 +286,6 @@ namespace UnityEngine.UI
 
     public class Dropdown : Selectable
     {
-        [Serializable] public class OptionData { }
         [Serializable] public class OptionDataList { }
         [Serializable] public class DropdownEvent : UnityEvent<int> { }
     }

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+    internal enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
     public sealed class GameObject : Object
     {
@@ -15,11 +15,10 @@ namespace UnityEngine
         internal SceneManagement.Escena escenaRaiz;
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
-        public bool isStatic { get; set; }
         public Transform transform { get; private set; }
 
-        public GameObject() : this("New Game Object") { }
-        public GameObject(string name) : this(name, (Transform)null) { }
+        internal GameObject() : this("New Game Object") { }
+        internal GameObject(string name) : this(name, (Transform)null) { }
         public GameObject(string name, params Type[] components) : this(name, (Transform)null)
         {
             foreach (var t in components) AddComponent(t);
@@ -34,10 +33,8 @@ namespace UnityEngine
             else if (!esPrefab) { escenaRaiz = SceneManagement.SceneManager.EscenaParaNuevos(); escenaRaiz.raices.Add(this); }
         }
 
-        public GameObject gameObject => this;
         public bool activeSelf => activoPropio;
         public bool activeInHierarchy => !destruido && activoPropio && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
-        public SceneManagement.Scene scene => new SceneManagement.Scene(transform.root.gameObject.escenaRaiz);
         public bool CompareTag(string t) => tag == t;
 
         public void SetActive(bool valor)
@@ -59,7 +56,7 @@ namespace UnityEngine
         }
 
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
-        public Component AddComponent(Type t)
+        internal Component AddComponent(Type t)
         {
             if (typeof(Transform).IsAssignableFrom(t))
             {
@@ -81,18 +78,17 @@ namespace UnityEngine
 
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
         public Component GetComponent(Type t) => componentes.FirstOrDefault(c => !c.destruido && t.IsInstanceOfType(c));
-        public Component GetComponent(string tipo) => componentes.FirstOrDefault(c => !c.destruido && c.GetType().Name == tipo);
-        public bool TryGetComponent<T>(out T c) { c = GetComponent<T>(); return c != null; }
+        internal Component GetComponent(string tipo) => componentes.FirstOrDefault(c => !c.destruido && c.GetType().Name == tipo);
+        internal bool TryGetComponent<T>(out T c) { c = GetComponent<T>(); return c != null; }
         public T[] GetComponents<T>() => componentes.Where(c => !c.destruido && c is T).Cast<T>().ToArray();
-        public void GetComponents<T>(List<T> lista) { lista.Clear(); lista.AddRange(GetComponents<T>()); }
-        public Component[] GetComponents(Type t) => componentes.Where(c => !c.destruido && t.IsInstanceOfType(c)).ToArray();
+        internal void GetComponents<T>(List<T> lista) { lista.Clear(); lista.AddRange(GetComponents<T>()); }
+        internal Component[] GetComponents(Type t) => componentes.Where(c => !c.destruido && t.IsInstanceOfType(c)).ToArray();
         public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
         public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
-        public Component GetComponentInChildren(Type t) => Jerarquia(false).SelectMany(g => g.GetComponents(t)).FirstOrDefault();
-        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
+        internal T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
         public T[] GetComponentsInChildren<T>(bool includeInactive) => Jerarquia(includeInactive).SelectMany(g => g.GetComponents<T>()).ToArray();
-        public T GetComponentInParent<T>() { for (var t = transform; t != null; t = t.parent) { var c = t.gameObject.GetComponent<T>(); if (c != null) return c; } return default; }
-        public T[] GetComponentsInParent<T>() { var l = new List<T>(); for (var t = transform; t != null; t = t.parent) l.AddRange(t.gameObject.GetComponents<T>()); return l.ToArray(); }
+        internal T GetComponentInParent<T>() { for (var t = transform; t != null; t = t.parent) { var c = t.gameObject.GetComponent<T>(); if (c != null) return c; } return default; }
+        internal T[] GetComponentsInParent<T>() { var l = new List<T>(); for (var t = transform; t != null; t = t.parent) l.AddRange(t.gameObject.GetComponents<T>()); return l.ToArray(); }
 
         internal IEnumerable<GameObject> Jerarquia(bool inactivos)
         {
@@ -104,17 +100,17 @@ namespace UnityEngine
 
         public void SendMessage(string metodo) => SendMessage(metodo, null, SendMessageOptions.RequireReceiver);
         public void SendMessage(string metodo, object valor) => SendMessage(metodo, valor, SendMessageOptions.RequireReceiver);
-        public void SendMessage(string metodo, SendMessageOptions o) => SendMessage(metodo, null, o);
-        public void SendMessage(string metodo, object valor, SendMessageOptions o)
+        internal void SendMessage(string metodo, SendMessageOptions o) => SendMessage(metodo, null, o);
+        internal void SendMessage(string metodo, object valor, SendMessageOptions o)
         {
             bool recibido = false;
             foreach (var c in componentes.OfType<MonoBehaviour>().ToList())
                 if (Motor.Mensaje(c, metodo, valor, true)) recibido = true;
             if (!recibido && o == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + metodo + " has no receiver!");
         }
-        public void SendMessageUpwards(string metodo, object valor = null, SendMessageOptions o = SendMessageOptions.RequireReceiver)
+        internal void SendMessageUpwards(string metodo, object valor = null, SendMessageOptions o = SendMessageOptions.RequireReceiver)
         { for (var t = transform; t != null; t = t.parent) t.gameObject.SendMessage(metodo, valor, SendMessageOptions.DontRequireReceiver); }
-        public void BroadcastMessage(string metodo, object valor = null, SendMessageOptions o = SendMessageOptions.RequireReceiver)
+        internal void BroadcastMessage(string metodo, object valor = null, SendMessageOptions o = SendMessageOptions.RequireReceiver)
         { foreach (var g in Jerarquia(false).ToList()) g.SendMessage(metodo, valor, SendMessageOptions.DontRequireReceiver); }
 
         public static GameObject Find(string nombre)
@@ -130,8 +126,6 @@ namespace UnityEngine
             return null;
         }
         public static GameObject FindWithTag(string tag) => Motor.ObjetosActivos().FirstOrDefault(g => g.tag == tag);
-        public static GameObject FindGameObjectWithTag(string tag) => FindWithTag(tag);
-        public static GameObject[] FindGameObjectsWithTag(string tag) => Motor.ObjetosActivos().Where(g => g.tag == tag).ToArray();
     }
 
     public class Component : Object
@@ -143,24 +137,13 @@ namespace UnityEngine
         public string tag { get => go.tag; set => go.tag = value; }
         public bool CompareTag(string t) => go.tag == t;
         public T GetComponent<T>() => go.GetComponent<T>();
-        public Component GetComponent(Type t) => go.GetComponent(t);
-        public Component GetComponent(string t) => go.GetComponent(t);
         public bool TryGetComponent<T>(out T c) => go.TryGetComponent(out c);
         public T[] GetComponents<T>() => go.GetComponents<T>();
-        public void GetComponents<T>(List<T> l) => go.GetComponents(l);
-        public Component[] GetComponents(Type t) => go.GetComponents(t);
         public T GetComponentInChildren<T>() => go.GetComponentInChildren<T>();
-        public T GetComponentInChildren<T>(bool i) => go.GetComponentInChildren<T>(i);
-        public T[] GetComponentsInChildren<T>() => go.GetComponentsInChildren<T>();
-        public T[] GetComponentsInChildren<T>(bool i) => go.GetComponentsInChildren<T>(i);
-        public T GetComponentInParent<T>() => go.GetComponentInParent<T>();
-        public T[] GetComponentsInParent<T>() => go.GetComponentsInParent<T>();
+        internal T[] GetComponentsInChildren<T>() => go.GetComponentsInChildren<T>();
+        internal T[] GetComponentsInChildren<T>(bool i) => go.GetComponentsInChildren<T>(i);
+        internal T GetComponentInParent<T>() => go.GetComponentInParent<T>();
         public void SendMessage(string m) => go.SendMessage(m);
-        public void SendMessage(string m, object v) => go.SendMessage(m, v);
-        public void SendMessage(string m, SendMessageOptions o) => go.SendMessage(m, o);
-        public void SendMessage(string m, object v, SendMessageOptions o) => go.SendMessage(m, v, o);
-        public void BroadcastMessage(string m, object v = null, SendMessageOptions o = SendMessageOptions.RequireReceiver) => go.BroadcastMessage(m, v, o);
-        public void SendMessageUpwards(string m, object v = null, SendMessageOptions o = SendMessageOptions.RequireReceiver) => go.SendMessageUpwards(m, v, o);
     }
 
     public class Behaviour : Component
@@ -177,6 +160,6 @@ namespace UnityEngine
                 if (gameObject != null && gameObject.activeInHierarchy) Motor.CambioHabilitado(this);
             }
         }
-        public bool isActiveAndEnabled => habilitado && gameObject != null && gameObject.activeInHierarchy;
+        internal bool isActiveAndEnabled => habilitado && gameObject != null && gameObject.activeInHierarchy;
     }
 }

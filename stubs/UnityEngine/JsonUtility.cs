@@ -41,9 +41,8 @@ namespace UnityEngine
             ObjectCreationHandling = ObjectCreationHandling.Replace,
         };
         public static string ToJson(object o) => ToJson(o, false);
-        public static string ToJson(object o, bool bonito) => o == null ? "" : JsonConvert.SerializeObject(o, bonito ? Formatting.Indented : Formatting.None, ajustes);
+        internal static string ToJson(object o, bool bonito) => o == null ? "" : JsonConvert.SerializeObject(o, bonito ? Formatting.Indented : Formatting.None, ajustes);
         public static T FromJson<T>(string json) => (T)FromJson(json, typeof(T));
-        public static object FromJson(string json, Type t) => string.IsNullOrEmpty(json) ? null : JsonConvert.DeserializeObject(json, t, ajustes);
-        public static void FromJsonOverwrite(string json, object o) => JsonConvert.PopulateObject(json, o, ajustes);
+        internal static object FromJson(string json, Type t) => string.IsNullOrEmpty(json) ? null : JsonConvert.DeserializeObject(json, t, ajustes);
     }
 }

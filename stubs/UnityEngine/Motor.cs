@@ -7,6 +7,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 
+// the tests read what the stand-in keeps for them (exceptions, the log); nothing of the game's or the host's does
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+
 namespace UnityEngine
 {
     public static class Motor
@@ -14,7 +17,7 @@ namespace UnityEngine
         /// <summary>Length of one frame of real time, in seconds.</summary>
         public static float dt = 0.02f;
         /// <summary>Exceptions thrown by scripts (logged, as the engine does, and kept for whoever asks).</summary>
-        public static readonly List<Exception> Excepciones = new List<Exception>();
+        internal static readonly List<Exception> Excepciones = new List<Exception>();
         internal static int creandoPrefabs, diferidos;
         static readonly List<GameObject> pendientesActivar = new List<GameObject>();
         static readonly List<(Object obj, float t)> porDestruir = new List<(Object, float)>();
@@ -32,7 +35,7 @@ namespace UnityEngine
         public static IDisposable Prefabs() { creandoPrefabs++; return new Ambito(() => creandoPrefabs--); }
 
         /// <summary>Awake/OnEnable wait until the scope ends (as when a scene or a clone is deserialized).</summary>
-        public static IDisposable Diferir()
+        internal static IDisposable Diferir()
         {
             diferidos++;
             return new Ambito(() =>
@@ -72,7 +75,7 @@ namespace UnityEngine
         }
 
         /// <summary>Calls a message method by name, as the engine does; returns whether one was found.</summary>
-        public static bool Mensaje(object obj, string nombre, object arg, bool conArg)
+        internal static bool Mensaje(object obj, string nombre, object arg, bool conArg)
         {
             var m = BuscarMetodo(obj.GetType(), nombre, conArg ? 1 : 0);
             if (m == null) return false;

@@ -7,9 +7,9 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    public enum HideFlags { None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSaveInEditor = 4, NotEditable = 8, DontSaveInBuild = 16, DontUnloadUnusedAsset = 32, DontSave = 52, HideAndDontSave = 61 }
-    public enum FindObjectsInactive { Exclude, Include }
-    public enum FindObjectsSortMode { None, InstanceID }
+    internal enum HideFlags { None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSaveInEditor = 4, NotEditable = 8, DontSaveInBuild = 16, DontUnloadUnusedAsset = 32, DontSave = 52, HideAndDontSave = 61 }
+    internal enum FindObjectsInactive { Exclude, Include }
+    internal enum FindObjectsSortMode { None, InstanceID }
 
     public class Object
     {
@@ -19,8 +19,7 @@ namespace UnityEngine
         internal bool destruccionPendiente;
         string nombre = "";
         public virtual string name { get => nombre; set => nombre = value; }
-        public HideFlags hideFlags { get; set; }
-        public int GetInstanceID() => id;
+        internal int GetInstanceID() => id;
 
         public static bool operator ==(Object a, Object b)
         {
@@ -35,24 +34,16 @@ namespace UnityEngine
         public override string ToString() => name + " (" + GetType().Name + ")";
 
         public static void Destroy(Object o) => Destroy(o, 0f);
-        public static void Destroy(Object o, float t) { if (o) Motor.Destruir(o, t); }
-        public static void DestroyImmediate(Object o) { if (o) Motor.DestruirAhora(o); }
-        public static void DestroyImmediate(Object o, bool allowAssets) => DestroyImmediate(o);
+        internal static void Destroy(Object o, float t) { if (o) Motor.Destruir(o, t); }
+        internal static void DestroyImmediate(Object o) { if (o) Motor.DestruirAhora(o); }
         public static void DontDestroyOnLoad(Object o)
         {
             GameObject g = o as GameObject ?? (o as Component)?.gameObject;
             if (g) SceneManagement.SceneManager.MoverAEscena(g.transform.root.gameObject, SceneManagement.SceneManager.escenaPermanente);
         }
 
-        public static T Instantiate<T>(T original) where T : Object => (T)Clonar(original, null, null, null, false);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Clonar(original, null, null, parent, false);
-        public static T Instantiate<T>(T original, Transform parent, bool worldStays) where T : Object => (T)Clonar(original, null, null, parent, worldStays);
         public static T Instantiate<T>(T original, Vector3 pos, Quaternion rot) where T : Object => (T)Clonar(original, pos, rot, null, true);
-        public static T Instantiate<T>(T original, Vector3 pos, Quaternion rot, Transform parent) where T : Object => (T)Clonar(original, pos, rot, parent, true);
-        public static Object Instantiate(Object original) => Clonar(original, null, null, null, false);
-        public static Object Instantiate(Object original, Transform parent) => Clonar(original, null, null, parent, false);
-        public static Object Instantiate(Object original, Vector3 pos, Quaternion rot) => Clonar(original, pos, rot, null, true);
-        public static Object Instantiate(Object original, Vector3 pos, Quaternion rot, Transform parent) => Clonar(original, pos, rot, parent, true);
 
         static Object Clonar(Object original, Vector3? pos, Quaternion? rot, Transform parent, bool mundo)
         {
@@ -72,16 +63,9 @@ namespace UnityEngine
         }
 
         public static T FindObjectOfType<T>() where T : Object => (T)FindObjectOfType(typeof(T), false);
-        public static T FindObjectOfType<T>(bool includeInactive) where T : Object => (T)FindObjectOfType(typeof(T), includeInactive);
-        public static T FindFirstObjectByType<T>() where T : Object => FindObjectOfType<T>();
-        public static T FindAnyObjectByType<T>() where T : Object => FindObjectOfType<T>();
-        public static Object FindObjectOfType(Type t) => FindObjectOfType(t, false);
-        public static Object FindObjectOfType(Type t, bool includeInactive) => Motor.Buscar(t, includeInactive).FirstOrDefault();
-        public static T[] FindObjectsOfType<T>() where T : Object => Motor.Buscar(typeof(T), false).Cast<T>().ToArray();
-        public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object => Motor.Buscar(typeof(T), includeInactive).Cast<T>().ToArray();
-        public static T[] FindObjectsByType<T>(FindObjectsSortMode m) where T : Object => FindObjectsOfType<T>();
-        public static T[] FindObjectsByType<T>(FindObjectsInactive i, FindObjectsSortMode m) where T : Object => FindObjectsOfType<T>(i == FindObjectsInactive.Include);
-        public static Object[] FindObjectsOfType(Type t) => Motor.Buscar(t, false).ToArray();
+        internal static Object FindObjectOfType(Type t, bool includeInactive) => Motor.Buscar(t, includeInactive).FirstOrDefault();
+        internal static T[] FindObjectsOfType<T>() where T : Object => Motor.Buscar(typeof(T), false).Cast<T>().ToArray();
+        internal static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object => Motor.Buscar(typeof(T), includeInactive).Cast<T>().ToArray();
     }
 
     /// <summary>Clones a hierarchy the way the engine serializes it: new instances, serialized fields copied, inner references remapped.</summary>

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public enum Space { World, Self }
+    internal enum Space { World, Self }
 
     public class Transform : Component, IEnumerable
     {
@@ -15,26 +15,18 @@ namespace UnityEngine
         Vector3 posLocal;
         Quaternion rotLocal = Quaternion.identity;
         Vector3 escalaLocal = Vector3.one;
-        public bool hasChanged { get; set; }
+        internal bool hasChanged { get; set; }
 
         public Transform parent { get => padre; set => SetParent(value, true); }
-        public Transform root { get { var t = this; while (t.padre != null) t = t.padre; return t; } }
-        public int childCount => hijos.Count;
-        public Transform GetChild(int i) => hijos[i];
+        internal Transform root { get { var t = this; while (t.padre != null) t = t.padre; return t; } }
         public IEnumerator GetEnumerator() => hijos.ToList().GetEnumerator();
-        public int GetSiblingIndex() => padre != null ? padre.hijos.IndexOf(this) : 0;
-        public void SetSiblingIndex(int i) { if (padre == null) return; padre.hijos.Remove(this); padre.hijos.Insert(Mathf.Clamp(i, 0, padre.hijos.Count), this); }
-        public void SetAsLastSibling() { if (padre != null) { padre.hijos.Remove(this); padre.hijos.Add(this); } }
-        public void SetAsFirstSibling() { if (padre != null) { padre.hijos.Remove(this); padre.hijos.Insert(0, this); } }
-        public bool IsChildOf(Transform t) { for (var x = this; x != null; x = x.padre) if (x == t) return true; return false; }
+        internal bool IsChildOf(Transform t) { for (var x = this; x != null; x = x.padre) if (x == t) return true; return false; }
         public Transform Find(string n)
         {
             var partes = n.Split('/'); Transform t = this;
             foreach (var p in partes) { t = t.hijos.FirstOrDefault(h => h.name == p); if (t == null) return null; }
             return t;
         }
-        public Transform FindChild(string n) => Find(n);
-        public void DetachChildren() { foreach (var h in hijos.ToList()) h.SetParent(null, true); }
 
         internal void PonerPadre(Transform p) { padre = p; p.hijos.Add(this); }
 
@@ -47,7 +39,6 @@ namespace UnityEngine
             viejo.hijos.Clear();
         }
 
-        public void SetParent(Transform p) => SetParent(p, true);
         public void SetParent(Transform p, bool worldPositionStays)
         {
             if (p == padre) return;
@@ -78,8 +69,7 @@ namespace UnityEngine
         public Vector3 localPosition { get => posLocal; set { posLocal = value; hasChanged = true; } }
         public Quaternion localRotation { get => rotLocal; set { rotLocal = Quaternion.Normalize(value); hasChanged = true; } }
         public Vector3 localScale { get => escalaLocal; set { escalaLocal = value; hasChanged = true; } }
-        public Vector3 localEulerAngles { get => rotLocal.eulerAngles; set => localRotation = Quaternion.Euler(value); }
-        public Vector3 lossyScale => padre == null ? escalaLocal : Vector3.Scale(padre.lossyScale, escalaLocal);
+        internal Vector3 lossyScale => padre == null ? escalaLocal : Vector3.Scale(padre.lossyScale, escalaLocal);
 
         public Vector3 position
         {
@@ -93,58 +83,38 @@ namespace UnityEngine
         }
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
         public Vector3 forward { get => rotation * Vector3.forward; set => rotation = Quaternion.LookRotation(value); }
-        public Vector3 right { get => rotation * Vector3.right; set => rotation = Quaternion.FromToRotation(Vector3.right, value); }
-        public Vector3 up { get => rotation * Vector3.up; set => rotation = Quaternion.FromToRotation(Vector3.up, value); }
-        public Matrix4x4 localToWorldMatrix => padre == null ? Matrix4x4.TRS(posLocal, rotLocal, escalaLocal) : padre.localToWorldMatrix * Matrix4x4.TRS(posLocal, rotLocal, escalaLocal);
+        internal Vector3 up { get => rotation * Vector3.up; set => rotation = Quaternion.FromToRotation(Vector3.up, value); }
+        internal Matrix4x4 localToWorldMatrix => padre == null ? Matrix4x4.TRS(posLocal, rotLocal, escalaLocal) : padre.localToWorldMatrix * Matrix4x4.TRS(posLocal, rotLocal, escalaLocal);
 
-        public void SetPositionAndRotation(Vector3 p, Quaternion r) { position = p; rotation = r; }
-        public void SetLocalPositionAndRotation(Vector3 p, Quaternion r) { localPosition = p; localRotation = r; }
-        public void GetPositionAndRotation(out Vector3 p, out Quaternion r) { p = position; r = rotation; }
+        internal void SetPositionAndRotation(Vector3 p, Quaternion r) { position = p; rotation = r; }
 
-        public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
-        public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
-        public Vector3 InverseTransformPoint(Vector3 p)
+        internal Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
+        internal Vector3 InverseTransformPoint(Vector3 p)
         {
             Vector3 l = Quaternion.Inverse(rotation) * (p - position), s = lossyScale;
             return new Vector3(s.x != 0 ? l.x / s.x : 0, s.y != 0 ? l.y / s.y : 0, s.z != 0 ? l.z / s.z : 0);
         }
-        public Vector3 InverseTransformPoint(float x, float y, float z) => InverseTransformPoint(new Vector3(x, y, z));
         public Vector3 TransformDirection(Vector3 d) => rotation * d;
         public Vector3 TransformDirection(float x, float y, float z) => rotation * new Vector3(x, y, z);
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
-        public Vector3 InverseTransformDirection(float x, float y, float z) => InverseTransformDirection(new Vector3(x, y, z));
-        public Vector3 TransformVector(Vector3 v) => rotation * Vector3.Scale(lossyScale, v);
-        public Vector3 InverseTransformVector(Vector3 v) { Vector3 l = Quaternion.Inverse(rotation) * v, s = lossyScale; return new Vector3(s.x != 0 ? l.x / s.x : 0, s.y != 0 ? l.y / s.y : 0, s.z != 0 ? l.z / s.z : 0); }
+        internal Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
+        internal Vector3 TransformVector(Vector3 v) => rotation * Vector3.Scale(lossyScale, v);
 
-        public void Translate(Vector3 d) => Translate(d, Space.Self);
-        public void Translate(Vector3 d, Space s) { position += s == Space.World ? d : TransformDirection(d); }
+        internal void Translate(Vector3 d) => Translate(d, Space.Self);
+        internal void Translate(Vector3 d, Space s) { position += s == Space.World ? d : TransformDirection(d); }
         public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z));
-        public void Translate(float x, float y, float z, Space s) => Translate(new Vector3(x, y, z), s);
-        public void Translate(Vector3 d, Transform relativa) { position += relativa != null ? relativa.TransformDirection(d) : d; }
         public void Rotate(Vector3 e) => Rotate(e, Space.Self);
-        public void Rotate(Vector3 e, Space s)
+        internal void Rotate(Vector3 e, Space s)
         {
             var q = Quaternion.Euler(e);
             if (s == Space.Self) localRotation = localRotation * q;
             else rotation = q * rotation;
         }
-        public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z));
-        public void Rotate(float x, float y, float z, Space s) => Rotate(new Vector3(x, y, z), s);
-        public void Rotate(Vector3 eje, float angulo) => Rotate(eje, angulo, Space.Self);
-        public void Rotate(Vector3 eje, float angulo, Space s)
+        internal void Rotate(Vector3 eje, float angulo, Space s)
         {
             if (s == Space.Self) localRotation = localRotation * Quaternion.AngleAxis(angulo, eje);
             else rotation = Quaternion.AngleAxis(angulo, eje) * rotation;
         }
-        public void RotateAround(Vector3 punto, Vector3 eje, float angulo)
-        {
-            var q = Quaternion.AngleAxis(angulo, eje);
-            position = punto + q * (position - punto);
-            rotation = q * rotation;
-        }
         public void LookAt(Transform t) => LookAt(t.position, Vector3.up);
-        public void LookAt(Transform t, Vector3 up) => LookAt(t.position, up);
-        public void LookAt(Vector3 p) => LookAt(p, Vector3.up);
-        public void LookAt(Vector3 p, Vector3 up) { var d = p - position; if (d.sqrMagnitude > 1e-12f) rotation = Quaternion.LookRotation(d, up); }
+        internal void LookAt(Vector3 p, Vector3 up) { var d = p - position; if (d.sqrMagnitude > 1e-12f) rotation = Quaternion.LookRotation(d, up); }
     }
 }

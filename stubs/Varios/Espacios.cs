@@ -4,7 +4,7 @@
 namespace UnityEngine.Serialization
 {
     [System.AttributeUsage(System.AttributeTargets.Field, AllowMultiple = true)]
-    public class FormerlySerializedAsAttribute : System.Attribute { public FormerlySerializedAsAttribute(string viejo) { } }
+    internal class FormerlySerializedAsAttribute : System.Attribute { }
 }
 namespace UnityEngine.ProBuilder.Shapes
 {
@@ -36,7 +36,7 @@ namespace UnityEngine.Rendering.Universal
     }
 }
 namespace UnityEngine.Experimental.Rendering.Universal { public class RenderObjects { public class RenderObjectsSettings { } } }
-namespace UnityEngine.VFX { public class VisualEffect : Behaviour { } }
+namespace UnityEngine.VFX { internal class VisualEffect : Behaviour { } }
 namespace UnityEngine.VFX.Utility { public class ExposedProperty { } }
 namespace UnityEngine.Jobs { internal class Vacio { } }
 namespace UnityEngine.Playables { internal class Vacio { } }
@@ -48,8 +48,5 @@ namespace UnityEngine.Device
 {
     public static class Application
     {
-        public static string dataPath => UnityEngine.Application.dataPath;
-        public static string persistentDataPath => UnityEngine.Application.persistentDataPath;
-        public static void Quit() => UnityEngine.Application.Quit();
     }
 }

@@ -7,27 +7,21 @@ namespace UnityEngine.Video
         public double length { get; set; } = 5.0;
     }
 
-    public enum VideoRenderMode { CameraFarPlane, CameraNearPlane, RenderTexture, MaterialOverride, APIOnly }
+    internal enum VideoRenderMode { CameraFarPlane, CameraNearPlane, RenderTexture, MaterialOverride, APIOnly }
 
     public class VideoPlayer : Behaviour
     {
         public delegate void EventHandler(VideoPlayer source);
         public event EventHandler loopPointReached;
-        public event EventHandler started;
-        public event EventHandler prepareCompleted;
+        internal event EventHandler started;
+        internal event EventHandler prepareCompleted;
         public VideoClip clip;
-        public string url;
         public bool playOnAwake = true;
-        public bool isLooping;
-        public VideoRenderMode renderMode;
-        public RenderTexture targetTexture;
+        internal bool isLooping;
         [System.NonSerialized] bool sonando;
         [System.NonSerialized] double tiempo;
         public bool isPlaying => sonando;
-        public bool isPrepared => true;
-        public double time { get => tiempo; set => tiempo = value; }
-        public long frame => (long)(tiempo * 30);
-        public double length => clip != null ? clip.length : 0;
+        internal double length => clip != null ? clip.length : 0;
 
         void Start() { if (playOnAwake && !sonando) Play(); }
         void Update()
@@ -40,9 +34,6 @@ namespace UnityEngine.Video
                 loopPointReached?.Invoke(this);
             }
         }
-        public void Prepare() { prepareCompleted?.Invoke(this); }
         public void Play() { if (!sonando) { sonando = true; started?.Invoke(this); } }
-        public void Pause() { sonando = false; }
-        public void Stop() { sonando = false; tiempo = 0; }
     }
 }

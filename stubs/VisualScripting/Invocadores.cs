@@ -7,7 +7,7 @@ namespace Unity.VisualScripting
     public abstract class InvokerBase
     {
         protected InvokerBase(MethodInfo methodInfo) { this.methodInfo = methodInfo; }
-        public MethodInfo methodInfo { get; }
+        internal MethodInfo methodInfo { get; }
         protected abstract int parameterCount { get; }
 
         protected void Comprobar(int argumentos)
@@ -15,7 +15,7 @@ namespace Unity.VisualScripting
             if (methodInfo == null) throw new InvalidOperationException("The invoker has no method.");
             if (argumentos != parameterCount) throw new TargetParameterCountException($"{methodInfo.Name} takes {parameterCount} arguments, got {argumentos}.");
         }
-        public abstract object Invoke(object target, params object[] args);
+        internal abstract object Invoke(object target, params object[] args);
         public virtual object Invoke(object target) => Invoke(target, Array.Empty<object>());
         public virtual object Invoke(object target, object arg0) => Invoke(target, new[] { arg0 });
         public virtual object Invoke(object target, object arg0, object arg1) => Invoke(target, new[] { arg0, arg1 });
@@ -33,7 +33,7 @@ namespace Unity.VisualScripting
         Func<TParam0, TResult> f;
         public StaticFunctionInvoker(MethodInfo methodInfo) : base(methodInfo) { }
         protected override int parameterCount => 1;
-        public override object Invoke(object target, params object[] args)
+        internal override object Invoke(object target, params object[] args)
         {
             Comprobar(args.Length);
             return Delegado(ref f)((TParam0)args[0]);
@@ -46,7 +46,7 @@ namespace Unity.VisualScripting
         Func<TParam0, TParam1, TResult> f;
         public StaticFunctionInvoker(MethodInfo methodInfo) : base(methodInfo) { }
         protected override int parameterCount => 2;
-        public override object Invoke(object target, params object[] args)
+        internal override object Invoke(object target, params object[] args)
         {
             Comprobar(args.Length);
             return Delegado(ref f)((TParam0)args[0], (TParam1)args[1]);

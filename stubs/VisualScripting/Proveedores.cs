@@ -14,7 +14,7 @@ namespace Unity.VisualScripting
     public sealed class SerializedPropertyProviderAttribute : Attribute
     {
         public SerializedPropertyProviderAttribute(Type type) { this.type = type; }
-        public Type type { get; }
+        internal Type type { get; }
     }
 
     public abstract class SerializedPropertyProvider<T> : ScriptableObject, ISerializedPropertyProvider
@@ -28,7 +28,7 @@ namespace Unity.VisualScripting
 namespace Unity.VisualScripting.FullSerializer
 {
     // The namespace is imported by the game and the AOT stubs; nothing in it is called.
-    public sealed class fsSerializer { }
+    internal sealed class fsSerializer { }
 }
 
 namespace Unity.VisualScripting
