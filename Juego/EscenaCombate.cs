@@ -1,8 +1,8 @@
 // Combat, weapons, the extendable arm and telekinesis (job 9). Inside the Rae prefab: her four strike
 // hands (palms and fingers, each its own body held to hers by a locked joint, tag "mano"), her hit
 // zone's life bar and skins, Yukari's giant hands with the extendable arm (Gancho), the bracelet and the
-// telekinesis hand point. In the game scene, west of the start: a training dummy (the smallest NPC the
-// hit zones need: one torso zone, life, death through I_morir) holding an attacking stick, a stick and a
+// telekinesis hand point. In the game scene, west of the start: a training dummy (an NPC of the game,
+// spawned by its loader, with a torso zone) that takes its attacking stick, a stick and a
 // rock to pick up (the rock also moves by telekinesis), a tree trunk that breaks a swung stick, and a
 // ceiling to reach with the arm.
 using System.Collections.Generic;
@@ -16,32 +16,6 @@ using UnityEngine.UI;
 
 namespace Juego
 {
-    /// <summary>A training dummy: its hit zones share one life, and it dies through I_morir, as an NPC's body does.</summary>
-    public class Muneco : MonoBehaviour, I_morir
-    {
-        [SerializeField] List<Zonas_de_golpes_NPC> zonas;
-        [SerializeField] ObjetoManipulable cuerpo;
-        [SerializeField] Arma_generica arma;
-        public NPC_Vida_base Vida = new NPC_Vida_base();
-        public bool Muerto;
-
-        void Awake()
-        {
-            foreach (var z in zonas)
-            {
-                z.ser_bulnerable(true);
-                z.Asignar_vida(ref Vida, cuerpo, this, null);
-                if (arma != null) z.Asignar_arma_usada(arma);
-            }
-        }
-
-        public void Murio()
-        {
-            Muerto = true;
-            Debug.Log(name + " murio");
-        }
-    }
-
     public static partial class Escenas
     {
         /// <summary>West of the start, where the combat objects stand.</summary>
@@ -184,31 +158,41 @@ namespace Juego
             techo.gameObject.layer = 8; techo.tag = "sujetarse/techo";
             techo.transform.position = Arena + new Vector3(12, 2.6f, -4); techo.size = new Vector3(2, 0.4f, 0.4f);
 
-            // the training dummy: a body of 60 kg, kinematic while alive (a death makes it fall, Desestabilizar_centro), one torso zone (humano: 0.5; torso: 10)
-            var muneco = Nuevo("Muneco", null, typeof(Rigidbody), typeof(Muneco));
-            muneco.transform.position = Arena + new Vector3(0, 1, -1.9f);
-            var mrb = muneco.GetComponent<Rigidbody>();
-            mrb.mass = 60; mrb.drag = 10; mrb.freezeRotation = true; mrb.isKinematic = true;
-            var torso = Nuevo("Torso", muneco.transform, typeof(BoxCollider), typeof(Zonas_de_golpes_NPC));
-            torso.transform.localScale = new Vector3(0.8f, 2f, 0.6f);
-            var zn = torso.GetComponent<Zonas_de_golpes_NPC>().Con("torzo", true).Con("Tipo", Zonas_de_golpes_NPC.tipo_de_Personaje.humano);
-            muneco.Serializar();
-            muneco.GetComponent<Muneco>().Con("zonas", new List<Zonas_de_golpes_NPC> { zn })
-                .Con("arma", PaloMuneco(muneco.transform, ArmaDato("palo pesado", 0.7f, 3)))
-                .De("cuerpo").Con("impulso", mrb).Con("cuerpos", new List<Rigidbody> { mrb }).Con("Colliciones_Cuerpo", new List<Collider> { torso.GetComponent<BoxCollider>() });
+            // the training dummy: an NPC of the game (NPC_Base from its loader) that fights from the start (its zones vulnerable), with a
+            // torso zone wider than its body (humano: 0.5; torso: 10), no hand attack or arm shot, standing (kinematic, its route points
+            // where it stands) and holding its stick low at its side
+            GameObject muneco;
+            using (Motor.Prefabs())
+            {
+                muneco = PrefabNPC("Muneco", NPC_Base.tipo_de_npc.humano);
+                foreach (var n in new[] { "Ataque Muneco", "Disparo Muneco" }) muneco.transform.Find(n).gameObject.SetActive(false);
+                var npc = muneco.GetComponent<NPC_Base>();
+                npc.Quiere_pelear = true;
+                muneco.GetComponent<Rigidbody>().isKinematic = true;
+                muneco.transform.Find("Manita Muneco").localPosition = new Vector3(1.8f, 0.2f, 0.6f);
+                var torso = Nuevo("Torso", muneco.transform, typeof(BoxCollider), typeof(Zonas_de_golpes_NPC));
+                torso.transform.localScale = new Vector3(1.2f, 2f, 1.2f);
+                ((List<Zonas_de_golpes_NPC>)npc.De("Zonas_golpes")).Add(torso.GetComponent<Zonas_de_golpes_NPC>().Con("torzo", true).Con("Tipo", Zonas_de_golpes_NPC.tipo_de_Personaje.humano));
+                muneco.Serializar();
+            }
+            var lugar = Arena + new Vector3(0, 1, -1.9f);
+            Cargador(muneco, typeof(Humano_generico), lugar, "/npc_muneco.save", new[] { "muneco 0", "muneco 1" });
+            foreach (var n in new[] { "muneco 0", "muneco 1" }) GameObject.Find(n).transform.position = lugar;
+            PaloMuneco(lugar + new Vector3(0.8f, -0.5f, 0), ArmaDato("palo pesado", 0.7f, 3));
         }
 
-        /// <summary>The dummy's stick, at its side: held (Armado) and swinging (Atacas), as an attacking NPC's weapon is.</summary>
-        static Arma_generica PaloMuneco(Transform muneco, Armas datos)
+        /// <summary>The dummy's stick, lying by it where it sees and takes it (priority 1), swinging (Atacas) once held.</summary>
+        static Arma_generica PaloMuneco(Vector3 pos, Armas datos)
         {
-            var g = Nuevo("Palo muneco", muneco, typeof(Rigidbody), typeof(BoxCollider), typeof(Arma_generica));
+            var g = Nuevo("Palo muneco", null, typeof(Rigidbody), typeof(BoxCollider), typeof(ParentConstraint), typeof(Arma_generica));
             g.tag = "armas/palo"; g.layer = 10;
-            g.transform.localPosition = new Vector3(1.8f, 0.2f, 0.6f);
-            g.GetComponent<BoxCollider>().size = new Vector3(0.2f, 0.2f, 1.2f);
-            g.GetComponent<Rigidbody>().isKinematic = true;
+            g.transform.position = pos;
+            var c = g.GetComponent<BoxCollider>(); c.size = new Vector3(0.2f, 0.2f, 1.2f); c.layerOverridePriority = 1;
+            // the collider a held NPC weapon strikes with (Activar_tipo_collider swaps it in for the one it lies with)
+            var golpe = g.AddComponent<BoxCollider>(); golpe.size = c.size; golpe.enabled = false;
             g.Serializar();
-            return g.GetComponent<Arma_generica>().Con("e", datos).Con("impulso", g.GetComponent<Rigidbody>()).Con("golpe_base", g.GetComponent<BoxCollider>())
-                .Con("Armado", true).Con("Atacas", true).Con("desparentarse", false).Con("no_destruir", true);
+            return g.GetComponent<Arma_generica>().Con("e", datos).Con("impulso", g.GetComponent<Rigidbody>()).Con("golpe_base", c).Con("Ignorar_npc", golpe)
+                .Con("equipar", g.GetComponent<ParentConstraint>()).Con("Atacas", true).Con("desparentarse", false).Con("no_destruir", true);
         }
     }
 }

@@ -8,7 +8,8 @@ namespace Pruebas
     public class CombateTests : Comun
     {
         static void AlJuego() => Ordenes("esperar 2.2", "clic Espanol", "clic Jugar", "clic Continuar", "esperar 30");
-        static float VidaMuneco() => Componente<Muneco>("Muneco").Vida.Obtener_vida();
+        static NPC_Base Muneco() => Componente<NPC_Base>("Muneco(Clone)");
+        static float VidaMuneco() => ((NPC_Vida_base)Muneco().De("Vida")).Obtener_vida();
         static Vector3 Pos(string objeto) => Anfitrion.Buscar(objeto).transform.position;
         static bool Activa(string accion) => ((Control_Principal.Control_Rae)Componente<Rae>("Rae(Clone)").De("control")).Obtener_control().asset.FindAction(accion).enabled;
         static int Estado() => Componente<Animator>("Rae(Clone)").GetInteger("estado");
@@ -23,10 +24,12 @@ namespace Pruebas
             Ordenes("poner Rae(Clone) -20 1 0", "esperar 0.2", "accion combate/golpear", "esperar 1");
             // bare hands: power 0.1 x humano 0.5 x torso 10
             Assert.Equal(0.5f, VidaMuneco(), 3);
-            Assert.False(Componente<Muneco>("Muneco").Muerto);
+            Assert.True(Muneco().enabled);
             Ordenes("poner Rae(Clone) -20 1 0", "esperar 1", "accion combate/Golpe_doble", "esperar 1");
             Assert.Equal(0f, VidaMuneco(), 3);
-            Assert.True(Componente<Muneco>("Muneco").Muerto);
+            // NPC_Base's own death: it turns itself off, its body's collider too
+            Assert.False(Muneco().enabled);
+            Assert.False(Componente<CapsuleCollider>("Muneco(Clone)").enabled);
             SinExcepciones();
         }
 
@@ -39,9 +42,9 @@ namespace Pruebas
                 "poner Rae(Clone) -20 1 0", "esperar 1", "accion combate/Golpe_doble", "esperar 4");
             Assert.Equal(0f, VidaMuneco(), 3);
             // its zones stay off after the death, past the 1.5 s a living body waits
-            Ordenes("poner Muneco -20 1 -1.9", "poner Rae(Clone) -20 1 0", "esperar 0.5", "accion combate/golpear", "esperar 1");
+            Ordenes("poner Muneco(Clone) -20 1 -1.9", "poner Rae(Clone) -20 1 0", "esperar 0.5", "accion combate/golpear", "esperar 1");
             Assert.Equal(0f, VidaMuneco(), 3);
-            Assert.Equal(1, Debug.Registro.FindAll(l => l.Contains("Muneco murio")).Count);
+            Assert.False(Muneco().enabled);
         }
 
         [Fact]
