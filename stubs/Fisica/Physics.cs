@@ -192,8 +192,6 @@ namespace UnityEngine
                     if (k1 != k2 && k1.connectedBody == k2.connectedBody && k1.gameObject.GetComponent<Rigidbody>() is Rigidbody a1 && k2.gameObject.GetComponent<Rigidbody>() is Rigidbody a2)
                         unidos.Add((a1, a2));
 
-            float MasaDe(Rigidbody b) => b.mass + fijos.Where(k => k.gameObject == b.gameObject && !k.connectedBody.isKinematic).Sum(k => k.connectedBody.mass);
-
             bool Excluido(Forma a, Forma b)
             {
                 Rigidbody ra = a.cuerpo, rb = b.cuerpo;
@@ -226,7 +224,7 @@ namespace UnityEngine
                     if (!Penetracion(mio.b, otro.b, margen, out Vector3 n, out float p) || (p <= 1e-5f && !Solapan(mio, otro, margen))) continue;
                     // two moving bodies share the contact by mass (a part's with the body it is locked to): the lighter gives way the more
                     var o = otro.cuerpo != null && !otro.cuerpo.isKinematic && otro.cuerpo.Vivo ? otro.cuerpo : null;
-                    float parte = o == null ? 1f : MasaDe(o) / (MasaDe(r) + MasaDe(o));
+                    float parte = o == null ? 1f : Masa(o, null) / (Masa(r, null) + Masa(o, null));
                     if (p > 1e-5f)
                     {
                         Entrada(mio.b, otro.b, Movido(r) - Movido(otro.cuerpo), ref n, ref p);
