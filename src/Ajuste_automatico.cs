@@ -17,7 +17,7 @@ public class Ajuste_automatico : MonoBehaviour
         // The velocity is proportional to the gap: a 0.5 unit gap with velocidad 4 gives 2
         // units/s, so the body slows as it arrives.
         impulso.velocity = (objetivo.position - transform.position) * velocidad;
-        quaternion rotacion = objetivo.rotation * quaternion.Euler(angulo);
+        quaternion rotacion = objetivo.rotation * quaternion.Euler(math.radians(angulo));
         // speed is the fraction turned per frame; 1 snaps to the target and 0 never turns.
         impulso.rotation = Quaternion.Lerp(transform.rotation, rotacion, speed);
     }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity package Unity.Mathematics: float2/3/4, quaternion (with the engine's conversions) and the bool types the generated property providers name.
+// Stand-in for the Unity package Unity.Mathematics: float2/3/4, quaternion (with the engine's conversions), math.radians and the bool types the generated property providers name.
 using System;
 using UnityEngine;
 
@@ -55,6 +55,11 @@ namespace Unity.Mathematics
         public override bool Equals(object o) => o is quaternion q && Equals(q);
         public override int GetHashCode() => value.GetHashCode();
         public override string ToString() => $"quaternion({value.x}f, {value.y}f, {value.z}f, {value.w}f)";
+    }
+
+    public static class math
+    {
+        public static float3 radians(float3 x) => new float3(x.x * Mathf.Deg2Rad, x.y * Mathf.Deg2Rad, x.z * Mathf.Deg2Rad);
     }
 
     [Serializable] public struct bool2 { internal bool x, y; }
