@@ -61,6 +61,8 @@ public class Arma_generica : MonoBehaviour
     private IEnumerator Apagar;
 
     private IEnumerator Destruirse;
+
+    private bool lampara_iniciada;
     
     private void Awake()
     {
@@ -71,7 +73,10 @@ public class Arma_generica : MonoBehaviour
     {
         
         activado = true;
-        apagar = true;
+        if (!lampara_iniciada)
+        {
+            apagar = true;
+        }
         Golpes_recibidos = 0;
 
         // Random.Next excludes its upper bound, so each enable picks 2, 3 or 4 hits before a
@@ -80,17 +85,22 @@ public class Arma_generica : MonoBehaviour
 
         if (Activar_autodestruccion)
         {
+            if (Destruirse != null)
+            {
+                StopCoroutine(Destruirse);
+            }
             Destruirse = I_destruirse();
             StartCoroutine(Destruirse);
         }
 
-        if (encender_al_inicio)
+        if (encender_al_inicio && !lampara_iniciada)
         {
             if (es_lampara)
             {
                 Apagar_encender_lampara();
             }
         }
+        lampara_iniciada = true;
         
         _flotar.elegir_direccion("");
         _flotar.elegir_direccion_objeto("");
@@ -512,6 +522,10 @@ public class Arma_generica : MonoBehaviour
         // no_destruir. Picking it up again via Dirigirse_a_mano* stops that coroutine.
         if (a==false && es_lampara==false && no_destruir==false)
         {
+            if (Destruirse != null)
+            {
+                StopCoroutine(Destruirse);
+            }
             Destruirse = I_destruirse();
             StartCoroutine(Destruirse);
         }
