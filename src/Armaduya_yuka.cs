@@ -1150,6 +1150,9 @@ public class Armaduya_yuka : MonoBehaviour, I_morir, I_lastimarse, I_jugador_cer
                             adesiones[0].Elegir_adesion("");
                             adesiones[0].activador(false);
                             adesiones[0].Soltarse();
+                            arma.Equipar(false);
+                            arma.Activar_ataque(false);
+                            arma = null;
                         }
                         lanzando_cabeza = true;
                         esta_golpeando = true;
@@ -1169,6 +1172,9 @@ public class Armaduya_yuka : MonoBehaviour, I_morir, I_lastimarse, I_jugador_cer
                             adesiones[0].Elegir_adesion("");
                             adesiones[0].activador(false);
                             adesiones[0].Soltarse();
+                            arma.Equipar(false);
+                            arma.Activar_ataque(false);
+                            arma = null;
                         }
                         lanzando_cabeza = true;
                         esta_golpeando = true;
@@ -1188,6 +1194,9 @@ public class Armaduya_yuka : MonoBehaviour, I_morir, I_lastimarse, I_jugador_cer
                             adesiones[0].Elegir_adesion("");
                             adesiones[0].activador(false);
                             adesiones[0].Soltarse();
+                            arma.Equipar(false);
+                            arma.Activar_ataque(false);
+                            arma = null;
                         }
                         lanzando_cabeza = true;
                         esta_golpeando = true;
