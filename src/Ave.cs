@@ -215,12 +215,17 @@ public class Ave : MonoBehaviour, Interfaces_NPC.I_acciones_por_anillo, Interfac
         // from receiving ring or day events.
         pausa.On_evento_anillo += Anillo_puesto;
         Sistema_de_dia_noche.On_Dar_estado_del_dia += Estado;
+        if (sigue)
+        {
+            Rae.On_Golpear += Reaccionar;
+        }
     }
 
     private void OnDisable()
     {
         pausa.On_evento_anillo -= Anillo_puesto;
         Sistema_de_dia_noche.On_Dar_estado_del_dia -= Estado;
+        Rae.On_Golpear -= Reaccionar;
     }
 
 
