@@ -160,7 +160,7 @@ namespace Juego
             mp.Con("puntos", flores).Con("estado", mariposa.GetComponent<Animator>());
             mp.De("impulso").Con("impulso", mrb2).Con("cuerpos", new List<Rigidbody> { mrb2 }).Con("velocidad_atraccion", 2f);
 
-            // ---- the fish: a guide on a spline that the fish follows, two trigger zones that switch its path
+            // ---- the fish: a guide on a spline that the fish follows, a trigger zone by each path that switches it
             var rutasPez = Enumerable.Range(0, 3).Select(i =>
             {
                 var c = Pieza<SplineContainer>("Ruta pez " + i, null);
@@ -171,8 +171,8 @@ namespace Juego
             var guia = Pieza<SplineAnimate>("Guia pez", null).Con("m_Target", rutasPez[0]).Con("m_Duration", 10f);
             var pez = Objeto("Pez", new Vector3(28, 0.5f, -42));
             pez.AddComponent<pecesito>().Con("seguir", guia).Con("cuerpo", Cuerpo(pez, false));
-            var zonas = Enumerable.Range(0, 2).Select(i => Caja(Objeto("Zona_peces_" + i, new Vector3(30 + 8 * i, 1, -34)), new Vector3(3, 2, 3), true)).ToList();
-            zonas[1].enabled = false;
+            var zonas = Enumerable.Range(0, 3).Select(i => Caja(Objeto("Zona_peces_" + i, new Vector3(30 + 8 * i, 1, -34)), new Vector3(3, 2, 3), true)).ToList();
+            zonas[1].enabled = zonas[2].enabled = false;
             foreach (var z in zonas)
                 z.gameObject.AddComponent<Cambiar_curva_pez>().Con("trayectorias", rutasPez).Con("punto", guia).Con("espacio", z).Con("otros_espacios", zonas.Cast<Collider>().ToList());
 

@@ -28,9 +28,9 @@ public class Cambiar_curva_pez : MonoBehaviour
             {
                 espera = false;
                 print("peces se movieron");
-                // The upper bound of Next is exclusive, so the last path in trayectorias is never
+                // The upper bound of Next is exclusive, so any path in trayectorias may be
                 // picked. otros_espacios must be at least as long as trayectorias.
-                int valor_aleatorio = valor.Next(0, trayectorias.Count - 1);
+                int valor_aleatorio = valor.Next(0, trayectorias.Count);
                 punto.Container = trayectorias[valor_aleatorio];
                 espacio.enabled = false;
                 otros_espacios[valor_aleatorio].enabled = true;

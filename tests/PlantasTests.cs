@@ -203,15 +203,15 @@ namespace Pruebas
             var zona0 = Componente<BoxCollider>("Zona_peces_0");
             var zona1 = Componente<BoxCollider>("Zona_peces_1");
             // the first draw picks path 1: the fish takes it and the zone by it takes over
-            Cambiar_curva_pez.valor = new System.Random(2);
+            Cambiar_curva_pez.valor = new System.Random(5);
             Ordenes("poner Rae(Clone) 30 1 -34", "esperar 0.1", "poner Rae(Clone) 0 1 0", "esperar 0.1");
             Assert.Same(rutas[1], guia.Container);
             Assert.False(zona0.enabled);
             Assert.True(zona1.enabled);
             Assert.Equal(1, Veces("peces se movieron"));
 
-            // draws of path 0: the zone turns itself back on; within 3 s an entry changes nothing, after them it does
-            Cambiar_curva_pez.valor = new System.Random(1);
+            // a draw of path 0, then of path 2: the zone turns itself back on; within 3 s an entry changes nothing, after them it does
+            Cambiar_curva_pez.valor = new System.Random(3);
             Ordenes("poner Rae(Clone) 38 1 -34", "esperar 0.1", "poner Rae(Clone) 0 1 0", "esperar 0.1");
             Assert.Same(rutas[0], guia.Container);
             Assert.True(zona0.enabled);
@@ -219,7 +219,7 @@ namespace Pruebas
             Assert.Equal(2, Veces("peces se movieron"));
             Ordenes("esperar 3", "poner Rae(Clone) 30 1 -34", "esperar 0.1");
             Assert.Equal(3, Veces("peces se movieron"));
-            Assert.DoesNotContain(rutas[2], new[] { guia.Container });   // the last path is never picked
+            Assert.Same(rutas[2], guia.Container);   // the last path can be picked too
             SinExcepciones();
         }
 
