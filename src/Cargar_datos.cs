@@ -1,4 +1,5 @@
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -42,6 +43,7 @@ public class Cargar_datos : MonoBehaviour
         {
             archivo = new FileStream(archivo_guardado, FileMode.Open);
             BinaryFormatter binary = new BinaryFormatter();
+            binary.Binder = new Enlazador_datos();
             Datos = (Datos_Guardados)binary.Deserialize(archivo);
 
             primera_vez_en_en_juego = false;
@@ -117,4 +119,15 @@ public class Cargar_datos : MonoBehaviour
         SceneManager.UnloadSceneAsync(escena);
     }
     #endregion
+
+    // solo permite el tipo de los datos guardados al leer el archivo
+    internal sealed class Enlazador_datos : SerializationBinder
+    {
+        public override System.Type BindToType(string assemblyName, string typeName)
+        {
+            if (typeName == typeof(Datos_Guardados).FullName)
+                return typeof(Datos_Guardados);
+            throw new SerializationException(typeName);
+        }
+    }
 }

@@ -144,6 +144,7 @@ public class Inicio : MonoBehaviour
         {
             FileStream file = new FileStream(archivo_guardado, FileMode.Open);
             var bf = new BinaryFormatter();
+            bf.Binder = new Cargar_datos.Enlazador_datos();
             _guardados = (Datos_Guardados)bf.Deserialize(file);//capado de la clase interna
             oyente.enabled = true;//activo el oyente del input
             Elegir_idioma(_guardados.lenguaje);//utilizamos metodo elejir_idioma
