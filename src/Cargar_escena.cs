@@ -37,7 +37,7 @@ public class Cargar_escena : MonoBehaviour
 
     private float progeso;
 
-    [SerializeReference] private List<GameObject> objetos_lejanos;
+    [SerializeField] private List<GameObject> objetos_lejanos;
 
     [SerializeField] private bool es_automatica;
 
