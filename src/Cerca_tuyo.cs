@@ -7,7 +7,7 @@ using UnityEngine;
 public class Cerca_tuyo : MonoBehaviour
 {
 
-    [SerializeReference] private MonoBehaviour Script_base;
+    [SerializeField] private MonoBehaviour Script_base;
     private Interfaces_NPC.I_manos manos;
     void Start()
     {
