@@ -460,6 +460,7 @@ namespace Control_Principal
                     {
                         // A weapon already held by someone is refused. The pick-up and store
                         // actions are disabled and the candidate is forgotten.
+                        if(arma_temporal==null) return;
                         if(arma_temporal.esta_armado()==false)
                         {
                             arma_palo=arma_temporal;
@@ -1323,9 +1324,9 @@ namespace Control_Principal
                         }
                         
                         estado.SetInteger("estado",9);
-                        // Unlike the press handler, this checks the heating and held state on the
-                        // currently held food, not on the candidate.
-                        if(c_Comida_temporal!=null && c_Comida.Se_esta_calentando()==false &&c_Comida.Esta_armado()==false)
+                        // Like the press handler, this checks the heating and held state on the
+                        // candidate food.
+                        if(c_Comida_temporal!=null && c_Comida_temporal.Se_esta_calentando()==false &&c_Comida_temporal.Esta_armado()==false)
                         {
                             
                             c_Comida=c_Comida_temporal;
