@@ -405,10 +405,14 @@ public List<string> Frases_de_advertencia()
     }
 
     /// <summary>
-    /// Last valid action index of the active set, e.g. 4 actions give 3; ignores the chosen option
-    /// even though Devolver_accion honours it.
+    /// Last valid action index of the active set, e.g. 4 actions give 3; honours the chosen option
+    /// like Devolver_accion.
     /// </summary>
     public int Cantidad_de_acciones() {
+        if(Opcion)
+        {
+            return dialogos_opcion.Accion.Count - 1;
+        }
         return Dialogos_coleccion[indice_devuelto].Accion.Count - 1;
     }
 }
