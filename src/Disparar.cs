@@ -3,7 +3,7 @@ using UnityEngine;
 
 public class Disparar : MonoBehaviour
 {
-    [SerializeReference] private MonoBehaviour Script_base;
+    [SerializeField] private MonoBehaviour Script_base;
     private I_disparo dispara;
 
     // Start is called before the first frame update
