@@ -715,6 +715,12 @@ public class Entrar_agua : MonoBehaviour {
                     // Leaving the climb-out point clears every pool and river slot, so the next
                     // water entry starts again from the first-entry branch.
                     Coll1 = Coll2 = Coll3 = Coll4 = null;
+                    if (R1 != null && R1.Son_termales) seguir.Pausar_recuperarse();
+                    R1?.Activar_Camara(false);
+                    R2?.Activar_Camara(false);
+                    R3?.Activar_Camara(false);
+                    R4?.Activar_Camara(false);
+                    R1 = R2 = R3 = R4 = null;
                 }
                 break;
             case "agua":
