@@ -80,6 +80,7 @@ public class Entrar_agua_NPC : MonoBehaviour
                     // Leaving through the "subirse" point ends floating whatever lower points were
                     // counted.
                     esta_subiendo=false;
+                    coll2=coll3=coll4=false;
                     flotar_npc.Salir_agua(other.tag);               
                     coll1=false;
                     return;
