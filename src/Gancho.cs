@@ -99,14 +99,14 @@ public class Gancho : MonoBehaviour
     }
 
     /// <summary>
-    /// Captures the direction once from distan, which only the armour and head paths update, so in
-    /// other modes it may hold a stale or zero value.
+    /// Captures the direction once toward the target of the active mode: the offset aim point in
+    /// armour mode, the fixed point in point mode, or the transform otherwise.
     /// </summary>
     public void Alargar_brazo_constate(int dis)
     {
         se_alargo = true;
         // Computed before the branch, so the velocity stays fixed even as the hand moves.
-        v_const = distan - transform.position;
+        v_const = (es_armadura ? apuntar.position + apuntar.TransformDirection(new Vector3(0, diferencia, 0)) : punto ? apuntar_punto : apuntar.position) - transform.position;
 
         if (es_armadura)
         {
