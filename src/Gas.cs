@@ -94,6 +94,7 @@ public class Gas : MonoBehaviour
         // does nothing.
         if (!fuego.enabled)
         {
+            fuego.enabled = true;
             foreach (Gas gas_cercano in fuentes_cercanas)
             {
                 gas_cercano.Encender_gas();
