@@ -122,6 +122,8 @@ public class Lenia : MonoBehaviour
     private IEnumerator I_quemar()
     {
         yield return new WaitForSeconds(5);
+        if (usado)
+            yield break;
         fuego.Play();
         chispas.Play();
         calor.Play();
