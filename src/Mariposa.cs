@@ -55,11 +55,11 @@ public class Mariposa : MonoBehaviour
     public void Funcion_aleatoria()
     {
         impulso.propiedad_fisica().isKinematic = false;
-        int dato = escojer.Next(0, puntos.Count-1);
+        int dato = escojer.Next(0, puntos.Count);
         if (dato != punto)
             punto = dato;
         else
-            punto = escojer.Next(0, puntos.Count-1);
+            punto = escojer.Next(0, puntos.Count);
 
         puntos[punto].SetActive(true);
         estado.SetInteger("estado",1);
@@ -72,11 +72,11 @@ public class Mariposa : MonoBehaviour
     public void Escapar()
     {
         impulso.propiedad_fisica().isKinematic = false;
-        int dato = escojer.Next(0, puntos.Count-1);
+        int dato = escojer.Next(0, puntos.Count);
         if (dato != punto)
             punto = dato;
         else
-            punto = escojer.Next(0, puntos.Count-1);
+            punto = escojer.Next(0, puntos.Count);
 
         puntos[punto].SetActive(true);
         estado.SetInteger("estado",1);

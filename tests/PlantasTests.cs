@@ -182,7 +182,7 @@ namespace Pruebas
 
             // (its draw set so that it flees to a flower, not back to the papaya it sits on; each of Rae's colliders on her
             // layer 6 that enters, body, feet and hit zone, makes one Escapar draw: with 4 the seed ends on Flor 1)
-            mariposa.Con("escojer", new System.Random(0));
+            mariposa.Con("escojer", new System.Random(1));
             Ordenes($"poner Rae(Clone) {Pos("Mariposa").x} 1 {Pos("Mariposa").z}", "esperar 0.1");
             Assert.True(mariposa.enabled);
             Assert.Same(Anfitrion.Buscar("Flor 1"), ((List<GameObject>)mariposa.De("puntos"))[(int)mariposa.De("punto")]);
