@@ -35,6 +35,12 @@ public class Musica_controlador : MonoBehaviour
         // The music cycle starts 3 s after enable.
         Invoke("iniciar_ciclo",3f);
     }
+    private void OnDisable()
+    {
+        Cargar_escena.On_musica -= new EventHandler(cambiar_musica_escena);
+        Cambiar_musica.On_cambiar_musica -= new EventHandler(cambiar);
+        CancelInvoke("iniciar_ciclo");
+    }
     private void OnDestroy()
     {
         Cargar_escena.On_musica -= new EventHandler(cambiar_musica_escena);
@@ -71,6 +77,7 @@ public class Musica_controlador : MonoBehaviour
             sonido.clip = musica.sonidos_efectos[indice];
             sonido.Play();
             // Day updates only change indice. The new clip is picked when the current one ends.
+            Sistema_de_dia_noche.On_Dar_estado_del_dia -= new EventHandler(Cambiar_musica_dia);
             Sistema_de_dia_noche.On_Dar_estado_del_dia += new EventHandler(Cambiar_musica_dia);
             I_ciclo = I_ciclo_musica();
             StartCoroutine(I_ciclo);

@@ -22,6 +22,7 @@ namespace UnityEngine
 
         public void Invoke(string metodo, float t) => Motor.Programar(this, metodo, t, -1f);
         public void CancelInvoke() => Motor.Cancelar(this, null);
+        public void CancelInvoke(string metodo) => Motor.Cancelar(this, metodo);
     }
 
     public class ScriptableObject : Object
