@@ -97,6 +97,8 @@ public class Nubes : MonoBehaviour
     {
         yield return new WaitForSeconds(tiempo_de_lluvia);
         Detener_lluvia();
+        Va_a_llover(false);
+        I_lluvia = null;
         tiempo_de_lluvia = tiempo.Next(60, 300);
     }   
     #endregion

@@ -94,6 +94,7 @@ namespace Pruebas
         public void A_medianoche_llueve_cuando_se_cumplen_los_dias_de_la_cuenta(int dia, bool llueve)
         {
             Continuar(23, dia, 3);
+            Componente<Nubes>("Nube").Con("tiempo_de_lluvia", 10);
             Ordenes("esperar 122");
             Assert.Equal(0, Sistema_de_dia_noche.hora_tiempo);
             var nube = Anfitrion.Buscar("Nube");
@@ -101,7 +102,13 @@ namespace Pruebas
             Assert.Equal(llueve, nube.GetComponent<ParticleSystem>().isPlaying);
             Assert.Equal(llueve, nube.GetComponent<AudioSource>().isPlaying);
             Assert.Equal(llueve, nube.GetComponent<BoxCollider>().enabled);
-            if (llueve) { Assert.Equal(0, Sistema_de_dia_noche.dia); Assert.InRange(Sistema_de_dia_noche.dia_ciclo, 3, 7); }
+            if (llueve)
+            {
+                Assert.Equal(0, Sistema_de_dia_noche.dia); Assert.InRange(Sistema_de_dia_noche.dia_ciclo, 3, 7);
+                // the rain ends on its own after its time, and the cloud says so
+                Ordenes("esperar 12");
+                Assert.False(nube.GetComponent<Nubes>().esta_lloviendo() || nube.GetComponent<ParticleSystem>().isPlaying);
+            }
             else Assert.Equal((2, 3), (Sistema_de_dia_noche.dia, Sistema_de_dia_noche.dia_ciclo));
             SinExcepciones();
         }
