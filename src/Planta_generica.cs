@@ -61,6 +61,7 @@ public class Planta_generica : MonoBehaviour, I_Cortar_planta
     private void OnEnable()
     {
         // Subscribed on every enable; the handler is removed again in OnDestroy and Destruirse.
+        Sistema_de_dia_noche.On_Llover -= crecer_fruta;
         Sistema_de_dia_noche.On_Llover += crecer_fruta;
         // Initialisation runs only once; esta_creciendo is never reset here.
         if (!esta_creciendo)
@@ -198,7 +199,7 @@ public class Planta_generica : MonoBehaviour, I_Cortar_planta
     {
         Sistema_de_dia_noche.On_Llover -= crecer_fruta;
         if (planta_base != null)
-            Instantiate(planta_base, transform);
+            Instantiate(planta_base, transform.position, transform.rotation);
         Destroy(gameObject);
     }
     void OnDestroy()
@@ -229,10 +230,11 @@ public class Planta_generica : MonoBehaviour, I_Cortar_planta
     }
     public void Quitar_fruta_lista(GameObject a)
     {
-        // Growth pauses while the list changes, then is re-enabled.
+        // Growth pauses while the list changes, then resumes if it was running.
+        bool activo = enabled;
         enabled = false;
         Fruta.Remove(a);
-        enabled = true;
+        enabled = activo;
     }
     public void crecer_fruta(object a, EventArgs e)
     {
@@ -245,7 +247,11 @@ public class Planta_generica : MonoBehaviour, I_Cortar_planta
                 Destruirse();
                 return;
             }
-            else enabled = true;
+            else
+            {
+                Iniciar_Crecimiento();
+                enabled = true;
+            }
         }
     }
     public List<Transform> Devolver_puntos_de_subida() { return puntos_a_subir; }
