@@ -692,8 +692,8 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
         control.Obtener_control().Rae.moverse_escalar.performed += delegate (InputAction.CallbackContext ctx) //moverse al escalar
         {
 			// Only the sign of each axis is kept, so the direction is always -1, 0 or 1 per axis.
-			// Mathf.Sign(0) returns 1, so a zero axis counts as positive.
-			Movimiento.Establecer_direccion(new Vector2(Mathf.Sign(ctx.ReadValue<Vector2>().x), Mathf.Sign(ctx.ReadValue<Vector2>().y)));
+			// Math.Sign(0) returns 0, so a zero axis stays at 0.
+			Movimiento.Establecer_direccion(new Vector2(Math.Sign(ctx.ReadValue<Vector2>().x), Math.Sign(ctx.ReadValue<Vector2>().y)));
             soltarse("ambos");
             estados.Obtener_estado().SetFloat("movimiento", 0.5f);
             estados.Obtener_estado().SetFloat("direccionX", ctx.ReadValue<Vector2>().x);

@@ -39,10 +39,12 @@ namespace Pruebas
             Assert.False(Activa("Rae/subirse"));
 
             // the climbing stick lets go of the wall and climbs; at the top the ledge detectors offer subirse
+            float x = Pos().x;
             Ordenes("accion Rae/moverse_escalar 0 1");
             Assert.Null(Union("Mano derecha"));
             Ordenes("esperar 0.3", "soltar Rae/moverse_escalar");
             Assert.InRange(Pos().y, 5.5f, 6.3f);
+            Assert.Equal(x, Pos().x, 1);   // straight up: no sideways step
             // the stick let go: the grips join the wall again and hold her there
             float y = Pos().y;
             Ordenes("esperar 2");
