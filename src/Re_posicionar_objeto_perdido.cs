@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class Re_posicionar_objeto_perdido : MonoBehaviour
 {
-    [SerializeReference] private Transform objeto;
+    [SerializeField] private Transform objeto;
     private string id;
     private Vector3 posicion_original;
 
