@@ -405,7 +405,14 @@ public partial class Sistema_de_dia_noche : MonoBehaviour
     {
         // The loop checks Esta_corriendo only after each 120 s wait, so a stop takes effect at the
         // next tick.
+        Boolean estaba_corriendo = Esta_corriendo;
         Esta_corriendo = (Boolean)objeto;
+        if (Esta_corriendo && !estaba_corriendo && relog != null)
+        {
+            StopCoroutine(relog);
+            relog = I_iniciar_relog();
+            StartCoroutine(relog);
+        }
     }
 
     [ContextMenu("eliminar archivo")]
