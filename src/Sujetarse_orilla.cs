@@ -82,8 +82,8 @@ public class Sujetarse_orilla : MonoBehaviour
     }
 
     /// <summary>
-    /// This mirrors the entry checks so each block gets undone. "subirse" has no matching exit
-    /// branch, so a block it sets stays until another exit calls Subirse.
+    /// This mirrors the entry checks so each block gets undone, including the one set by
+    /// "subirse".
     /// </summary>
     void OnTriggerExit(Collider other)
     {
@@ -118,6 +118,13 @@ public class Sujetarse_orilla : MonoBehaviour
                     subir.Subirse();
                 }
                 break;
+            }
+        }
+        else if(other.tag == "subirse")
+        {
+            if(other.gameObject.layer==8&&other.layerOverridePriority==0)
+            {
+                subir.Subirse();
             }
         }
     }
