@@ -93,7 +93,7 @@ using UnityEngine.UIElements;
             case "izquierda":
                 if (rae != null)
                 {
-                    this.impulso.AddTorque(new Vector3(0, this.rotacion.y, -this.rotacion.x)*40, ForceMode.Acceleration);
+                    this.impulso.AddTorque(new Vector3(0, this.rotacion.y, this.rotacion.x)*40, ForceMode.Acceleration);
                 }
                 break;
             case "salida":
