@@ -182,6 +182,10 @@ public class Yukari : MonoBehaviour,I_jugador_cerca
          Acciones.Accion(indice_dialogo, Dialogos_elegidos.Devolver_accion(indice_dialogo));
             }
             // Starts a 20 s timeout that closes the conversation if the player never leaves it.
+            if (I_Ignorar != null)
+            {
+                StopCoroutine(I_Ignorar);
+            }
             I_Ignorar = I_ignorar_NPC();
             StartCoroutine(I_Ignorar);
 
@@ -196,6 +200,8 @@ public class Yukari : MonoBehaviour,I_jugador_cerca
         control.Yukari.siguiente.performed += ctx => 
         {
             Conversacion.enabled = false;
+            Dialogos_elegidos.activar_conversacion(false);
+            Hablando = false;
          
             control.Yukari.conversar.Disable();
             control.Yukari.siguiente.Disable();
@@ -703,8 +709,12 @@ public class Yukari : MonoBehaviour,I_jugador_cerca
                             // No new conversation is picked while one is advancing through lines.
                             if(!control.Yukari.siguiente.enabled)
                             {
-                                Dialogos_elegidos = other.GetComponent<Datos>();
-                                if (!esta_hablando && Dialogos_elegidos != null)
+                                Datos datos_jugador = other.GetComponent<Datos>();
+                                if (!esta_hablando && !se_activo_preguntar)
+                                {
+                                    Dialogos_elegidos = datos_jugador;
+                                }
+                                if (!esta_hablando && datos_jugador != null)
                                 {
                                     print("se activo conversacion yuka");
                                     Te_acercaste_para_hablar = true;
@@ -753,8 +763,12 @@ public class Yukari : MonoBehaviour,I_jugador_cerca
                     {
                         case "personaje/cabeza":
                            
-                                Dialogos_elegidos = other.GetComponent<Datos>();
-                                if (!esta_hablando && Dialogos_elegidos != null && Dialogos_elegidos.Abierto_a_hablar())
+                                Datos datos_cabeza = other.GetComponent<Datos>();
+                                if (!esta_hablando && !se_activo_preguntar && !control.Yukari.siguiente.enabled)
+                                {
+                                    Dialogos_elegidos = datos_cabeza;
+                                }
+                                if (!esta_hablando && datos_cabeza != null && datos_cabeza.Abierto_a_hablar())
                                 {
                                     Te_acercaste_para_hablar = true;
                                     if(!esta_hablando && !se_activo_preguntar)
@@ -1082,6 +1096,7 @@ public class Yukari : MonoBehaviour,I_jugador_cerca
     {
         control = null;
         Cargar_escena.On_musica -= Cambiar_dialogos;
+        Yukari_NPC.On_Remplazarse -= Posicionerse;
     }
 
     public Datos devolver_datos()
