@@ -25,8 +25,7 @@ public class arbusto : MonoBehaviour
         this.efecto.Pause();
         this.efecto.clip = efectos.sonidos_efectos[aleatorio.Next(0, efectos.sonidos_efectos.Count)];
         this.efecto.Play();
-        // Once I_ciclo is set it is never cleared, so after the first enable, re-enabling neither
-        // restarts the loop nor sends 1.
+        // I_ciclo is cleared on disable, so each enable restarts the loop and sends 1.
         if (this.I_ciclo == null)
         {
             // Event codes: 1 means a sound played, 2 means disabled, 0 means toggled by a hit.
@@ -46,7 +45,7 @@ public class arbusto : MonoBehaviour
             this.estado = false;
             this.StopCoroutine(this.I_ciclo);
             StopAllCoroutines();
-            
+            this.I_ciclo = null;
         }
         aleatorio = null;
     }
