@@ -6,15 +6,18 @@ using UnityEngine;
 public class nadar: StateMachineBehaviour
 {
     /// <summary>
-    /// A StateMachineBehaviour asset can only reference assets, so the AudioSource must be assigned
-    /// there.
+    /// A StateMachineBehaviour asset can only reference assets, so the AudioSource is looked up
+    /// on the animator's object when the state is entered.
     /// </summary>
     [SerializeField]
     private AudioSource Sonidos_pausa;
 
     public override void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
     {
-        Sonidos_pausa.Play();
+        if (Sonidos_pausa == null || !Sonidos_pausa.gameObject.scene.IsValid())
+            Sonidos_pausa = animator.GetComponentInChildren<AudioSource>();
+        if (Sonidos_pausa != null)
+            Sonidos_pausa.Play();
     }
 
     public override void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)

@@ -27,6 +27,7 @@ namespace UnityEngine.SceneManagement
         internal readonly Escena e;
         internal Scene(Escena e) { this.e = e; }
         public string name => e?.nombre;
+        public bool IsValid() => e != null;
         public bool Equals(Scene o) => e == o.e;
         public override bool Equals(object o) => o is Scene s && Equals(s);
         public override int GetHashCode() => e?.handle ?? 0;

@@ -16,6 +16,7 @@ namespace UnityEngine
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
         public Transform transform { get; private set; }
+        public SceneManagement.Scene scene => new SceneManagement.Scene(transform.root.gameObject.escenaRaiz);
 
         internal GameObject() : this("New Game Object") { }
         internal GameObject(string name) : this(name, (Transform)null) { }
