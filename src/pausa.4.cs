@@ -814,6 +814,7 @@ public partial class pausa : MonoBehaviour
 
             plantilla_escojer.enabled = false;
             plantilla_opciones.enabled = false;
+            idioma_plantilla.enabled = false;
             
             control.Menu.Moverse.Disable();
             Comida_opciones.enabled = false;
