@@ -29,6 +29,7 @@ public partial class pausa : MonoBehaviour
 
         // This is a synchronous load with no fade and no shutdown event, unlike salir and
         // Ir_a_inicio.
+        Time.timeScale = 1;
         SceneManager.LoadScene("menu sin intro");
     }
     public void salir(){
