@@ -572,10 +572,13 @@ public partial class pausa : MonoBehaviour
         // even if Iniciar never ran.
         Rae.On_Desbloquear_atributos -= Desbloquear_Item;
         Guardar_automatico.On_guardar -= Guardar_externo;
-        // After this the control actions are gone. A later OnEnable would read a null control,
-        // because control is only created in Awake.
-        control = null;
         orden.Clear();
+    }
+
+    private void OnDestroy()
+    {
+        // The control actions are released here, so OnEnable can use them again after a disable.
+        control = null;
     }
 
     public void Cantidad_de_dias(int _dia)
