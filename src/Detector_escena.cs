@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class Detector_escena : MonoBehaviour
 {
-    [SerializeReference] private Rae seguir;
+    [SerializeField] private Rae seguir;
     private void OnTriggerEnter(Collider other)
     {
         string a = other.tag;

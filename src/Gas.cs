@@ -16,7 +16,7 @@ public class Gas : MonoBehaviour
     [SerializeField] private Light luz;
     [SerializeField] private AudioSource sonido;
     [SerializeField] private Coleccion_Sonido efecto;
-    [SerializeReference] private List<Gas> fuentes_cercanas;
+    [SerializeField] private List<Gas> fuentes_cercanas;
     #endregion
     private void OnTriggerEnter(Collider other)
     {

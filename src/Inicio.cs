@@ -38,7 +38,7 @@ public class Inicio : MonoBehaviour
     private Control_juego control;
     [SerializeField] private Intro_a_guego intro;
     [SerializeField] private List<string> lista;//lista de nombres de partidas que tenemos
-    [SerializeReference] private List<Material> lamparas;
+    [SerializeField] private List<Material> lamparas;
     bool frames;
     public static event EventHandler Cargar;//evento estatico que se ealizará con otros scripts cuando se carge el idioma
     [Tooltip("texto del boton fpss")][SerializeField] private  TextMeshProUGUI Texto_fps; 

@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class Lanzar_Objeto : MonoBehaviour
 {
-    [SerializeReference] Rigidbody Impulso;
+    [SerializeField] Rigidbody Impulso;
     [SerializeField] Vector3 direccion;
     [SerializeField] ForceMode tipo_de_empuje;
     public void tiempo_accion()

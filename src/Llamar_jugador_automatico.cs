@@ -3,8 +3,8 @@ using UnityEngine;
 public class Llamar_jugador_automatico : MonoBehaviour
 {
     public Interfaces_NPC.I_Llamar llamar_jugador;
-    [SerializeReference] NPC_Base npc;
-    [SerializeReference] Cargar_NPC n;
+    [SerializeField] NPC_Base npc;
+    [SerializeField] Cargar_NPC n;
     public bool se_llamo;
 
     void OnEnable() {

@@ -197,7 +197,7 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
     private bool Dar_arma = false;
     private bool esta_saltando = false;
 
-    [SerializeReference] private Progresion progre;
+    [SerializeField] private Progresion progre;
     
     bool tiene_roca = false;
 
@@ -208,13 +208,13 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
     [SerializeField] private ParticleSystem sangre;
 
     private IEnumerator I_ciclo_animacion;
-    [SerializeReference]
+    [SerializeField]
     private List<Collider> colisiones;
     
-    [SerializeReference] private Collider coll_agarrar;
-    [SerializeReference] private TwoBoneIKConstraint mano_derecha;
-    [SerializeReference] private Transform punto_derecho;
-    [SerializeReference] private Gancho gancho_derecho;
+    [SerializeField] private Collider coll_agarrar;
+    [SerializeField] private TwoBoneIKConstraint mano_derecha;
+    [SerializeField] private Transform punto_derecho;
+    [SerializeField] private Gancho gancho_derecho;
 
     private IEnumerator I_Neutrar;
     /// <summary>

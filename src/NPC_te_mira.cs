@@ -4,7 +4,7 @@ using UnityEngine;
 public class NPC_te_mira : MonoBehaviour
 {
     #region variables
-    [SerializeReference] private MonoBehaviour bases;
+    [SerializeField] private MonoBehaviour bases;
     private I_acciones_trigger_npc ac;
     #endregion
     private void Awake()

@@ -12,7 +12,7 @@ public class Roca_1 : MonoBehaviour, I_accion_generica
     
     [SerializeField] Animator estado;
     [SerializeField] AudioSource sonido;
-    [SerializeReference] List<Lanzar_Objeto> rocas;
+    [SerializeField] List<Lanzar_Objeto> rocas;
     int indice_roca = 0;
     public void Accion(System.Object a, EventArgs e)
     {

@@ -7,9 +7,9 @@ using UnityEngine;
 /// </summary>
 public class Te_descubrieron : MonoBehaviour
 {
-    [SerializeReference] List<MonoBehaviour> r;
+    [SerializeField] List<MonoBehaviour> r;
 
-    [SerializeReference] List<GameObject> otros_detectores;
+    [SerializeField] List<GameObject> otros_detectores;
     void OnTriggerEnter(Collider other)
     {
         string s = other.gameObject.tag;

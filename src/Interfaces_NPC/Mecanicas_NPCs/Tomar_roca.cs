@@ -8,7 +8,7 @@ namespace Interfaces_NPC.Mecanicas_NPCs
     {
         public Arma_generica arma { get;set; }
 
-        [SerializeReference]
+        [SerializeField]
         protected Aderirse pegarse;
 
         
