@@ -1,10 +1,10 @@
-// Job 8, water (game scene, east of the start, x 60 to 135): a lake (tag "abajo", layer 4, its
+// Water (game scene, east of the start, x 60 to 135): a lake (tag "abajo", layer 4, its
 // RippleEffect), a hot spring (RippleEffect.Son_termales), a river (tag "rio") on a CinemachinePath,
 // a hot and a cold zone (tags "calor", "frio"), a fisherman (the Rez script) floating through
 // Entrar_agua_NPC (his body and feet) and a floating coconut (Objeto_iterativo) in the lake, the
 // chain that unlocks diving, the underwater effects (Camara on the main camera), Recargar_objetos
 // swapping the water mesh. In Rae's prefab: her trigger handler Entrar_agua (added by the plants'
-// job) wired, her buoyancy (mecanicas.Flotar), the chain Grillete, her drops, the heat and cold
+// wiring) wired, her buoyancy (mecanicas.Flotar), the chain Grillete, her drops, the heat and cold
 // icons, the cameras' follow target, Yukari as her friend (for the water jump), and the host's part
 // of her Animator Controller for the swim state (nadar).
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Combat, weapons, the extendable arm and telekinesis (job 9). Inside the Rae prefab: her four strike
+// Combat, weapons, the extendable arm and telekinesis. Inside the Rae prefab: her four strike
 // hands (palms and fingers, each its own body held to hers by a locked joint, tag "mano"), her hit
 // zone's life bar and skins, Yukari's giant hands with the extendable arm (Gancho), the bracelet and the
 // telekinesis hand point. In the game scene, west of the start: a training dummy (an NPC of the game,

@@ -1,4 +1,4 @@
-// The game scene's named NPCs and creatures (job 14), north-east of the start: the family Mama, Papi and
+// The game scene's named NPCs and creatures, north-east of the start: the family Mama, Papi and
 // Rez_dia (each its own hour table from Sistema_de_dia_noche, a head that turns to Rae in reach, a walking
 // agent and the route points its code names), Mary (follows Rae, picks up rocks, answers Rae's group
 // order), a Yuka without armour (Yuka_sola), the chaser Perseguidor (Inteligencia_prueba) and the ML agent

@@ -1,4 +1,4 @@
-// Job 16 in the game scene: the sun (Sistema_de_dia_noche on the directional light, off until Cargar_dia turns
+// Day and night in the game scene: the sun (Sistema_de_dia_noche on the directional light, off until Cargar_dia turns
 // it on), its gradients and light curve, two lamps (Lamara) and their emissive material, the rain cloud (Nubes),
 // the music (Musica_controlador: clips dia, tarde, noche, pelea, afuera) and its two Cambiar_musica triggers.
 // Levels: the entrance "Entrada afuera" (Cargar_escena: level "afuera" and its NPC scene, then "puzzle 1" after

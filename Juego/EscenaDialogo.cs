@@ -31,7 +31,7 @@ namespace Juego
                 // Rae: the talk trigger, the branch finder and the head look
                 Disparador("Conversar", rae.transform, 1.5f, typeof(Conversar)).GetComponent<Conversar>().Con("Control", r);
                 Disparador("Localizar rama", rae.transform, 0.5f, typeof(Localizar_Rea)).GetComponent<Localizar_Rea>().Con("controlador", r);
-                // (the head look that an earlier job wired where missing is this one: shared, not doubled)
+                // (the head look that survival wired where missing is this one: shared, not doubled)
                 var mira = (ParentConstraint)r.De("cabeza_controlador") ?? Pieza<ParentConstraint>("Objetivo cabeza", rae.transform);
                 mira.name = "Objetivo cabeza";
                 mira.transform.localPosition = new Vector3(0, 3.202f, 1.414f);

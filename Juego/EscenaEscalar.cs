@@ -1,4 +1,4 @@
-// Job 7, climbing, ledges, wall-walking and anti-gravity. In the Rae prefab: the climb camera's orbital
+// Climbing, ledges, wall-walking and anti-gravity. In the Rae prefab: the climb camera's orbital
 // transposer, ray 0 looking ahead for walls (layers 8, 18, 21) and gravity surfaces (layer 9), the ledge
 // detectors Sujetarse_orilla (chest) and Detectar_zona_libre (over the head) on their own bodies held to her
 // by a locked joint (so their trigger messages stay theirs), the gripping hands' climb pose (ManoEscalar: in to
@@ -132,7 +132,7 @@ namespace Juego
                 var j = a.gameObject.AddComponent<ConfigurableJoint>(); j.connectedBody = rb;
                 j.xMotion = j.yMotion = j.zMotion = ConfigurableJointMotion.Locked;
             }
-            // the gripping hands (Aderirse [0] [1]; held out ahead of her by their own joint, job 9) and feet: in to her body's front while she climbs
+            // the gripping hands (Aderirse [0] [1]; held out ahead of her by their own joint, as combat wires them) and feet: in to her body's front while she climbs
             foreach (var a in (List<Aderirse>)r.De("control").De("mano"))
                 foreach (var junta in a.GetComponents<ConfigurableJoint>())
                     if (junta.connectedBody == rb && a.GetComponent<ManoEscalar>() == null)

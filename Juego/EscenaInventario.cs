@@ -1,4 +1,4 @@
-// Job 5 in the game scene: the inventory and outfits. In the Rae prefab: pausa's item buttons on the pause
+// The inventory and outfits. In the Rae prefab: pausa's item buttons on the pause
 // canvas, in rows that `navegar` walks (clothes, then foods, then weapons), each named as Seleccionar reads it
 // and showing its description; the food options (Comer, Alimentar yukari, Soltar comida) and the weapon options
 // (Tomar arma, Equipar, Soltar arma); the food and weapon prefabs that pausa drops and spawns; the bracelet,

@@ -66,7 +66,7 @@ namespace Juego
             agua.transform.position = new Vector3(0, -20, 0);
             var mar = Pieza<ParentConstraint>("Mar", null);
 
-            // day and night, weather, music, levels (job 16)
+            // day and night, weather, music, levels
             DiaNoche(rae);
 
             // Cargar_datos

@@ -1,5 +1,5 @@
-// Yukari's giant hands in the Rae prefab, shared by the inventory (job 5), survival (job 10), combat (job 9),
-// Yukari (job 12) and water (job 8) wirings: one set, made by the first that asks. The hands `Mano gigante
+// Yukari's giant hands in the Rae prefab, shared by the inventory, survival, combat,
+// Yukari and water wirings: one set, made by the first that asks. The hands `Mano gigante
 // derecha`/`Mano gigante izquierda` (tag "mano", layer 6, "mano grande", each its own body held to Rae's by a
 // limited joint, off until combate/activar_modo_pelea), the hold points (0 and 1 on Rae's hands, 2 and 3 on
 // the giant hands), the bracelet `Brazalete puesto` that pausa, Rae's telekinesis and Control_Rae read, its

@@ -1,4 +1,4 @@
-// Job 6, moving Rae: the jump detector under her feet (Salto_detector → Rae.detectar_salto), the edge
+// Moving Rae: the jump detector under her feet (Salto_detector → Rae.detectar_salto), the edge
 // detector lowered to her feet, and in the game scene a raised platform (tag "plataformas") with a drop,
 // where the edge guard pushes her back.
 using UnityEngine;

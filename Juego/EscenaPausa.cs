@@ -1,4 +1,4 @@
-// Job 4 in the game scene. In the Rae prefab's HUD: pausa's canvases named as pausa.atras reads them, their
+// The pause menu in the game scene. In the Rae prefab's HUD: pausa's canvases named as pausa.atras reads them, their
 // buttons wired as the inspector would (pause root, options, sound, language, screen size), the URP data of the
 // camera that the shadow and post-processing options change, Rae's PlayerInput (its control-scheme events
 // set tutorial.tipo_control), the game-over panel, and the hit zone on layer 6 (Rae's layer for triggers).

@@ -1,4 +1,4 @@
-// Job 10 in the game scene: survival, food and fire. In the Rae prefab: the stamina rates, the HUD's weather
+// Survival, food and fire. In the Rae prefab: the stamina rates, the HUD's weather
 // and fire icons, the skin and its textures, the clothes that burn, the water handler (Entrar_agua) with its
 // heat and cold zones, the hold points (ligaduras) and Yukari's giant hands (mano_gigante, "mano grande").
 // In the scene, west of the start: heat and cold zones, a hot spring, a permanent campfire, foods (mango,

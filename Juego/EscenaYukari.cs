@@ -1,4 +1,4 @@
-// Job 12, Yukari. In the Rae prefab: Yukari off until she is recruited (pausa.Activar_yukari turns her and her
+// Yukari. In the Rae prefab: Yukari off until she is recruited (pausa.Activar_yukari turns her and her
 // HUD on), her PlayerInput (pausa.Yukari_control), her trigger (triger, on layer 13 tagged "amigo": Rae's talk
 // trigger offers coger_amigo there, and Rae inside it stops her following), the giant hands and bracelet of
 // Control_Rae, and the listener of the recruiting event (Registrar_Scriptable_evento: event 1 → Activar_yukari).

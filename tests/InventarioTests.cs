@@ -87,7 +87,7 @@ namespace Pruebas
             Assert.False(Anfitrion.Buscar("Campo antigravedad").activeSelf);
             Ordenes("accion Menu/Pausa");
 
-            // combate/coger_amigo puts Yukari on Rae's head (its trigger is the dialogue job's); then her hands come out
+            // combate/coger_amigo puts Yukari on Rae's head (its trigger is the dialogue's); then her hands come out
             Control().Tomar_yukari();
             Ordenes("accion combate/activar_modo_pelea", "esperar 2");
             var energia = Componente<Image>("Energia yukari");
