@@ -135,8 +135,8 @@ public partial class Rae : MonoBehaviour, I_Llamar, I_Tomar_Objeto, I_saltar, I_
         // character even when it is not the active one.
         senal.transform.position = Camera.main.WorldToScreenPoint(transform.position + new Vector3(0, 4.5f, 0));
         Burbuja_letrero.transform.position = Camera.main.WorldToScreenPoint(transform.position + new Vector3(0.5f, 4, 0));
-        // Only the active character changes the marker's visibility. An inactive one leaves it as
-        // it was.
+        // Only while another character is played does the marker's visibility follow the camera.
+        // Activar_personaje hides it while Rae is the one played.
         if (Personaje_cambio) return;
         // A z of zero or less means the point is behind the camera. Its x and y would then be
         // mirrored, so both on-screen elements are hidden rather than drawn in the wrong place.
