@@ -211,8 +211,8 @@ public class Ave : MonoBehaviour, Interfaces_NPC.I_acciones_por_anillo, Interfac
         ataca = false;
         reaccionar = true;
         moverse_seguir.Elegir_direccion_mirada(direccion);
-        // Both subscriptions are undone in OnDisable, which keeps a disabled or destroyed bird
-        // from receiving ring or day events.
+        // Each subscription is undone in OnDisable, which keeps a disabled or destroyed bird
+        // from receiving ring, day or strike events.
         pausa.On_evento_anillo += Anillo_puesto;
         Sistema_de_dia_noche.On_Dar_estado_del_dia += Estado;
         if (sigue)

@@ -102,7 +102,6 @@ public class Gas : MonoBehaviour
             // Swaps the trigger collider for the fire collider and turns the gas effect into
             // flame, heat and light.
             activador.enabled = false;
-            fuego.enabled = true;
             gas.Stop();
             fogata.Play();
             calor.Play();
