@@ -687,12 +687,12 @@ public class Arma_generica : MonoBehaviour
     public void Dirigirse_a_mano()
     {
         
+        this.enabled = true;
         if (Destruirse != null)
         {
             StopCoroutine(Destruirse);
         }
        
-        this.enabled = true;
         impulso.isKinematic = false;
         impulso.constraints = RigidbodyConstraints.None;
         guiar = delegate
@@ -718,13 +718,13 @@ public class Arma_generica : MonoBehaviour
     public void Dirigirse_a_mano_sin_armar()
     {
         
+        this.enabled = true;
         if (Destruirse != null)
         {
             StopCoroutine(Destruirse);
         }
         
        
-        this.enabled = true;
         impulso.isKinematic = false;
         guiar = delegate
         {

@@ -486,8 +486,7 @@ public class Comida_generica : MonoBehaviour //es el scrip se usa en elemento de
     public void Guardarse()
     {
         acciones?.Destruirse();
-        if (Esta_cocido) { guardado?.Guardar(alimento_cocido.id); }
-        else { guardado?.Guardar(alimento.id); }
+        guardado?.Guardar(alimento.id);
         
 
         ids.Add(alimento.id);
@@ -561,8 +560,8 @@ public class Comida_generica : MonoBehaviour //es el scrip se usa en elemento de
 
     public void Dirigirse_mano_npc()
     {
-        if (Destruirse != null) { StopCoroutine(Destruirse); }
         enabled = true;
+        if (Destruirse != null) { StopCoroutine(Destruirse); }
         Objeto.isKinematic = false;
         Guia = delegate
         {
@@ -572,9 +571,9 @@ public class Comida_generica : MonoBehaviour //es el scrip se usa en elemento de
 
     public void Dirigirse_a_mano_sin_armar()
     {
+        enabled = true;
         if (Destruirse != null) { StopCoroutine(Destruirse); }
         DontDestroyOnLoad(gameObject);
-        enabled = true;
         Objeto.isKinematic = false;
         Guia = delegate
         {
