@@ -635,10 +635,13 @@ public class NPC_Base : MonoBehaviour, Interfaces_NPC.I_Proteger, Interfaces_NPC
 
     void OnDestroy()
     {
-        // Both events are static and reached through their type, so they outlive this NPC. Without
-        // removal they would keep calling handlers on a destroyed object.
+        // These events are static and reached through their type, so they outlive this NPC. Without
+        // removal they would keep calling handlers on a destroyed object. The player's hit and line
+        // events are also added by Perseguir_a_rea, which giants reach and OnDisable skips.
         Comida_generica.On_guardar -= Guardar_evento;
         arbusto.On_descubrir_escondite -= Te_escucha;
+        Rae.On_Golpear -= Reaccionar;
+        Rae.On_seguir_linea -= Cambiar_linea;
         if (!(Tipo_de_Personaje is tipo_de_npc.pez) && !(Tipo_de_Personaje is tipo_de_npc.vaca))
         {
             Datos_principales?.Activar_vurbuja_dialogo(false);

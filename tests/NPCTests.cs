@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Linq;
 using Juego;
 using TMPro;
 using UnityEngine;
@@ -203,6 +204,24 @@ namespace Pruebas
             Assert.Equal(1f, Pos("Aldeano(Clone)").y, 1);
             Ordenes("evento Rae(Clone) Saltar_npcs", "esperar 0.1");
             Assert.True(Pos("Aldeano(Clone)").y > 4f);
+            SinExcepciones();
+        }
+
+        [Fact]
+        public void Un_gigante_que_siguio_a_Rae_deja_de_oir_sus_golpes_al_destruirse()
+        {
+            Anfitrion.Iniciar();
+            AlJuego();
+            var gig = Npc("Gigante");
+            // a giant that does not fight but follows Rae listens to her hits once it meets her
+            gig.Quiere_pelear = false;
+            gig.Seguir_personaje = true;
+            var golpes = typeof(Rae).GetField("On_Golpear", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            System.Func<bool> oye = () => ((System.Delegate)golpes.GetValue(null))?.GetInvocationList().Any(d => d.Target == gig) == true;
+            Ordenes("poner Rae(Clone) 45 1 -58", "esperar 0.5");
+            Assert.True(oye());
+            Ordenes("evento Gigante(Clone) Destruirse", "esperar 0.1");
+            Assert.False(oye());
             SinExcepciones();
         }
 
