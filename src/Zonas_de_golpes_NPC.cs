@@ -684,8 +684,6 @@ public class Zonas_de_golpes_NPC : MonoBehaviour
 
             case 8:
                 {
-                    // Layer 8 also carries NavMeshSurface objects. The repositioning below is only
-                    // reached through the "palma" tag check.
                     if (other.gameObject.tag == "palma")
                     {
                         if (Se_puede_golpear)
@@ -811,14 +809,14 @@ public class Zonas_de_golpes_NPC : MonoBehaviour
 
                             }
                         }
+                    }
 
-                        // Repositions the agent once when it lands on an object that has a
-                        // NavMeshSurface.
-                        if (IA_posicionado & other.gameObject.GetComponent<NavMeshSurface>() != null)
-                        {
-                            IA?.posicionar_Agete();
-                            IA_posicionado = false;
-                        }
+                    // Repositions the agent once when it lands on an object that has a
+                    // NavMeshSurface.
+                    if (IA_posicionado & other.gameObject.GetComponent<NavMeshSurface>() != null)
+                    {
+                        IA?.posicionar_Agete();
+                        IA_posicionado = false;
                     }
                 }
                 break;
