@@ -174,16 +174,18 @@ namespace atributos_de_objetos{
             Camara_mirar.enabled = true;
             camara_principal.enabled = false;
             // The climbing camera can be unassigned here, so it is null-checked, unlike in
-            // activar_camara_escalar.
+            // activar_camara_escalar. Whether it was on is kept for the end of the conversation.
+            escalar_antes = camara_escalar!=null && camara_escalar.enabled;
             if(camara_escalar!=null)camara_escalar.enabled = false;
         }
+        private bool escalar_antes;
         //se desactivan las camaras de mirar
         public void Desactivar_conversacion(){
             Camara_mirar.enabled = false;
             camara_principal.enabled = true;
-            // This only undoes Activar_conversacion; the climbing camera is re-enabled whenever it
-            // exists, even if it was off before the conversation.
-            if(camara_escalar!=null)camara_escalar.enabled = true;
+            // This only undoes Activar_conversacion; the climbing camera is re-enabled only if it
+            // was on before the conversation.
+            if(camara_escalar!=null && escalar_antes)camara_escalar.enabled = true;
         }
         //Asigna el objetivo principal de la camara
         public void asignar_objetivo(Transform  Nuevo_objetivo){
