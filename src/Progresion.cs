@@ -18,10 +18,9 @@ public class Datos_Progresion
     public List<string> misiones_nombre;
 
     /// <summary>
-    /// Private and not marked serialized, so this value is not written to the file and reads back
-    /// as false.
+    /// Whether the scene's NPC followed the player when the file was written.
     /// </summary>
-    bool Siguiendo_a_rea;
+    public bool Siguiendo_a_rea;
 
     public List<bool> Objeto_destruido;
 
@@ -42,6 +41,7 @@ public class Datos_Progresion
         //en este caso, se ponen los datos que se quieren serializar o directamente modificar cuando se crea esta clase
         mision = m.misiones_de_escena.MissionCumplida;
         misiones_nombre = m.misiones_de_escena.Missiones;
+        Siguiendo_a_rea = m.estas_siguiendo_a_rea;
 
         // When the object list is null, the position, rotation and destroyed lists stay null in
         // the saved data.
@@ -167,7 +167,7 @@ public class Progresion : MonoBehaviour, I_asignar_mision
     [SerializeField] List<Vector3> posiciones;
     [SerializeField] List<Quaternion> rotaciones;
     [SerializeField] List<bool> Destruido;
-    bool estas_siguiendo_a_rea;
+    internal bool estas_siguiendo_a_rea;
     [SerializeField] Escena_datos id;
 
     string Id_escena;
@@ -447,6 +447,7 @@ public class Progresion : MonoBehaviour, I_asignar_mision
                     }
                 }
             }
+            if (Carga != null) estas_siguiendo_a_rea = Carga.Devolver_npc().Siguiendo_jugador();
             // The snapshot takes the positions and rotations cached in the lists, not the objects'
             // current transforms.
             Datos_Progresion datos = new Datos_Progresion(this);
