@@ -100,7 +100,7 @@ public class Cargar_datos : MonoBehaviour
 
     private void OnEnable()
     {
-        archivo_guardado = Application.dataPath + "/datosjuego.json";
+        archivo_guardado = Application.persistentDataPath + "/datosjuego.json";
         if (Rae_Exixtente == null & activado)
         {
             Cargar_datos_rae();

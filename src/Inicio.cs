@@ -75,7 +75,7 @@ public class Inicio : MonoBehaviour
                 }
             }
         };
-        archivo_guardado = Application.dataPath + "/datosjuego.json";//la variable guarda la ruta compartida de el archivo de guardado 
+        archivo_guardado = Application.persistentDataPath + "/datosjuego.json";//la variable guarda la ruta compartida de el archivo de guardado 
         if (Video_pre != null)
         {
             Video_pre.Play();//comienza la intro
@@ -233,7 +233,7 @@ public class Inicio : MonoBehaviour
     }
     public void Eliminar_partida()
     {
-        string ruta = Application.dataPath + "/datosjuego.json";
+        string ruta = Application.persistentDataPath + "/datosjuego.json";
         if (File.Exists(ruta))
         {
             File.Delete(ruta);

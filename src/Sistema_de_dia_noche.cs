@@ -80,9 +80,9 @@ public partial class Sistema_de_dia_noche : MonoBehaviour
     void Awake()
     {
         this.neblina_escogida = this.neblina;
-        // The save path is under dataPath, but Limpiar_archivos_completos deletes files under
-        // persistentDataPath.
-        archivo_guardado = Application.dataPath + "/datosjuego.json";
+        // The save path is under persistentDataPath, where Limpiar_archivos_completos deletes files
+        // too.
+        archivo_guardado = Application.persistentDataPath + "/datosjuego.json";
         Rae.On_Apagar_relog += Apagar_encender_Relog;
         Rae.On_Cambiar_dia += Dia;
         pausa.On_apagar_sistemas += Apagar_sistema;

@@ -385,9 +385,9 @@ public partial class pausa : MonoBehaviour
         Guardado_activado = true;
         tutorial.On_superado += Tutorial_superado;
         Guardar_automatico.On_guardar += Guardar_externo;
-        // The save file path sits under Application.dataPath, so its location depends on the
-        // platform and build.
-        archivo_guardado = Application.dataPath + "/datosjuego.json";
+        // The save file sits under Application.persistentDataPath, the folder that stays writable
+        // on every platform.
+        archivo_guardado = Application.persistentDataPath + "/datosjuego.json";
         control_rae.On_guardar_comida += guardar_comida;
         control_rae.On_guardar_Arma += guardar_arma;
         detener = false;

@@ -58,7 +58,6 @@ namespace UnityEngine
             return d;
         }
         /// <summary>The folder that the setting JUEGO_DATOS names, else datos/ under the working directory.</summary>
-        public static string dataPath => Datos();
         public static string persistentDataPath => Datos();
         public static int targetFrameRate { get; set; } = -1;
         /// <summary>Set when a script asks to quit; the host ends then.</summary>
