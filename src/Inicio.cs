@@ -178,7 +178,7 @@ public class Inicio : MonoBehaviour
         {
             letreros[i].SetText(intro_idioma.Obtener_dialogo_idioma()[i]);
         }
-        Plantilla_idioma.enabled = false;
+        if (Plantilla_idioma != null) Plantilla_idioma.enabled = false;
         botones[0].Select();//activar seleccion para jugar por defecto el seleccinar el boton_start
         Cargar?.Invoke((sbyte)a, System.EventArgs.Empty);//evento que usaran los otros scripts
     } 

@@ -69,6 +69,22 @@ namespace Pruebas
         }
 
         [Fact]
+        public void Con_partida_y_sin_lienzo_de_idioma_el_idioma_carga_entero()
+        {
+            using (var f = File.Create(Path.Combine(carpeta, "datosjuego.json")))
+                new BinaryFormatter().Serialize(f, new Datos_Guardados { lenguaje = 0 });
+            Anfitrion.Iniciar();
+            Object.FindObjectOfType<Inicio>().Con("Plantilla_idioma", null);
+            object emisor = null;
+            System.EventHandler oyente = (o, e) => emisor = o;
+            Inicio.Cargar += oyente;
+            Ordenes("esperar 2.2");
+            Inicio.Cargar -= oyente;
+            Assert.Equal((sbyte)0, emisor);
+            SinExcepciones();
+        }
+
+        [Fact]
         public void Atras_cierra_los_paneles_en_orden_y_sin_paneles_no_cambia_nada()
         {
             Anfitrion.Iniciar();
