@@ -297,8 +297,8 @@ public class Progresion : MonoBehaviour, I_asignar_mision
 
 
 
-            // This flag is only set while loading mission data, so in NPC mode it keeps its
-            // default unless that ran earlier.
+            // This flag is only set by the mission data's load and save, so in NPC mode it keeps
+            // its default unless those ran earlier.
             if (estas_siguiendo_a_rea)
             {
                 Carga.Cambiar_posicion_rea(Carga.Devolver_npc().transform.position);
