@@ -28,6 +28,7 @@ namespace atributos_de_objetos{
         protected GameObject grupo_de_camaras; //Grupo de camaras en la cabeza del personaje
         [SerializeField]
         protected CinemachineFreeLook camara_sumerjirse; //Posee el comportamiento principal de las camaras mientras se sumerje en el agua
+        private bool escalar_antes; //Si la camara de escalar estaba encendida al empezar la conversacion
        
         
         //asgina la rotacion horizontal(esto permite la rotacion planar que posee la camara) de las camaras del personaje
@@ -178,7 +179,6 @@ namespace atributos_de_objetos{
             escalar_antes = camara_escalar!=null && camara_escalar.enabled;
             if(camara_escalar!=null)camara_escalar.enabled = false;
         }
-        private bool escalar_antes;
         //se desactivan las camaras de mirar
         public void Desactivar_conversacion(){
             Camara_mirar.enabled = false;
